@@ -1,0 +1,172 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using Microsoft.ApplicationBlocks.UIProcess;
+using Ixdenex.Entity;
+
+namespace Ixdenex.Report
+{
+	public class OnlinePOBudget : OnlineReport2
+	{
+		private static TalmetraBuyerRegn _buyerregion;
+		private static DateTime _selfrdate;
+		private static DateTime _seltodate;
+		private static string _brand;
+
+		public TalmetraBuyerRegn BuyerRegion
+		{
+			set
+			{
+				_buyerregion = value;
+			}
+		}
+		public DateTime SelFrdate
+		{
+			set
+			{
+				_selfrdate = value;
+			}
+		}
+		public DateTime SelTodate
+		{
+			set
+			{
+				_seltodate = value;
+			}
+		}
+		public TalmetraBrand[] Brand
+		{
+			set
+			{
+				string _tmpbrand=string.Empty;
+				if(value!=null)
+				{
+					for(int i=0;i<value.Length;i++)
+					{
+						if(_tmpbrand.Equals(string.Empty))
+							_tmpbrand=value[i].Id;
+						else
+							_tmpbrand+="','"+value[i].Id;
+					}
+				}
+				_brand=_tmpbrand;
+			}
+		}
+
+		public OnlinePOBudget()
+		{
+			ToDate=EntityBase<SystemConfigRef,SystemConfigDB,SystemConfigHome>.Home.GetSystemConfig("").SysDate; 
+		}
+
+
+		/// <summary>
+		/// 以數據的Schem創建一個DataSet，注意：不填入數據
+		/// </summary>
+		/// <returns></returns>
+		protected override DataSet CreateReportDataSet()
+		{
+			OnlinePODeliveryDS dsPODelivery=new OnlinePODeliveryDS();
+			return dsPODelivery;
+		}
+
+		/// <summary>
+		/// 為Report從數據門面解析、匯總數據到DataSet
+		/// </summary>
+		/// <returns></returns>
+		protected override DataSet FillData()
+		{
+			OnlinePODeliveryDS dsPODelivery=new OnlinePODeliveryDS();
+
+
+			DataSet ds = GetPOBudget();
+
+			FillPO( ref dsPODelivery,ds);
+
+			return dsPODelivery;
+		}
+
+		/// <summary>
+		/// Class ID是唯一標志著一個Report的Key，一般為類名的大寫，
+		/// 因此要求盡量的簡單、明瞭。而且不能重復。
+		/// WebServie中判斷無數據的CacheKey判斷是採用以ClassId為前綴的。
+		/// </summary>
+		protected override string ClassId
+		{
+			get
+			{
+				return _onlinepodeliveryclassid;
+			}
+		}
+
+		protected override string CacheKeyExt
+		{
+			get
+			{
+				string _brdId=SearchItem.ToSqlString();
+
+				return base.CacheKeyExt+"__"+_buyerregion.Id+"__"+_selfrdate.ToShortDateString()+"__"+_seltodate.ToShortDateString()+"__"+_brdId;
+			}
+		}
+
+		private DataSet GetPOBudget()
+		{
+			string _brdId=SearchItem.ToSqlString();
+			string _strSql="aspx_Online_POBudget '" + _buyerregion.Id + "','" + _brdId + "','" +_selfrdate.ToShortDateString() +"','" + _seltodate.ToShortDateString();
+
+			SqlParameter[] spcols={
+									new SqlParameter ("@pcregn",SqlDbType.Char,5),
+									new SqlParameter ("@pcStylg",SqlDbType.VarChar),
+									new SqlParameter ("@pdfrdt",SqlDbType.SmallDateTime),
+									new SqlParameter ("@pdtodt",SqlDbType.SmallDateTime)};
+			spcols[0].Value=_buyerregion.Id;
+			spcols[1].Value=_brdId;
+			spcols[2].Value=_selfrdate;
+			spcols[3].Value=_seltodate;
+
+			DataSet ds=GetDataSet(_strSql,"aspx_Online_POBudget",spcols);
+			return ds;
+
+		}
+
+		private void FillPO(ref OnlinePODeliveryDS dsPODely,DataSet ds)
+		{
+			OnlinePODeliveryDS.POMonthDataTable pddt=dsPODely.POMonth;
+
+			OnlinePODeliveryDS.POMonthRow pddr;
+
+			DataRow[] rows=ds.Tables[0].Select("pdbrnd in ('" + _brand + "')","pdmoth,pdcate");
+			if(rows==null)
+				return;
+			for(int i=0;i<rows.Length;i++)
+			{
+				string _brdid=rows[i]["pdbrnd"].ToString().Trim();
+				string _cat=rows[i]["pdcate"].ToString().Trim();
+				string _mak=rows[i]["pdregn"].ToString().Trim();
+				int _moth=(int)rows[i]["pdmoth"];
+
+				pddr=pddt.FindByMarketCateMonthBrand(_mak,_cat,_moth,_brdid);
+				if(pddr==null)
+				{
+					pddr=pddt.NewPOMonthRow();
+
+					pddr.Market=_mak;
+					pddr.Cate=_cat;
+					pddr.Month=_moth;
+					pddr.Brand=_brdid;
+
+					pddr.CateBudget=(decimal)rows[i]["pdcbud"];
+					pddr.Amount=(decimal)rows[i]["pdamnt"];
+					pddr.Currency=rows[i]["pdcurr"].ToString();
+					pddr.OrderQty=(int)rows[i]["pdquty"];
+					pddr.SentQty=(int)rows[i]["pdsent"];
+					
+					pddt.AddPOMonthRow(pddr);
+				}
+			}
+		}
+
+
+		private static string _onlinepodeliveryclassid="ONLINEPOBUDGET";
+
+	}
+}
