@@ -112,14 +112,14 @@ namespace Ixdenex.Entity {
         public ItemClass FindItem(ItemClass t)
         {
             int idx = FindItemIndex(t);
-            if (idx < 0) return null;
+            if (idx < 0) return default(ItemClass);
             return _items[idx];
         }
 
         public ItemClass FindItem(ListItemKey k)
         {
             int idx = FindItemIndex(k);
-            if (idx < 0) return null;
+            if (idx < 0) return default(ItemClass);
             return _items[idx];
         }
 

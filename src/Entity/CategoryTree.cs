@@ -36,11 +36,11 @@ namespace Ixdenex.Entity
         private static string _categorytreeclassid = "CATEGORYTREE";
 
         /// <summary>
-        /// The argument is ignored, and SelectedSubCate keeps its default of empty.
+        /// The subcategory id is also the entity id, so each subcategory gets its own cache entry.
         /// </summary>
-        public CategoryTree(string selectedsubcate)
+        public CategoryTree(string selectedsubcate) : base(selectedsubcate)
         {
-           
+            _soul.SelectedSubCate = selectedsubcate;
         }
 
         public CategoryTree()

@@ -5,7 +5,7 @@ using System.Text;
 
 namespace Ixdenex.Entity
 {
-    public class CityDB : RegularDB<StrEntityKey, CityRef>
+    public partial class CityDB : RegularDB<StrEntityKey, CityRef>
     {
         public override bool Load(ref CityRef r)
         {
@@ -25,7 +25,7 @@ namespace Ixdenex.Entity
             {
                 r.EnglishName = dr.GetString(0);
                 r.LocalName = dr.GetString(1);
-                r.Market = MarketRef.Home.GetMarket(dr.GetString(2));
+                r.Market = TalmetraMarket.Home.GetMarket(dr.GetString(2));
                 r.LocaCode = dr.GetString(3);
                 // Columns are read by position, so the procedure's select order must stay name,
                 // local name, market, location, province, zip, region, sequence, cancel flag.

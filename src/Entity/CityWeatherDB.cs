@@ -100,9 +100,7 @@ namespace Ixdenex.Entity
             paramlist[7].Value = r.AvgHumidity;
             paramlist[8].Value = r.WeatherTypeId;
 
-            // This call passes no connection string, unlike the reads above, which use the weather
-            // connection.
-            DBClient.NonQuery("aspx_SaveWeather", paramlist);
+            DBClient.NonQuery("aspx_SaveWeather", paramlist, _connectionstr);
 
             return true;
         }
@@ -118,7 +116,7 @@ namespace Ixdenex.Entity
             paramlist[0].Value = Convert.ToInt32(r.City.Id);
             paramlist[1].Value = r.ToDate;
 
-            DBClient.NonQuery("aspx_DeleteCityWeather", paramlist);
+            DBClient.NonQuery("aspx_DeleteCityWeather", paramlist, _connectionstr);
             
             if (r.Host != null) {
                 r.Host.Cancel();

@@ -57,7 +57,7 @@ namespace Ixdenex.Entity
             // the pending values replace the saved ones so edits in progress are shown.
             if (b)
             {
-                TalmetraStyle style = StyleRef.Home.GetStyle(r.Clstyl);
+                TalmetraStyle style = TalmetraStyle.Home.GetStyle(r.Clstyl);
                 // Status may be null for a style with no change record, so it is checked before
                 // IsModify and StyleStatus are read.
                 if (style.Status != null && style.Status.IsModify && style.Status.StyleStatus != TalmetraStyleStatus.Status.Approve)

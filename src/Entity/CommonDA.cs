@@ -6,8 +6,6 @@ using System.Xml.Serialization;
 
 using Ixdenex.Entity;
 using Ixdenex.Common;
-using Ixdenex.Common.Exception;
-using Ixdenex.Common.Reflection;
 using System.Web;
 
 

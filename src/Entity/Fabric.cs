@@ -3,7 +3,6 @@ using System.Data;
 using System.Collections;
 using System.Data.SqlClient;
 using Ixdenex.Common;
-using Ixdenex.Registry;
 
 namespace Ixdenex.Entity
 {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using Ixdenex.Common;
-using Ixdenex.Registry;
 using System.Collections.Generic;
 
 namespace Ixdenex.Entity

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using Ixdenex.Common;
-using Ixdenex.Registry;
 
 namespace Ixdenex.Entity
 {

@@ -83,8 +83,6 @@ namespace Ixdenex.Entity
 		/// </summary>
 		public virtual void BegionTransction()
 		{
-			// The transaction is stored, but MakeCmd never assigns it to commands. SqlClient
-			// rejects commands without it while the transaction is pending.
 			_trans=_conn.BeginTransaction();
 		}
 		/// <summary>
@@ -130,6 +128,9 @@ namespace Ixdenex.Entity
 			cmd.CommandText = sql;
 			cmd.CommandTimeout=_timeout;
 			cmd.Connection = _conn;
+			// A committed or rolled back transaction has no connection and is left off.
+			if(_trans!=null && _trans.Connection!=null)
+				cmd.Transaction = _trans;
 			// Null or empty parameter arrays are allowed. A parameter object already attached to
 			// another command cannot be added again.
 			if(sup!=null && sup.Length>0)

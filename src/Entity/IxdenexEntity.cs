@@ -5,7 +5,6 @@ using System.Configuration;
 using Microsoft.ApplicationBlocks.UIProcess;
 
 using Ixdenex.Common;
-using Ixdenex.Utility;
 
 namespace Ixdenex.Entity
 {

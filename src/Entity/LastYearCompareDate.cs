@@ -61,9 +61,7 @@ namespace Ixdenex.Entity
         {
             get
             {
-                // The key holds only the date, not the region, so two regions asking for the same
-                // day share one cached answer.
-                return "LastYearCompareDate__" + this._todate.ToShortDateString();
+                return "LastYearCompareDate__" + this._region.Id + "__" + this._todate.ToShortDateString();
             }
         }
 

@@ -1,5 +1,4 @@
 using Microsoft.ApplicationBlocks.UIProcess;
-using Ixdenex.Data;
 using Ixdenex.Common;
 
 namespace Ixdenex.Entity
@@ -25,6 +24,7 @@ namespace Ixdenex.Entity
         public ListBase(string id) : base(id)
         {
             _hasGotDetailFromDB = false;
+            _detail = new ProxyDetail<ItemClass>(_soul.Detail);
         }
 
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using Ixdenex.Common;
-using Ixdenex.Common.DB;
 
 namespace Ixdenex.Entity
 {

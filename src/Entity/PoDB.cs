@@ -4,7 +4,6 @@ using Ixdenex.Common;
 using System.Data.SqlClient;
 using System.Collections;
 using System.Collections.Generic;
-using Ixdenex.Services;
 using System.Data;
 
 namespace Ixdenex.Entity
@@ -676,6 +675,7 @@ namespace Ixdenex.Entity
 		/// </summary>
 		internal void LoadAssortedPacks(PoRef r)
 		{
+			r.ClearAssortedPacks();
 			SqlParameter[] _parms = new SqlParameter[2];
 			_parms[0] = new SqlParameter("@pcmakt",SqlDbType.Char,2);
 			_parms[0].Value = r.phmakt;
@@ -754,11 +754,11 @@ namespace Ixdenex.Entity
 
 
 		/// <summary>
-		/// Adds one delivery per row of aspx_getpodeliveries to r. Existing deliveries on r are not
-		/// cleared first.
+		/// Replaces the deliveries on r with one per row of aspx_getpodeliveries.
 		/// </summary>
 		internal void LoadDeliveries(PoRef r)
 		{
+			r.ClearDeliveries();
 			SqlParameter[] _parms = new SqlParameter[2];
 			_parms[0] = new SqlParameter("@pcmakt",SqlDbType.Char,2);
 			_parms[0].Value = r.phmakt;
@@ -1143,6 +1143,7 @@ namespace Ixdenex.Entity
 		/// </summary>
 		internal void LoadPOAgents(PoRef r)
 		{
+			r.ClearPOAgent();
 			SqlParameter[] _parms = new SqlParameter[2]
 			{
 				new SqlParameter("@pcmakt",SqlDbType.Char),
@@ -1277,11 +1278,13 @@ namespace Ixdenex.Entity
 		}
 
 		/// <summary>
-		/// Adds the fabric references from aspx_getpofarf to the PoRef. Column 2 is parsed with
-		/// float.Parse under the current culture, so the decimal separator must match that culture.
+		/// Replaces the fabric references of the PoRef with those from aspx_getpofarf. Column 2 is
+		/// parsed with float.Parse under the current culture, so the decimal separator must match
+		/// that culture.
 		/// </summary>
 		internal void LoadPOFabricRef(PoRef _soul)
 		{
+			_soul.ClearPOFabricRefs();
 			SqlParameter[] _parms = new SqlParameter[2]{
 														   new SqlParameter("@pcmakt",SqlDbType.Char),
 														   new SqlParameter("@pcordn",SqlDbType.Char)

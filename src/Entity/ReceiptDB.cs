@@ -8,11 +8,11 @@ namespace Ixdenex.Entity
 	public class ReceiptDB: ListDB <TripleStrEntityKey, ReceiptRef, ReceiptItem>
 	{
 		/// <summary>
-		/// The host must be the purchase order; the cast throws for any other host.
+		/// The purchase order is the receipt's Master.
 		/// </summary>
 		public override bool Load(ref ReceiptRef r)
 		{
-			TalmetraPo po = (TalmetraPo)r.Host;
+			TalmetraPo po = (TalmetraPo)r.Host.Master;
 
 			// Market, order and delivery number, at fixed widths 2, 10 and 12.
 			SqlParameter[] parameters ={
@@ -42,7 +42,7 @@ namespace Ixdenex.Entity
 
 		public override void LoadDetail(ref ReceiptRef r)
 		{
-			TalmetraPo po = (TalmetraPo)r.Host;
+			TalmetraPo po = (TalmetraPo)r.Host.Master;
 
 			SqlParameter[] parameters ={
 										  new SqlParameter("@pcmakt", SqlDbType.Char, 2),

@@ -530,9 +530,8 @@ namespace Ixdenex.Entity
             SqlDataReader odbReader = dbr.DataReader;
             while (odbReader.Read())
             {
-                // Types whose column 2 is "Y" are skipped, yet column 2 is also passed as the
-                // description, so kept types never carry "Y" there.
-                if (odbReader.GetString(2) != "Y")
+                // Cancelled types (column 3 "Y") are skipped.
+                if (odbReader.GetString(3) != "Y")
                     repllst.Add(new ReplAdjustType(odbReader.GetString(0), odbReader.GetString(2), odbReader.GetString(3)));
             }
             dbr.Close();

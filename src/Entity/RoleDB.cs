@@ -147,12 +147,14 @@ namespace Ixdenex.Entity
 			// Normal Role.
 			DBReader dr = DBClient.GetDBReader("Aspx_LoadRole", ap);
 			SqlDataReader reader = dr.DataReader;
-			// A missing role still returns true, with an empty description, so callers cannot tell
-			// from the result whether the role exists.
+			// A missing role returns false at once.
 			if (reader.Read())
 				r.Description = reader.GetString(0).Trim();
 			else
-				r.Description="";
+			{
+				dr.Close();
+				return false;
+			}
 			dr.Close();
 
 			SqlParameter[] ap2=new SqlParameter[1];

@@ -421,13 +421,11 @@ namespace Ixdenex.Entity
         #region Overrides of HomeBase
 
         /// <summary>
-        /// Convert.ToInt32 is given the key object itself. That works only if StrEntityKey can
-        /// convert to an integer, for example through IConvertible. The value meant here is its
-        /// numeric key string.
+        /// The key string holds the numeric subscription id.
         /// </summary>
         public override Entity FindByKey(StrEntityKey k)
         {
-            return new TalmetraRSSubscription(Convert.ToInt32(k));
+            return new TalmetraRSSubscription(Convert.ToInt32(k.KeyString));
         }
 
         #endregion

@@ -598,9 +598,9 @@ namespace Ixdenex.Entity
 
             while (sdr.Read())
             {
-                // Each row triggers a full style lookup through Style.Home, so cost grows with the
-                // number of rows returned.
-                TalmetraStyle style = Style.Home.GetStyle(sdr.GetString(0));
+                // Each row triggers a full style lookup through TalmetraStyle.Home, so cost grows
+                // with the number of rows returned.
+                TalmetraStyle style = TalmetraStyle.Home.GetStyle(sdr.GetString(0));
                 // The search filter is applied here, after the procedure returns its rows. It is a
                 // case-sensitive substring test on the style Id, and an empty search keeps every
                 // row. A null search throws.
@@ -642,7 +642,7 @@ namespace Ixdenex.Entity
 
             while (sdr.Read())
             {
-                TalmetraStyle style = Style.Home.GetStyle(sdr.GetString(0));
+                TalmetraStyle style = TalmetraStyle.Home.GetStyle(sdr.GetString(0));
                 if (search.Length != 0)
                 {
                     if (style.Id.Contains(search))

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using Ixdenex.Common;
 using System.Collections.Generic;
 using System.Text;
-using Ixdenex.Registry;
 
 namespace Ixdenex.Entity
 {
@@ -81,7 +80,7 @@ namespace Ixdenex.Entity
         public TalmetraStyleGender[] GetAllStyleGender()
         {
             // Ids come from the registry under the GENDER type name.
-            string[] ss = Registry.Registry.GetAllItemsId(StylePropertyType.GENDER.ToString());
+            string[] ss = Registry.GetAllItemsId(StylePropertyType.GENDER.ToString());
 
             TalmetraStyleGender[] ent = new TalmetraStyleGender[ss.Length];
 

@@ -4,7 +4,6 @@ namespace Ixdenex.Entity
 	using System.Data;
 	using System.Data.SqlClient;
     using System.Collections.Generic;
-	using Ixdenex.Data.TransactSQL;
 
     public  class StyleHome : HomeBase<StyleDB, StrEntityKey>
     {

@@ -8,7 +8,7 @@ namespace Ixdenex.Entity
 	/// <summary>
 	/// Summary description for SystemConfig.
 	/// </summary>
-	public class SystemConfigRef : Ixdenex.Common.BaseEntityRef
+	public class SystemConfigRef : BaseEntityRef
     {
         private string _configShop;
         private string _targetType;
@@ -192,7 +192,7 @@ namespace Ixdenex.Entity
             TalmetraMarket market;
             foreach (string sb in makt)
             {
-                market = Ixdenex.Common.EntityBase<MarketRef, MarketDB, MarketHome>.Home.GetMarket(sb);
+                market = EntityBase<MarketRef, MarketDB, MarketHome>.Home.GetMarket(sb);
                 // Brands whose market is not established are dropped, so the result can be shorter
                 // than the brand list.
                 if (market.Established)
@@ -207,7 +207,7 @@ namespace Ixdenex.Entity
     /// <summary>
     /// Database access class
     /// </summary>
-    public class SystemConfigDB : Ixdenex.Common.EntityStore<Ixdenex.Entity.SystemConfigRef>
+    public class SystemConfigDB : EntityStore<Ixdenex.Entity.SystemConfigRef>
     {
         public virtual bool Load(ref SystemConfigRef r)
         {

@@ -107,7 +107,6 @@ namespace Ixdenex.Entity
 			
 			if (u.Established)
 			{
-				string s = u.Description;
 			}
 			return u;
 

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 
 using Ixdenex.Common;
 using Ixdenex.Entity;
-using Ixdenex.Entity.Agent;
-using Ixdenex.Registry;
 
 namespace Ixdenex.Entity
 {
@@ -212,7 +210,7 @@ namespace Ixdenex.Entity
         public List<TalmetraOrginalColor> GetOrginalColors(TalmetraColorBoard colorBroad, string colorId)
         {
 
-            return Registry.Registry.GetOrginalColors(Convert.ToInt32(colorBroad.Id), colorId);
+            return Registry.GetOrginalColors(Convert.ToInt32(colorBroad.Id), colorId);
         } 
         ///
         /// Find an entity by its key
@@ -331,15 +329,14 @@ namespace Ixdenex.Entity
         protected override bool SaveMain(TalmetraBaseColorRef r)
         {
             #region << Params >>
-            // Parameters bind by position, so this order must match the stored procedure. Row and
-            // column are filled from LocationX and LocationY in that order.
+            // Row and column are filled from LocationY and LocationX, the way Load reads them back.
             SqlParameter[] _params ={
                                         new SqlParameter("@pnColorBroadId", SqlDbType.Int),
                                         new SqlParameter("@pcColorId", SqlDbType.Char, 2),
                                         new SqlParameter("@pcScstdc", SqlDbType.Char ),
                                         new SqlParameter("@pnRow", SqlDbType.Int),
                                         new SqlParameter("@pnCol", SqlDbType.Int),
-                                        new SqlParameter("@pnCol", SqlDbType.VarChar, 100),
+                                        new SqlParameter("@pcDesc", SqlDbType.VarChar, 100),
                                         new SqlParameter ("@pcRefCode", SqlDbType.Char)
                                         };
             #endregion
@@ -347,8 +344,8 @@ namespace Ixdenex.Entity
             _params[0].Value = r.ColorBroadID;
             _params[1].Value = r.ColorCode;
             _params[2].Value = r.PantoneCode;
-            _params[3].Value = r.LocationX;
-            _params[4].Value = r.LocationY;
+            _params[3].Value = r.LocationY;
+            _params[4].Value = r.LocationX;
             _params[5].Value = r.Description;
             _params[6].Value = r.ReferenceCode;
             #endregion

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel.Design;
 using System.Data.SqlClient;
-using Microsoft.ApplicationBlocks.Data;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;  

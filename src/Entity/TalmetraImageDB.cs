@@ -3,7 +3,6 @@ using System.IO;
 using System.Text;
 using System.Data;
 using System.Data.SqlClient;
-using Microsoft.ApplicationBlocks.Data;
 
 using Ixdenex.Common; 
 using System.Collections.Generic; 

@@ -25,8 +25,7 @@ namespace Ixdenex.Entity
         [NonSerialized]
         private bool _active;
         /// <summary>
-        /// Both lists start empty rather than null, so the null check in LinePlanDetails does not
-        /// fire until something sets Details to null.
+        /// Both lists start empty; LinePlanDetails and LinePlanDocs load them while they are empty.
         /// </summary>
         private List<LinePlanDetailRef> _details = new List<LinePlanDetailRef>();
         private List<LinePlanDocRef> _docs = new List<LinePlanDocRef>();
@@ -152,7 +151,7 @@ namespace Ixdenex.Entity
         {
             get
             {
-                if (_soul.Details == null)
+                if (_soul.Details == null || _soul.Details.Count == 0)
                 {
                     _soul.Details = DB.GetDetails(_soul.LinePlanID);
                 }

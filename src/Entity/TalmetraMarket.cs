@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using Ixdenex.Common;
-using Ixdenex.Report;
 
 namespace Ixdenex.Entity
 {
@@ -190,7 +189,7 @@ namespace Ixdenex.Entity
             for (int i = 0; i < id.Length; i++)
             {
                TalmetraMarket gm = TalmetraMarket.Home.GetMarket(id[i]);
-                if (gm.Established)
+                if (gm != null && gm.Established)
                 {
                     als.Add(gm);
                 }

@@ -259,9 +259,7 @@ namespace Ixdenex.Entity
 					bitmapT.Dispose();
 				}
 			}
-			// GetBuffer returns the stream's whole internal array, which can be longer than the
-			// JPEG data written to it.
-			return imgStream.GetBuffer();
+			return imgStream.ToArray();
 		}
 
         /// <summary>

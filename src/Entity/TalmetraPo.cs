@@ -297,7 +297,7 @@ namespace Ixdenex.Entity {
 		/// none exists yet for this class and key.
 		/// </summary>
 		protected override void AfterGenData() {
-			if (this.Description == null) {
+			if (this.Description == TalmetraDescription.Empty) {
 				DescRef r = new DescRef();
 				r.ClassId = this.ClassId;
 				r.KeyId = this.KeyId;

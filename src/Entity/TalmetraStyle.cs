@@ -3,7 +3,6 @@ namespace Ixdenex.Entity
     using System;
     using System.Collections.Generic;
     using Ixdenex.Common;
-    using Ixdenex.Data.TransactSQL;
 
     /// <summary>
     /// 用于处理对服装货号的相关操作.

@@ -75,7 +75,7 @@ namespace Ixdenex.Entity
 		/// </summary>
 		protected override void AfterGenData()
 		{
-			if(Description == null)
+			if(Description == TalmetraDescription.Empty)
 			{
 				DescRef desc = new DescRef();
 				desc.ClassId = ClassId;
@@ -84,9 +84,11 @@ namespace Ixdenex.Entity
 				desc.Ldes = this._soul.spcnam;
 				EntityBase<DescRef, DescriptionDB, DescriptionHome>.DB.Save(desc);
 			}
-			if(Address == null)
+			if(Address == TalmetraAddress.Empty)
 			{
 				AddressRef adrs = new AddressRef();
+				adrs.ClassId = ClassId;
+				adrs.KeyId = KeyId;
 				adrs.Adtele = this._soul.sptele;
 				adrs.Adfaxn = this._soul.spfaxi;
 				adrs.Admail = this._soul.spmail;
@@ -97,7 +99,7 @@ namespace Ixdenex.Entity
 				adrs.LocalLocation.Position = this._soul.spladd + this._soul.splad2 + this._soul.splad3;
 				EntityBase<AddressRef, AddressDB, AddressHome>.DB.Save(adrs);
 				// The saved address is read back so the entity holds the stored copy.
-				Address = EntityBase<AddressRef, AddressDB, AddressHome>.Home.GetAddress(ClassId, EntityCacheKey);
+				Address = EntityBase<AddressRef, AddressDB, AddressHome>.Home.GetAddress(ClassId, KeyId);
 			}
 		}
 	}

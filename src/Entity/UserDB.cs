@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.Design;
 using System.Data;
 using System.Data.SqlClient;
-using Microsoft.ApplicationBlocks.Data;
 using System.Drawing;
 using System.Web;
 

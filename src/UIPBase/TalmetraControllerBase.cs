@@ -34,7 +34,7 @@ namespace Ixdenex.UIPBase
         protected virtual TalmetraBrand GetSubShopBrand(string s)
         {
             // The first five characters of the sub-shop id select the parent shop.
-            TalmetraShop shop = Shop.Home.GetShop(SystemFunction.Left(s, 5));
+            TalmetraShop shop = TalmetraShop.Home.GetShop(SystemFunction.Left(s, 5));
 
             TalmetraBrand brand = null;
 
@@ -43,7 +43,7 @@ namespace Ixdenex.UIPBase
                 // Matching ignores case, and only the input is trimmed.
                 if (subShop.Id.ToUpper().Equals(s.ToUpper().Trim()))
                 {
-                    brand = Brand.Home.GetBrand(subShop.Brand.Id);
+                    brand = TalmetraBrand.Home.GetBrand(subShop.Brand.Id);
                     break;
                 }
             }
@@ -62,7 +62,7 @@ namespace Ixdenex.UIPBase
             // market is used, possibly null.
             if (config.Soul.Properties["PRIMMARKET"] != null)
             {
-                return Market.Home.GetMarket(config.Soul.Properties["PRIMMARKET"].ToString());
+                return TalmetraMarket.Home.GetMarket(config.Soul.Properties["PRIMMARKET"].ToString());
             }
             return market;
         }
