@@ -195,7 +195,7 @@ namespace Ixdenex.Entity
                 market = EntityBase<MarketRef, MarketDB, MarketHome>.Home.GetMarket(sb);
                 // Brands whose market is not established are dropped, so the result can be shorter
                 // than the brand list.
-                if (market.Established)
+                if (market != null && market.Established)
                 {
                     marketList.Add(market);
                 }

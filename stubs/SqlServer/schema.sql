@@ -100,6 +100,7 @@ create table syshop (ssshop char(5));
 create table sysshp (sssshp char(6));
 create table symakt (smmakt char(2));
 
+-- Entity framework (issue 3, jobs 1-4), continued.
 -- Entity properties (EntityDB): one row per value; repeated property ids are joined with ";" on load.
 create table sypropt (
     ptclas char(10),
@@ -145,7 +146,7 @@ create table mfaddr (
 create table mfloca (
     lckey uniqueidentifier primary key,
     lccity int,
-    lczipc char(10),
+    lczipc varchar(10),
     lcposi nvarchar(200)
 );
 

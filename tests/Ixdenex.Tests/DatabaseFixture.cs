@@ -1,7 +1,9 @@
 using System;
+using System.Configuration;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using Ixdenex.Common;
 using Xunit;
 
@@ -17,6 +19,19 @@ namespace Ixdenex.Tests
 
         public DatabaseFixture()
         {
+            // Under Mono's test host, System.Web swaps in its own configuration system on first use,
+            // which sees none of the test settings: let it do so now, then put the client one back.
+            FieldInfo configSystem = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static);
+            object client = configSystem.GetValue(null);
+            object cache = System.Web.HttpRuntime.Cache;
+            configSystem.SetValue(null, client);
+
+            // Mono's settings provider finds no config file for a test assembly (it has no entry
+            // assembly), so Properties.Settings is handed the test settings' connection string here.
+            Type settings = typeof(DBClient).Assembly.GetType("Ixdenex.Properties.Settings");
+            ApplicationSettingsBase defaults = (ApplicationSettingsBase)settings.GetProperty("Default").GetValue(null, null);
+            defaults["IxdenexConnectionString"] = ConfigurationManager.ConnectionStrings["Ixdenex.Properties.Settings.IxdenexConnectionString"].ConnectionString;
+
             string port = new SqlConnectionStringBuilder(DBClient.strConnection).DataSource.Split(',')[1];
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "Ixdenex.sln"))) dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));

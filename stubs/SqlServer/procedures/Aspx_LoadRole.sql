@@ -1,0 +1,2 @@
+-- params: @pcRole char(20)
+select rodesc from syrole where rorole = @pcRole;

@@ -1,0 +1,2 @@
+-- params:
+select mkmakt from mfmakt order by mkmakt;

@@ -1,0 +1,2 @@
+-- params:
+select sddate from sysdat;

@@ -1,0 +1,2 @@
+-- params: @pnlkey uniqueidentifier
+select lccity, lczipc, lcposi from mfloca where lckey = @pnlkey;

@@ -1,0 +1,2 @@
+-- params: @pcRegn char(5)
+select rggrad, rgedes, rgldes, rgenam, rglnam from mfregn where rgregn = @pcRegn;
