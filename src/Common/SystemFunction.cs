@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
@@ -136,12 +135,12 @@ namespace Ixdenex.Common
         }
 
         /// <summary>
-        /// Stores the rows in sycacd under a new cache id and returns the id. dsConfig names an
-        /// appSettings entry or is a connection string itself; empty means the default connection.
+        /// Stores the rows in sycacd under a new cache id and returns the id, on the connection that
+        /// dsConfig resolves to (EntityDB.GetConnString).
         /// </summary>
         public static int SaveCacheTable(DataTable dt, string dsConfig)
         {
-            string connString = GetConnString(dsConfig);
+            string connString = Ixdenex.Entity.EntityDB.GetConnString(dsConfig);
             int id = Convert.ToInt32(DBClient.GetScalar("ASP_getcacheId", connString));
 
             // Columns go by position: 1 to cdstrg, 2 to cdnstr, 3..12 to cdcl03..cdcl12.
@@ -190,22 +189,6 @@ namespace Ixdenex.Common
             if (v is IFormattable)
                 return ((IFormattable)v).ToString(null, CultureInfo.InvariantCulture);
             return v.ToString();
-        }
-
-        /// <summary>
-        /// Resolves dsConfig as EntityDB.GetConnString does: an appSettings name, else the text
-        /// itself, and the default connection when that is empty.
-        /// </summary>
-        private static string GetConnString(string dsConfig)
-        {
-            string con = string.Empty;
-            if (!string.IsNullOrEmpty(dsConfig))
-                con = ConfigurationManager.AppSettings[dsConfig];
-            if (con == null)
-                con = dsConfig;
-            if (con.Length == 0)
-                con = DBClient.strConnection;
-            return con;
         }
 
         #endregion
