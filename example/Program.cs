@@ -2,24 +2,27 @@ using System;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using Ixdenex.Common;
 using Ixdenex.Entity;
+using Microsoft.ApplicationBlocks.UIProcess;
 
 namespace Ixdenex.Example
 {
     /// <summary>
     /// Does the host's part, as a page would: starts the SQL Server stand-in (stubs/SqlServer) with
     /// the example data (data.sql), signs in the user named on the command line and prints what the
-    /// business layer gives for that user.
-    /// Usage: Example.exe user [right]
+    /// business layer gives for that user, or starts the task named after the user and prints the
+    /// result of its read job (Run&lt;Task&gt; in Tasks/&lt;Task&gt;.cs).
+    /// Usage: Example.exe user [right | task]
     /// </summary>
-    internal static class Program
+    internal static partial class Program
     {
         private static int Main(string[] args)
         {
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("usage: Example.exe user [right]");
+                Console.Error.WriteLine("usage: Example.exe user [right | task]");
                 return 2;
             }
             string right = args.Length > 1 ? args[1] : "MFSTYL";
@@ -33,6 +36,8 @@ namespace Ixdenex.Example
                     Console.WriteLine("Unknown user: " + args[0]);
                     return 1;
                 }
+                if (args.Length > 1 && RunTask(user, args[1]))
+                    return 0;
 
                 Console.WriteLine("User: " + args[0] + " (" + user.Name + ", " + user.Mail + ")");
                 Console.WriteLine("Default role: " + user.DefaultRole.Id);
@@ -51,6 +56,28 @@ namespace Ixdenex.Example
             {
                 if (!server.HasExited) server.Kill();
             }
+        }
+
+        /// <summary>
+        /// Starts the task as a page would: through its navigation graph where it has one (then
+        /// InitParameter(user) where the controller has it), and runs its read job. False when no
+        /// task has that name.
+        /// </summary>
+        private static bool RunTask(TalmetraUser user, string task)
+        {
+            MethodInfo job = typeof(Program).GetMethod("Run" + task, BindingFlags.NonPublic | BindingFlags.Static);
+            if (job == null)
+                return false;
+            ControllerBase controller = null;
+            if (File.Exists(Path.Combine(UIPManager.GraphFolder, task + ".xml")))
+            {
+                controller = UIPManager.StartNavigationTask(task);
+                MethodInfo init = controller.GetType().GetMethod("InitParameter", new Type[] { typeof(TalmetraUser) });
+                if (init != null)
+                    init.Invoke(controller, new object[] { user });
+            }
+            job.Invoke(null, new object[] { user, controller });
+            return true;
         }
 
         private static string Regions(TalmetraRegion[] regions)

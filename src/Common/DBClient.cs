@@ -93,6 +93,32 @@ namespace Ixdenex.Common
 
         #endregion
 
+        #region FillData
+
+        public static void FillData(DataSet ds, string cmdText, SqlParameter[] parms, string tableName)
+        {
+            FillData(ds, cmdText, parms, tableName, strConnection);
+        }
+
+        /// <summary>Fills the DataSet's table of that name with the rows of the command.</summary>
+        public static void FillData(DataSet ds, string cmdText, SqlParameter[] parms, string tableName, string connString)
+        {
+            using (SqlConnection conn = new SqlConnection(connString))
+            using (SqlCommand cmd = MakeCommand(conn, cmdText, parms, GetCommandType(cmdText)))
+            {
+                try
+                {
+                    new SqlDataAdapter(cmd).Fill(ds, tableName);
+                }
+                finally
+                {
+                    cmd.Parameters.Clear();
+                }
+            }
+        }
+
+        #endregion
+
         #region NonQuery
 
         public static int NonQuery(string cmdText)

@@ -6,18 +6,18 @@
 create table sycacd (
     cdiden int,
     cdseqn int,
-    cdstrg nvarchar(4000),
-    cdnstr nvarchar(4000),
-    cdcl03 nvarchar(4000),
-    cdcl04 nvarchar(4000),
-    cdcl05 nvarchar(4000),
-    cdcl06 nvarchar(4000),
-    cdcl07 nvarchar(4000),
-    cdcl08 nvarchar(4000),
-    cdcl09 nvarchar(4000),
-    cdcl10 nvarchar(4000),
-    cdcl11 nvarchar(4000),
-    cdcl12 nvarchar(4000)
+    cdstrg nvarchar(4000) collate nocase,
+    cdnstr nvarchar(4000) collate nocase,
+    cdcl03 nvarchar(4000) collate nocase,
+    cdcl04 nvarchar(4000) collate nocase,
+    cdcl05 nvarchar(4000) collate nocase,
+    cdcl06 nvarchar(4000) collate nocase,
+    cdcl07 nvarchar(4000) collate nocase,
+    cdcl08 nvarchar(4000) collate nocase,
+    cdcl09 nvarchar(4000) collate nocase,
+    cdcl10 nvarchar(4000) collate nocase,
+    cdcl11 nvarchar(4000) collate nocase,
+    cdcl12 nvarchar(4000) collate nocase
 );
 create index sycacd_iden on sycacd (cdiden, cdseqn);
 
@@ -28,115 +28,115 @@ insert into sycaid values (0);
 -- Entity framework, markets and brands (issue 3, jobs 1-4).
 -- Markets (MarketDB).
 create table mfmakt (
-    mkmakt char(2) primary key,
-    mkname nvarchar(100),
-    mkcurr char(3),
-    mkecom varchar(255),
-    mklcom nvarchar(255),
-    mkeadd varchar(255),
-    mkladd nvarchar(255),
-    mktele varchar(100),
-    mkfaxn varchar(100),
-    mkwebs varchar(100)
+    mkmakt char(2) collate nocase primary key,
+    mkname nvarchar(100) collate nocase,
+    mkcurr char(3) collate nocase,
+    mkecom varchar(255) collate nocase,
+    mklcom nvarchar(255) collate nocase,
+    mkeadd varchar(255) collate nocase,
+    mkladd nvarchar(255) collate nocase,
+    mktele varchar(100) collate nocase,
+    mkfaxn varchar(100) collate nocase,
+    mkwebs varchar(100) collate nocase
 );
 
 -- Brands (BrandDB): shop postfix, one bit per brand, style code prefix.
 create table mfbrnd (
-    brbran char(3) primary key,
-    brshop char(1),
+    brbran char(3) collate nocase primary key,
+    brshop char(1) collate nocase,
     brbitn int,
-    brstyl char(2)
+    brstyl char(2) collate nocase
 );
 
 -- Users, roles, regions and system configuration (issue 3, jobs 5-7).
 -- Users (UserDB).
 create table syuser (
-    ususer char(40) primary key,
-    uscode char(10),
-    usname nvarchar(50),
-    usmail nvarchar(100),
+    ususer char(40) collate nocase primary key,
+    uscode char(10) collate nocase,
+    usname nvarchar(50) collate nocase,
+    usmail nvarchar(100) collate nocase,
     usdsct int,
     uslang int,
-    usposp varchar(100),
-    usmanb char(40),
+    usposp varchar(100) collate nocase,
+    usmanb char(40) collate nocase,
     ustype int
 );
 
 -- Roles (RoleDB), the task views each role may run, and the users of each role ("Y" marks the
 -- user's default role).
 create table syrole (
-    rorole char(20) primary key,
-    rodesc nvarchar(200)
+    rorole char(20) collate nocase primary key,
+    rodesc nvarchar(200) collate nocase
 );
 create table syrovw (
-    rvrole char(20),
-    rvtask varchar(50),
-    rvview varchar(50)
+    rvrole char(20) collate nocase,
+    rvtask varchar(50) collate nocase,
+    rvview varchar(50) collate nocase
 );
 create table syrusr (
-    rurole char(20),
-    ruuser char(40),
-    rudeft char(1)
+    rurole char(20) collate nocase,
+    ruuser char(40) collate nocase,
+    rudeft char(1) collate nocase
 );
 
 -- Regions (RegionDB) and buyer regions (BuyerRegnDB).
 create table mfregn (
-    rgregn char(5) primary key,
+    rgregn char(5) collate nocase primary key,
     rggrad smallint,
-    rgedes nvarchar(80),
-    rgldes nvarchar(80),
-    rgenam nvarchar(20),
-    rglnam nvarchar(20)
+    rgedes nvarchar(80) collate nocase,
+    rgldes nvarchar(80) collate nocase,
+    rgenam nvarchar(20) collate nocase,
+    rglnam nvarchar(20) collate nocase
 );
 create table mfbyrg (
-    bgregn char(5) primary key,
-    bgpare varchar(5),
+    bgregn char(5) collate nocase primary key,
+    bgpare varchar(5) collate nocase,
     bglevl int
 );
 
 -- System configuration (SystemConfigDB): the system date, system shops, sub-shops and markets.
 create table sysdat (sddate datetime);
-create table syshop (ssshop char(5));
-create table sysshp (sssshp char(6));
-create table symakt (smmakt char(2));
+create table syshop (ssshop char(5) collate nocase);
+create table sysshp (sssshp char(6) collate nocase);
+create table symakt (smmakt char(2) collate nocase);
 
 -- Entity framework (issue 3, jobs 1-4), continued.
 -- Entity properties (EntityDB): one row per value; repeated property ids are joined with ";" on load.
 create table sypropt (
-    ptclas char(10),
-    ptobjt char(40),
-    ptprop varchar(50),
-    ptvalu nvarchar(1000)
+    ptclas char(10) collate nocase,
+    ptobjt char(40) collate nocase,
+    ptprop varchar(50) collate nocase,
+    ptvalu nvarchar(1000) collate nocase
 );
 create index sypropt_objt on sypropt (ptclas, ptobjt);
 
 -- Entities that must be reloaded from the database (IxdenexEntity: SetReload, IsNeedRefresh, UpdateRefresh).
 create table syrefr (
-    rfclas varchar(40),
-    rfobjt varchar(200),
+    rfclas varchar(40) collate nocase,
+    rfobjt varchar(200) collate nocase,
     rfrelo bit,
     primary key (rfclas, rfobjt)
 );
 
 -- Descriptions of any entity, per language (1 local, 3 English): long and short text.
 create table mfdesc (
-    dsclas varchar(40),
-    dsokey varchar(80),
+    dsclas varchar(40) collate nocase,
+    dsokey varchar(80) collate nocase,
     dslang int,
-    dsldes nvarchar(500),
-    dssdes nvarchar(500),
+    dsldes nvarchar(500) collate nocase,
+    dssdes nvarchar(500) collate nocase,
     primary key (dsclas, dsokey, dslang)
 );
 
 -- Address of an owner entity (class, key), with its local and English locations.
 create table mfaddr (
-    adclas varchar(40),
-    adokey varchar(80),
-    adtele nvarchar(20),
-    adfaxn nvarchar(20),
-    admail nvarchar(50),
-    adzipn nvarchar(16),
-    adwebs nvarchar(50),
+    adclas varchar(40) collate nocase,
+    adokey varchar(80) collate nocase,
+    adtele nvarchar(20) collate nocase,
+    adfaxn nvarchar(20) collate nocase,
+    admail nvarchar(50) collate nocase,
+    adzipn nvarchar(16) collate nocase,
+    adwebs nvarchar(50) collate nocase,
     adlloc uniqueidentifier,
     adeloc uniqueidentifier,
     primary key (adclas, adokey)
@@ -146,40 +146,40 @@ create table mfaddr (
 create table mfloca (
     lckey uniqueidentifier primary key,
     lccity int,
-    lczipc varchar(10),
-    lcposi nvarchar(200)
+    lczipc varchar(10) collate nocase,
+    lcposi nvarchar(200) collate nocase
 );
 
 -- Change log of entities: one header per save, its rows (class, key, property, value).
 create table sylogh (
     lhiden uniqueidentifier primary key,
-    lhclas varchar(20),
-    lhactn char(1),
-    lhuser varchar(40),
+    lhclas varchar(20) collate nocase,
+    lhactn char(1) collate nocase,
+    lhuser varchar(40) collate nocase,
     lhdate datetime
 );
 create table sylogd (
     ldiden uniqueidentifier,
-    ldclas varchar(100),
-    ldokey varchar(100),
-    ldprop varchar(100),
-    ldvalu nvarchar(100)
+    ldclas varchar(100) collate nocase,
+    ldokey varchar(100) collate nocase,
+    ldprop varchar(100) collate nocase,
+    ldvalu nvarchar(100) collate nocase
 );
 create index sylogd_iden on sylogd (ldiden);
 
 -- Fabric master (FabricDB); the code is kept without its leading "F".
 create table mffabc (
-    fcfabc char(10) primary key,
-    fctype char(1),
-    fccate char(2),
-    fcsupp varchar(20),
-    fccont varchar(100),
-    fccons varchar(100),
-    fcyarn varchar(100),
-    fcwght varchar(100),
-    fcfish varchar(100),
-    fcwid1 varchar(100),
-    fcwid2 varchar(100),
-    fcdesc varchar(100),
-    fcbrnd char(3)
+    fcfabc char(10) collate nocase primary key,
+    fctype char(1) collate nocase,
+    fccate char(2) collate nocase,
+    fcsupp varchar(20) collate nocase,
+    fccont varchar(100) collate nocase,
+    fccons varchar(100) collate nocase,
+    fcyarn varchar(100) collate nocase,
+    fcwght varchar(100) collate nocase,
+    fcfish varchar(100) collate nocase,
+    fcwid1 varchar(100) collate nocase,
+    fcwid2 varchar(100) collate nocase,
+    fcdesc varchar(100) collate nocase,
+    fcbrnd char(3) collate nocase
 );
