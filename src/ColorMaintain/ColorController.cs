@@ -261,12 +261,12 @@ namespace Ixdenex.ColorMaintain
             }
             else
             {
-                TalmetraColorBoard talmetraColorBoard = ColorBoardRef.Home.GetColorBoard(Iden.ToString());
+                TalmetraColorBoard talmetraColorBoard = TalmetraColorBoard.Home.GetColorBoard(Iden.ToString());
                 colorData = talmetraColorBoard.Soul;
                 List<TalmetraBaseColor> colors = new List<TalmetraBaseColor>();
                 for (int i = 0; i < talmetraColorBoard.ColorList.Count;i++ )
                 {
-                    TalmetraBaseColor color = TalmetraBaseColorRef.Home.GetTalmetraBaseColor(talmetraColorBoard.ColorList[i].ColorBroad, talmetraColorBoard.ColorList[i].ColorCode);
+                    TalmetraBaseColor color = TalmetraBaseColor.Home.GetTalmetraBaseColor(talmetraColorBoard.ColorList[i].ColorBroad, talmetraColorBoard.ColorList[i].ColorCode);
                     colors.Add(color);
                 }
                 colorData.ColorList = colors;
@@ -287,7 +287,7 @@ namespace Ixdenex.ColorMaintain
         public string SaveColorBoardtoDB(string brandId, int year, string season, string remark, bool active,string user)
         {
             ColorBoardRef colorData = ColorBoardData;
-            colorData.Brand = BrandRef.Home.GetBrand(brandId);
+            colorData.Brand = TalmetraBrand.Home.GetBrand(brandId);
             colorData.Year = year;
             colorData.Season = season;
             colorData.Active = active?"Y":"N";
@@ -470,14 +470,14 @@ namespace Ixdenex.ColorMaintain
         /// </summary>
         public void CopyColorList(string colorBoardId)
         {
-            TalmetraColorBoard talmetraColorBoard = ColorBoardRef.Home.GetColorBoard(colorBoardId);
+            TalmetraColorBoard talmetraColorBoard = TalmetraColorBoard.Home.GetColorBoard(colorBoardId);
             ColorBoardRef colorData = ColorBoardData;
             List<TalmetraBaseColor> colors = talmetraColorBoard.ColorList;
             List<TalmetraBaseColor> currentColors = colorData.ColorList;
             currentColors.Clear();
             for(int i = 0; i < colors.Count; i++)
             {
-                TalmetraBaseColor color = TalmetraBaseColorRef.Home.GetTalmetraBaseColor(colors[i].ColorBroad, colors[i].ColorCode);
+                TalmetraBaseColor color = TalmetraBaseColor.Home.GetTalmetraBaseColor(colors[i].ColorBroad, colors[i].ColorCode);
                 currentColors.Add(color);
             }
             colorData.ColorList = currentColors;
