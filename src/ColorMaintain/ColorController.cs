@@ -215,7 +215,7 @@ namespace Ixdenex.ColorMaintain
         {
             TheState.Soul.CurrentUser = user;
             TheState.Soul.BrandList = user.GetControlBrand();
-            if (TheState.Soul.BrandList.Length == 0) throw new Exception("No ControlBrand of this user");
+            if (TheState.Soul.BrandList == null || TheState.Soul.BrandList.Length == 0) throw new Exception("No ControlBrand of this user");
             TheState.Soul.Year = DateTime.Today.Year;
             TheState.Soul.Seasons = TalmetraSeasonCollection.AllSeasons;
             TheState.Soul.TheStateInit = true;

@@ -183,3 +183,55 @@ create table mffabc (
     fcdesc varchar(100) collate nocase,
     fcbrnd char(3) collate nocase
 );
+
+-- Colour boards and original colours (issue 9, ColorMaintain).
+-- Colour boards (ColorBoardDB): brand, year, season text, remark, active "Y"/"N", owner.
+create table mfcbrd (
+    cbiden int primary key,
+    cbbran char(3) collate nocase,
+    cbyear int,
+    cbseas varchar(50) collate nocase,
+    cbremk nvarchar(50) collate nocase,
+    cbactv char(1) collate nocase,
+    cbuser varchar(40) collate nocase
+);
+
+-- The colours of a board (TalmetraBaseColorDB): main original colour, row, column, description,
+-- reference code.
+create table mfstdc (
+    sciden int,
+    sccolr char(2) collate nocase,
+    scstdc varchar(11) collate nocase,
+    sccrow int,
+    scccol int,
+    scdesc nvarchar(100) collate nocase,
+    scrfcd varchar(11) collate nocase,
+    primary key (sciden, sccolr)
+);
+
+-- The original colours of each board colour, in their order.
+create table mfstdd (
+    sdiden int,
+    sdcolr char(2) collate nocase,
+    sdstdc varchar(11) collate nocase,
+    sdlcol int
+);
+create index mfstdd_colr on mfstdd (sdiden, sdcolr);
+
+-- Original (Pantone) colours (TalmetraOrginalColorDB): description, brand, active "Y"/"N",
+-- season, series, last user.
+create table mforgc (
+    ocpton varchar(11) collate nocase primary key,
+    ocdesc nvarchar(50) collate nocase,
+    ocbran char(3) collate nocase,
+    ocactv char(1) collate nocase,
+    ocsean int,
+    ocseri int,
+    ocuser nvarchar(40) collate nocase
+);
+
+-- Images uploaded under an upload-cache id (ColorState).
+create table mfupim (
+    uicach int,
+    uiguid char(36) collate nocase
+);

@@ -1,0 +1,2 @@
+-- params: @pciden int
+select sccolr from mfstdc where sciden = @pciden order by sccrow, sccolr;

@@ -1,0 +1,2 @@
+-- params: @pnYear int
+select cbiden from mfcbrd where cbyear = @pnYear order by cbbran, cbiden;

@@ -1,0 +1,2 @@
+-- params: @pniden int
+select cbiden, cbbran, cbyear, cbseas, cbremk, cbactv, cbuser from mfcbrd where cbiden = @pniden;
