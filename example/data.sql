@@ -53,3 +53,8 @@ insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values
 insert into sysdat (sddate) values ('2024-03-05 00:00:00.000');
 insert into syshop (ssshop) values ('HK001');
 insert into symakt (smmakt) values ('HK');
+
+-- The Color task: the buyer role controls brand GIO, which has a colour board of the current year.
+insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE', 'BUYER', 'ControlBrand', 'GIO');
+insert into mfcbrd (cbiden, cbbran, cbyear, cbseas, cbremk, cbactv, cbuser) values
+    (1, 'GIO', cast(strftime('%Y', 'now', 'localtime') as int), 'Spring Summer', 'Spring palette', 'Y', 'ann');
