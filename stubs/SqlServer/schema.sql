@@ -197,16 +197,10 @@ create table mfcbrd (
 );
 
 -- The colours of a board (TalmetraBaseColorDB): main original colour, row, column, description,
--- reference code.
+-- reference code. (The same table as style maintenance's.)
 create table mfstdc (
-    sciden int,
-    sccolr char(2) collate nocase,
-    scstdc varchar(11) collate nocase,
-    sccrow int,
-    scccol int,
-    scdesc nvarchar(100) collate nocase,
-    scrfcd varchar(11) collate nocase,
-    primary key (sciden, sccolr)
+    sciden int, sccolr char(2) collate nocase, scstdc varchar(11) collate nocase, sccrow int, scccol int,
+    scdesc nvarchar(100) collate nocase, scrfcd varchar(20) collate nocase
 );
 
 -- The original colours of each board colour, in their order.
@@ -219,15 +213,10 @@ create table mfstdd (
 create index mfstdd_colr on mfstdd (sdiden, sdcolr);
 
 -- Original (Pantone) colours (TalmetraOrginalColorDB): description, brand, active "Y"/"N",
--- season, series, last user.
-create table mforgc (
-    ocpton varchar(11) collate nocase primary key,
-    ocdesc nvarchar(50) collate nocase,
-    ocbran char(3) collate nocase,
-    ocactv char(1) collate nocase,
-    ocsean int,
-    ocseri int,
-    ocuser nvarchar(40) collate nocase
+-- season, series, and the user who saved it. (The same table as style maintenance's, and ptuser.)
+create table mfpton (
+    ptpton varchar(11) collate nocase primary key, ptdesc nvarchar(50) collate nocase, ptbran char(3) collate nocase,
+    ptactv char(1) collate nocase, ptsean int, ptseri int, ptuser nvarchar(40) collate nocase
 );
 
 -- Images uploaded under an upload-cache id (ColorState).

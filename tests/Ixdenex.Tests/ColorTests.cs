@@ -59,7 +59,7 @@ namespace Ixdenex.Tests
         {
             foreach (string code in codes)
             {
-                Exec("insert into mforgc (ocpton, ocdesc, ocbran, ocactv, ocsean, ocseri) values ('" + code + "','Pantone " + code + "','CB1','Y',1,2)");
+                Exec("insert into mfpton (ptpton, ptdesc, ptbran, ptactv, ptsean, ptseri) values ('" + code + "','Pantone " + code + "','CB1','Y',1,2)");
                 Exec("insert into mfdesc (dsclas, dsokey, dslang, dsldes) values ('ORGCOLOR','" + code + "',3,'Pantone " + code + "')");
             }
         }

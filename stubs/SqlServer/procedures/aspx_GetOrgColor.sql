@@ -1,4 +1,4 @@
 -- params: @pcId char(11)
 -- A code that aspx_GenPantoneCode reserved has no description yet and is not found.
-select ocpton, ocdesc, ifnull(ocbran, '') as "ocbran:char(3)", ocactv, ocsean, ocseri from mforgc
-where ocpton = @pcId and ocdesc is not null;
+select ptpton, ptdesc, ifnull(ptbran, '') as "ptbran:char(3)", ptactv, ptsean, ptseri from mfpton
+where ptpton = @pcId and ptdesc is not null;
