@@ -1,7 +1,6 @@
 #region using...
 using Microsoft.ApplicationBlocks.UIProcess;
 
-using Ixdenex.Operation;
 using System.Data;
 
 using System.Web;

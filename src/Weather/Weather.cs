@@ -59,7 +59,7 @@ namespace Ixdenex.Weather
 
         public List<TalmetraCity> GetContainCitis(TalmetraRegion region)
         {
-            return Ixdenex.Entity.City.Home.ContainCitys(region);
+            return TalmetraCity.Home.ContainCitys(region);
         }
 
         /// <summary>

@@ -71,8 +71,8 @@ namespace Ixdenex.Weather
 
         public bool IsVaildCity(string cityId)
         {
-            TalmetraCity city = CityRef.Home.GetCity(cityId);
-            return city.Established;
+            TalmetraCity city = TalmetraCity.Home.GetCity(cityId);
+            return city != null && city.Established;
         }
 
         public List<CityWeather> RegionWeathers()

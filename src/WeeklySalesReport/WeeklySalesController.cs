@@ -13,11 +13,6 @@ namespace Ixdenex.WeeklySalesReport
     {
         protected WeeklySalesState TheState { get { return (WeeklySalesState)State; } }
 
-        /// <summary>
-        /// One report object is reused across calls, and its inputs are reset on each GetReport.
-        /// </summary>
-        private WeeklySalesReport wsreport = new WeeklySalesReport();
-
         public WeeklySalesController(Navigator navigator) : base(navigator)
         {
         }
@@ -61,6 +56,7 @@ namespace Ixdenex.WeeklySalesReport
         public WeeklySalesDS GetReport()
         {
             WeeklySalesDS dsws = new WeeklySalesDS();
+            WeeklySalesReport wsreport = new WeeklySalesReport();
             wsreport.Region = this.Region;
             wsreport.BrandList = this.BrandList;
             wsreport.ToDate = this.Todate;

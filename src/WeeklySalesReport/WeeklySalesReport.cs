@@ -85,9 +85,9 @@ namespace Ixdenex.WeeklySalesReport
         protected override string Cachekey
         {
             get {
-                // The key is the concatenation of the region's string form, the end date and the
-                // category.
-                return string.Concat("WEEKLYSALESREPORT__" , _region, _todate, _cate);
+                // The key is the concatenation of the region's string form, the end date, the
+                // category, the market and the brand bits.
+                return string.Concat("WEEKLYSALESREPORT__" , _region, _todate, _cate, _market, GetBrandBit());
     
             }
         }
