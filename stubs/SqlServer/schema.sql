@@ -183,3 +183,116 @@ create table mffabc (
     fcdesc varchar(100) collate nocase,
     fcbrnd char(3) collate nocase
 );
+
+-- Weather, weekly sales, IIS report and collections (issue 6).
+-- Cities (CityDB), numeric ids (as issue 17 defines it), with the region a city lies in.
+create table mfcity (
+    cicity int primary key,
+    ciname varchar(40) collate nocase,
+    cinnam nvarchar(40) collate nocase,
+    cimakt char(2) collate nocase,
+    ciloca varchar(20) collate nocase,
+    ciprov int,
+    cizipc varchar(10) collate nocase,
+    citreg varchar(10) collate nocase,
+    cisequ int,
+    cicanx char(1) collate nocase,
+    ciregn char(5) collate nocase
+);
+
+-- Weather types, and one day's weather of a city (temperatures, humidities, type, time entered).
+create table mfwcod (
+    wcwtid int primary key,
+    wcdesc nvarchar(50) collate nocase
+);
+create table mfweat (
+    wtcity int,
+    wtdate datetime,
+    wtmaxt float,
+    wtmint float,
+    wtavgt float,
+    wtmaxh float,
+    wtminh float,
+    wtavgh float,
+    wtwtid int,
+    wttime datetime,
+    primary key (wtcity, wtdate)
+);
+
+-- Weekly sales: styles under a brand (a style shared by two brands has a row, prices and cost for
+-- each), their colours, sales per region, market and day, stock per region in shops (S) and in the
+-- warehouse (W).
+create table wsstyl (
+    wsstyl char(11) collate nocase,
+    wsbran char(3) collate nocase,
+    wsdesc nvarchar(100) collate nocase,
+    wscate char(2) collate nocase,
+    wsinpr money,
+    wscrpr money,
+    wscost money,
+    primary key (wsstyl, wsbran)
+);
+create table wscolr (
+    wcstyl char(11) collate nocase,
+    wccolr char(2) collate nocase,
+    wcdesc nvarchar(40) collate nocase,
+    primary key (wcstyl, wccolr)
+);
+create table wssale (
+    wlregn char(5) collate nocase,
+    wlmakt char(2) collate nocase,
+    wlstyl char(11) collate nocase,
+    wlcolr char(2) collate nocase,
+    wldate datetime,
+    wlqtys int,
+    wlamnt money
+);
+create table wsstck (
+    wkregn char(5) collate nocase,
+    wkstyl char(11) collate nocase,
+    wkcolr char(2) collate nocase,
+    wktype char(1) collate nocase,
+    wkqtys int
+);
+
+-- Web site browsing (IIS report): hits of a page on a day.
+create table iisbrow (
+    bwdate datetime,
+    bwpage nvarchar(200) collate nocase,
+    bwhits int
+);
+
+-- Collections (CollectionDB), their modules (ModuleDB), and the fabrics and materials of a
+-- collection; material types (StuffTypeDB) with the record as xml.
+create table mfcoll (
+    clcoll int primary key,
+    clbrnd char(3) collate nocase,
+    clyear char(4) collate nocase,
+    clsean int,
+    cldesc nvarchar(100) collate nocase,
+    clremk nvarchar(100) collate nocase,
+    clactv char(1) collate nocase
+);
+create table mfmodu (
+    mdcoll int,
+    mdmodu int,
+    mddesc nvarchar(100) collate nocase,
+    mdremk nvarchar(100) collate nocase,
+    primary key (mdcoll, mdmodu)
+);
+create table mfclfb (
+    cfcoll int,
+    cffabc int,
+    primary key (cfcoll, cffabc)
+);
+create table mfclst (
+    cscoll int,
+    csstuf int,
+    primary key (cscoll, csstuf)
+);
+create table mfstuf (
+    stiden int primary key,
+    stcode char(20) collate nocase,
+    sttype char(1) collate nocase,
+    stattr xml
+);

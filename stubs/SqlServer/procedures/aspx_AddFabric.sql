@@ -1,0 +1,2 @@
+-- params: @pnfID int, @pncollID int
+insert or ignore into mfclfb (cfcoll, cffabc) values (@pncollID, @pnfID);

@@ -1,0 +1,2 @@
+-- params: @pnsID int, @pncollID int
+insert or ignore into mfclst (cscoll, csstuf) values (@pncollID, @pnsID);

@@ -1,0 +1,2 @@
+-- params: @pncollID int
+delete from mfcoll where clcoll = @pncollID;

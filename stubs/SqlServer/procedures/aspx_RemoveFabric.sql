@@ -1,0 +1,2 @@
+-- params: @pnfID int, @pncollID int
+delete from mfclfb where cfcoll = @pncollID and cffabc = @pnfID;

@@ -1,0 +1,2 @@
+-- params: @pnsID int, @pncollID int
+delete from mfclst where cscoll = @pncollID and csstuf = @pnsID;

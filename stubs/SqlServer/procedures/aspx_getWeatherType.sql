@@ -1,0 +1,2 @@
+-- params:
+select wcwtid, wcdesc from mfwcod order by wcwtid;

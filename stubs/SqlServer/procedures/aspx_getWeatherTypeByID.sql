@@ -1,0 +1,2 @@
+-- params: @pnwtid int
+select wcwtid, wcdesc from mfwcod where wcwtid = @pnwtid;
