@@ -53,3 +53,33 @@ insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values
 insert into sysdat (sddate) values ('2024-03-05 00:00:00.000');
 insert into syshop (ssshop) values ('HK001');
 insert into symakt (smmakt) values ('HK');
+
+-- Weather, weekly sales, IIS report and collections (issue 6): ann's default control region; its
+-- cities with today's weather; tops sold in the last four weeks; pages browsed in 2024; the 2024
+-- collections of GIO.
+insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'DefaultCtlRegn', 'HKALL');
+insert into mfcity (cicity, ciname, cinnam, cimakt, ciloca, ciprov, cizipc, citreg, cisequ, cicanx, ciregn) values
+    (1, 'Hong Kong Island', 'Hong Kong Island', 'HK', '', 1, '', '', 1, 'N', 'HKALL'),
+    (2, 'Kowloon', 'Kowloon', 'HK', '', 1, '', '', 2, 'N', 'HKALL');
+insert into mfwcod (wcwtid, wcdesc) values (1, 'Sunny'), (2, 'Cloudy'), (3, 'Rain');
+insert into mfweat (wtcity, wtdate, wtmaxt, wtmint, wtavgt, wtmaxh, wtminh, wtavgh, wtwtid, wttime) values
+    (1, date('now', 'localtime') || ' 00:00:00.000', 28, 22, 25, 85, 65, 75, 2, date('now', 'localtime') || ' 08:00:00.000'),
+    (2, date('now', 'localtime') || ' 00:00:00.000', 30, 23, 27, 80, 60, 70, 1, date('now', 'localtime') || ' 08:30:00.000');
+insert into wsstyl (wsstyl, wsbran, wsdesc, wscate, wsinpr, wscrpr, wscost) values
+    ('G1A0001', 'GIO', 'Linen shirt', 'TS', 399, 299, 120),
+    ('L1B0002', 'LIN', 'Knit top', 'TS', 259, 259, 90);
+insert into wscolr (wcstyl, wccolr, wcdesc) values ('G1A0001', '01', 'White'), ('G1A0001', '05', 'Navy'), ('L1B0002', '03', 'Grey');
+insert into wssale (wlregn, wlmakt, wlstyl, wlcolr, wldate, wlqtys, wlamnt) values
+    ('HKALL', 'CN', 'G1A0001', '01', date('now', 'localtime', '-1 days') || ' 00:00:00.000', 6, 1794),
+    ('HKALL', 'CN', 'G1A0001', '01', date('now', 'localtime', '-9 days') || ' 00:00:00.000', 4, 1596),
+    ('HKALL', 'CN', 'G1A0001', '05', date('now', 'localtime', '-16 days') || ' 00:00:00.000', 3, 1197),
+    ('HKALL', 'CN', 'L1B0002', '03', date('now', 'localtime', '-2 days') || ' 00:00:00.000', 8, 2072),
+    ('HKALL', 'CN', 'L1B0002', '03', date('now', 'localtime', '-24 days') || ' 00:00:00.000', 2, 518);
+insert into wsstck (wkregn, wkstyl, wkcolr, wktype, wkqtys) values
+    ('HKALL', 'G1A0001', '01', 'S', 12), ('HKALL', 'G1A0001', '01', 'W', 40), ('HKALL', 'L1B0002', '03', 'S', 7);
+insert into iisbrow (bwdate, bwpage, bwhits) values
+    ('2024-01-15 00:00:00.000', '/style/list.aspx', 120), ('2024-02-03 00:00:00.000', '/report/weekly.aspx', 95),
+    ('2024-03-04 00:00:00.000', '/style/list.aspx', 60), ('2024-03-04 00:00:00.000', '/weather/region.aspx', 30);
+insert into mfcoll (clcoll, clbrnd, clyear, clsean, cldesc, clremk, clactv) values
+    (1, 'GIO', '2024', 1, 'Spring 2024', '', 'Y'), (2, 'GIO', '2024', 3, 'Autumn 2024', '', 'Y');
+insert into mfmodu (mdcoll, mdmodu, mddesc, mdremk) values (1, 1, 'Linen tops', ''), (1, 2, 'Denim', ''), (2, 1, 'Knitwear', '');
