@@ -4,7 +4,8 @@ using System.Data;
 namespace Ixdenex.Entity
 {
     /// <summary>
-    /// Entity key of one string, read from the first column of a finder's row.
+    /// Entity key of one string, read from the last column of a finder's row (its only one,
+    /// except for CategoryHome.FindAll, which selects the brand before the category).
     /// </summary>
     [Serializable]
     public class StrEntityKey : EntityKey
@@ -25,7 +26,7 @@ namespace Ixdenex.Entity
         /// </summary>
         public void Assemble(IDataReader dr)
         {
-            _key = dr.GetValue(0).ToString().Trim();
+            _key = dr.GetValue(dr.FieldCount - 1).ToString().Trim();
         }
     }
 }

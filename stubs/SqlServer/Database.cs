@@ -75,6 +75,7 @@ namespace SqlServer
         readonly Dictionary<string, Routine> procedures = new Dictionary<string, Routine>(StringComparer.OrdinalIgnoreCase);
         readonly Dictionary<string, Routine> functions = new Dictionary<string, Routine>(StringComparer.OrdinalIgnoreCase);
         int tempTables;
+        long transactions;
 
         /// <summary>One in-memory database with schema.sql and the procedures and functions of the folder.</summary>
         public Database(string folder)
@@ -153,6 +154,29 @@ namespace SqlServer
         static SqlError NotFound(string name)
         {
             return new SqlError(2812, "Could not find stored procedure '" + name.Trim() + "'.");
+        }
+
+        /// <summary>
+        /// A transaction manager request (5 begin, 7 commit, 8 rollback): BEGIN, COMMIT or ROLLBACK on
+        /// the one SQLite connection, so the transaction holds whatever runs until it ends.
+        /// </summary>
+        public void RunTransaction(ushort request, TokenWriter w)
+        {
+            byte[] none = new byte[0];
+            switch (request)
+            {
+                case 5:
+                    Execute("begin", null);
+                    w.EnvChangeTransaction(8, BitConverter.GetBytes(++transactions), none);
+                    break;
+                case 7:
+                case 8:
+                    Execute(request == 7 ? "commit" : "rollback", null);
+                    w.EnvChangeTransaction((byte)(request == 7 ? 9 : 10), none, BitConverter.GetBytes(transactions));
+                    break;
+                default:
+                    throw new SqlError(50000, "Transaction manager requests of type " + request + " are not supported.");
+            }
         }
 
         /// <summary>A SQL batch.</summary>

@@ -41,7 +41,7 @@ namespace SqlServer
     /// <summary>One client connection. Its requests run one at a time under the lock of the database.</summary>
     sealed class Session
     {
-        const byte PreLogin = 0x12, Login7 = 0x10, SqlBatch = 0x01, Rpc = 0x03, Attention = 0x06, Reply = 0x04;
+        const byte PreLogin = 0x12, Login7 = 0x10, SqlBatch = 0x01, Rpc = 0x03, Attention = 0x06, Reply = 0x04, TransactionManager = 0x0E;
 
         readonly TcpClient client;
         readonly NetworkStream stream;
@@ -91,6 +91,14 @@ namespace SqlServer
                                 while (!r.AtEnd)
                                     args.Add(r.Param());
                                 database.RunRpc(name, args, w);
+                            });
+                            break;
+                        case TransactionManager:
+                            Answer(TokenWriter.Done, w =>
+                            {
+                                var r = new TdsReader(message);
+                                r.SkipAllHeaders();
+                                database.RunTransaction(r.UInt16(), w);
                             });
                             break;
                         case Attention:

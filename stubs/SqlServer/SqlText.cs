@@ -127,6 +127,9 @@ namespace SqlServer
         static readonly Regex ConvertStart = new Regex(@"(?<![\w@#$.])convert\s*\(\s*(?:var)?char\s*\(\s*(\d+)\s*\)\s*,", Options);
         static readonly Regex ConvertStyle = new Regex(@"\G\s*,\s*120\s*\)", Options);
         static readonly Regex Top = new Regex(@"(?<![\w@#$.])select\s+(distinct\s+)?top\s*(\(\s*\d+\s*\)|\d+)\s*", Options);
+        static readonly Regex SelectList = new Regex(@"(?<![\w@#$.])select\s+(distinct\s+)?", Options);
+        static readonly Regex ListEnd = new Regex(@"\G(?<![\w@#$.])(?:from|where|group|order|union|limit)(?![\w@#$])|\G[;)]", Options);
+        static readonly Regex EqualsAlias = new Regex(@"^(\s*)([A-Za-z_]\w*)\s*=(?![=<>])\s*(.*?)\s*$", Options | RegexOptions.Singleline);
         static readonly string[] Verbs = { "insert", "select", "update", "delete" };
         static readonly string[] Joiners = { "union", "all", "except", "intersect", "as", "on", "of", "before", "after" };
 
@@ -139,6 +142,7 @@ namespace SqlServer
                 m => "'" + DateTime.Now.ToString(SqlType.DateFormat, CultureInfo.InvariantCulture) + "'");
             sql = ConvertToSubstr(sql);
             sql = TopToLimit(sql);
+            sql = AliasEquals(sql);
             return sql;
         }
 
@@ -211,6 +215,35 @@ namespace SqlServer
                 string replacement = "substr(" + expression + ",1," + m.Groups[1].Value + ")";
                 sql = sql.Substring(0, m.Index) + replacement + sql.Substring(style.Index + style.Length);
                 from = m.Index + replacement.Length;
+            }
+        }
+
+        /// <summary>select a=b, c=d+1 from ... → select b as a, d+1 as c from ...: the alias form of a select list.</summary>
+        static string AliasEquals(string sql)
+        {
+            int from = 0;
+            while (true)
+            {
+                string blank = SqlText.Blank(sql);
+                Match m = SelectList.Match(blank, from);
+                if (!m.Success)
+                    return sql;
+                int start = m.Index + m.Length, end = start, depth = 0;
+                for (; end < blank.Length; end++)
+                {
+                    if (blank[end] == '(') depth++;
+                    else if (blank[end] == ')' && depth > 0) depth--;
+                    else if (depth == 0 && ListEnd.Match(blank, end).Success) break;
+                }
+                var items = new List<string>();
+                foreach (string item in SqlText.SplitAt(sql.Substring(start, end - start), ','))
+                {
+                    Match alias = EqualsAlias.Match(SqlText.Blank(item));
+                    items.Add(alias.Success ? alias.Groups[1].Value + item.Substring(alias.Groups[3].Index, alias.Groups[3].Length) + " as " + alias.Groups[2].Value + " " : item);
+                }
+                string list = string.Join(",", items);
+                sql = sql.Substring(0, start) + list + sql.Substring(end);
+                from = start;
             }
         }
 

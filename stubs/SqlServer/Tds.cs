@@ -298,6 +298,12 @@ namespace SqlServer
             Sized(0xE3, t => { t.Write(type); BVarChar(t, newValue); BVarChar(t, oldValue); });
         }
 
+        /// <summary>A change of transaction (8 begin, 9 commit, 10 rollback): the new and the old descriptor.</summary>
+        public void EnvChangeTransaction(byte type, byte[] newValue, byte[] oldValue)
+        {
+            Sized(0xE3, t => { t.Write(type); t.Write((byte)newValue.Length); t.Write(newValue); t.Write((byte)oldValue.Length); t.Write(oldValue); });
+        }
+
         public void EnvChangeCollation()
         {
             Sized(0xE3, t => { t.Write((byte)7); t.Write((byte)Collation.Length); t.Write(Collation); t.Write((byte)0); });
