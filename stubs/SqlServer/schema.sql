@@ -183,3 +183,165 @@ create table mffabc (
     fcdesc varchar(100) collate nocase,
     fcbrnd char(3) collate nocase
 );
+
+-- Entity jobs that no module reaches (issue 17).
+-- Web-service tickets (ServiceTicketDB): the forms ticket, its user and login time.
+create table sytick (
+    tkticket varchar(2000) collate nocase primary key,
+    tkuser varchar(40) collate nocase,
+    tklogt datetime
+);
+
+-- Report subscriptions (RSsubscriptionDB) and the properties of reports per language (ListItem value, text).
+create table rssubs (
+    rsiden int primary key,
+    rsname varchar(100) collate nocase,
+    rsuser varchar(40) collate nocase,
+    rscusr varchar(40) collate nocase,
+    rsbcur varchar(40) collate nocase,
+    rsausr varchar(40) collate nocase,
+    rstitl nvarchar(40) collate nocase,
+    rsremk nvarchar(40) collate nocase,
+    rspara varchar(100) collate nocase
+);
+create table rsprop (
+    rpname varchar(100) collate nocase,
+    rpprop varchar(20) collate nocase,
+    rplang int,
+    rpvalu varchar(100) collate nocase,
+    rptext nvarchar(100) collate nocase
+);
+
+-- Categories (CategoryDB) of a brand, with their line; their texts are descriptions of class CATE.
+create table mfcate (
+    cacate char(2) collate nocase primary key,
+    cabran char(3) collate nocase,
+    caline char(3) collate nocase
+);
+
+-- Style properties (gender, composition, ..., sub-category) as name/value rows per type and id:
+-- DESC, DDES (and LINE, CATE, PLACE ...); spcanx "Y" cancels.
+create table mfstpp (
+    sptype char(10) collate nocase,
+    spiden char(5) collate nocase,
+    spname varchar(10) collate nocase,
+    spvalu nvarchar(200) collate nocase,
+    spcanx char(1) collate nocase
+);
+
+-- Region relations (RegionDB): each region or shop under its parent region.
+create table mfrelt (
+    rlpare char(5) collate nocase,
+    rlchid char(5) collate nocase
+);
+
+-- Regions checked in a region tree, under the id the page gives.
+create table syselr (
+    sriden varchar(40) collate nocase,
+    srregn varchar(4000) collate nocase
+);
+
+-- Shops (ShopDB): market, names, shop type, webcam, state; then (issue 17) the rest that
+-- Aspx_SaveShop writes: short names, address, company, contacts, city, transfer region, sub-category,
+-- centre, warehouse type, delivery day.
+create table mfshop (
+    shshop char(5) collate nocase primary key,
+    shmakt char(2) collate nocase,
+    shedes nvarchar(80) collate nocase,
+    shldes nvarchar(80) collate nocase,
+    shtype char(2) collate nocase,
+    shwbcm char(1) collate nocase,
+    shwurl varchar(200) collate nocase,
+    shwccn int,
+    shcanc char(1) collate nocase,
+    shenam nvarchar(20) collate nocase,
+    shlnam nvarchar(20) collate nocase,
+    shaddr nvarchar(400) collate nocase,
+    shrunc nvarchar(80) collate nocase,
+    shfaxn char(20) collate nocase,
+    shmail char(50) collate nocase,
+    shtele char(20) collate nocase,
+    shpost char(10) collate nocase,
+    shcity varchar(4) collate nocase,
+    shtreg varchar(5) collate nocase,
+    shstyp char(1) collate nocase,
+    shcent char(1) collate nocase,
+    shware char(1) collate nocase,
+    shdday smallint
+);
+-- Sub-shops (SubShopDB): one brand's counter in a shop; the code is the shop code and the brand's
+-- shop postfix.
+create table mfsshp (
+    sssshp char(6) collate nocase primary key,
+    ssshop char(5) collate nocase,
+    ssbrnd char(3) collate nocase,
+    sssqur decimal(12,2),
+    ssrent decimal(12,2),
+    sscanc char(1) collate nocase
+);
+
+-- Management regions (MgmRegionDB).
+create table mfalrn (
+    alalrn char(1) collate nocase primary key,
+    alname nchar(10) collate nocase,
+    altype char(1) collate nocase,
+    alregn char(5) collate nocase
+);
+
+-- Cities (CityDB), numeric ids.
+create table mfcity (
+    cicity int primary key,
+    ciname varchar(40) collate nocase,
+    cinnam nvarchar(40) collate nocase,
+    cimakt char(2) collate nocase,
+    ciloca varchar(20) collate nocase,
+    ciprov int,
+    cizipc varchar(10) collate nocase,
+    citreg varchar(10) collate nocase,
+    cisequ int,
+    cicanx char(1) collate nocase
+);
+
+-- Colours of a style (ColorDB): standard colour code, colour board, English and Chinese texts.
+create table mfcolr (
+    clstyl char(11) collate nocase,
+    clcolr char(2) collate nocase,
+    clstdc char(1) collate nocase,
+    cliden int,
+    cledes nvarchar(50) collate nocase,
+    clcdes nvarchar(50) collate nocase,
+    primary key (clstyl, clcolr)
+);
+
+-- SKUs (SkuDB): style, colour, size.
+create table mfskun (
+    skskun char(15) collate nocase primary key,
+    skstyl char(11) collate nocase,
+    skcolr char(2) collate nocase,
+    sksize char(2) collate nocase
+);
+
+-- SKU merges per market (MergeToSkuDB): the SKU and the SKU it is merged into.
+create table mfmksk (
+    mkmakt char(2) collate nocase,
+    mkskun char(15) collate nocase,
+    mknsku char(15) collate nocase,
+    primary key (mkmakt, mkskun)
+);
+
+-- Colour series (ColorSeriesDB).
+create table mfcser (
+    csiden int primary key,
+    csdesc nvarchar(50) collate nocase
+);
+
+-- Colour boards (ColorBoardDB): brand, year, season text, remark, active "Y"/"N", owner.
+create table mfcbrd (
+    cbiden int primary key,
+    cbbran char(3) collate nocase,
+    cbyear int,
+    cbseas varchar(50) collate nocase,
+    cbremk nvarchar(50) collate nocase,
+    cbactv char(1) collate nocase,
+    cbuser varchar(40) collate nocase
+);

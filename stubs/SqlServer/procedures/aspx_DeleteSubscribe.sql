@@ -1,0 +1,2 @@
+-- params: @pnid int
+delete from rssubs where rsiden = @pnid;

@@ -1,0 +1,2 @@
+-- params:
+select bgregn as "bgregn:varchar(5)" from mfbyrg order by bgregn;

@@ -1,0 +1,2 @@
+-- params:
+select csiden, csdesc from mfcser order by csiden;
