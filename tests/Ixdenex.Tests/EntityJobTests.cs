@@ -192,5 +192,161 @@ namespace Ixdenex.Tests
             Exec("insert into mfregn (rgregn, rggrad, rgedes, rgldes, rgenam, rglnam) values ('E6',20,'','','E6','E6'), ('E61',2,'','','E61','E61')");
             Exec("insert into mfbyrg (bgregn, bgpare, bglevl) values ('E6','',1), ('E61','E6',2)");
         }
+
+        [Fact]
+        public void BrandRegionCityShopAndSubShopAreSavedAndReloaded()
+        {
+            BrandRef b = new BrandRef();
+            b.BrandId = "E10";
+            b.ShopPostfix = "Q";
+            b.Bit = 4096;
+            b.StylePrefix = "EQ";
+            Assert.True(TalmetraBrand.DB.Save(b));
+            Assert.Equal(4096u, TalmetraBrand.Home.GetBrand("E10").Bit);
+
+            RegionRef r = new RegionRef();
+            r.RegionId = "E7";
+            r.Level = 2;
+            r.EnglishName = "E7 Region";
+            r.LocalName = "";
+            Assert.True(TalmetraRegion.DB.Save(r));
+            Assert.Equal(RegionType.Tree, TalmetraRegion.Home.GetRegion("E7").Type);
+
+            MgmRegionRef m = new MgmRegionRef();
+            m.MgmRegionId = "E";
+            m.Name = "East";
+            m.Type = "S";
+            m.DefaultRegion = "E7";
+            Assert.True(TalmetraMgmRegion.DB.Save(m));
+            TalmetraMgmRegion mr = TalmetraMgmRegion.Home.GetMgmRegion("E");
+            Assert.Equal("East", mr.Name.Trim());
+            Assert.Equal("E7 Region", mr.DefaultRegion.EnglishName);
+
+            Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('E1', 'Market E1', 'HKD', '', '')");
+            CityRef c = new CityRef();
+            c.CityId = "17001";
+            c.EnglishName = "Eton";
+            c.LocalName = "";
+            c.Market = TalmetraMarket.Home.GetMarket("E1");
+            c.LocaCode = "";
+            c.Zip = "";
+            c.RegID = "E7";
+            c.Sequence = 1;
+            Assert.True(TalmetraCity.DB.Save(c));
+            Assert.Equal("Market E1", TalmetraCity.Home.GetCity("17001").Market.MarketName);
+
+            ShopRef s = new ShopRef();
+            s.ShopId = "E701";
+            s.Market = "E1";
+            s.EnglishName = "Eton Shop";
+            s.LocalName = s.RunCompany = s.TransferRegion = s.SubCategory = "";
+            s.Category = "C";
+            s.Type = "S";
+            s.Center = "Y";
+            s.DeliveryDay = 3;
+            Assert.True(TalmetraShop.DB.Save(s));
+            SubShopRef ss = new SubShopRef();
+            ss.ShopId = "E701";
+            ss.Subshopid = "E701Q";
+            ss.Brand = "E10";
+            ss.Square = 12.5m;
+            ss.Rental = 1000m;
+            Assert.True(TalmetraSubShop.DB.Save(ss));
+            Property("SHOP", "E701", "CITYID", "17001");
+            Property("SHOP", "E701", "Prmy_CameraUrl", "http://cam/1@Door");
+            Property("SHOP", "E701", "PhotoUrl", "http://photo/E701.jpg");
+
+            TalmetraShop shop = TalmetraShop.Home.GetShop("E701");
+            Assert.Equal("Eton Shop", shop.EnglishName);
+            Assert.Equal(ShopCategory.Counter, shop.Category);
+            Assert.True(shop.IsCenter);
+            Assert.Equal(3, shop.DeliveryDay);
+            Assert.Equal("Eton", shop.City.EnglishName);
+            Assert.Equal(12.5m, shop.SubShops.Single().SquareMeter);
+            Assert.Equal("E10", shop.SubShops.Single().Brand.Id);
+            Assert.Equal("Door", shop.GetShopWebCam.Single().Description);
+            Assert.Equal("http://photo/E701.jpg", shop.PhotoUrl);
+        }
+
+        [Fact]
+        public void CategoryColourSkuAndMergeAreSaved()
+        {
+            CategoryRef c = new CategoryRef();
+            c.Cacate = "E3";
+            c.Caline = "EL3";
+            Assert.True(TalmetraCategory.DB.Save(c));
+            Exec("update mfcate set cabran = 'E01' where cacate = 'E3'");
+            Assert.Contains("E3", CategoryHome.FindAll().Cast<TalmetraCategory>().Select(x => x.Id));
+
+            ColorRef colour = new ColorRef();
+            colour.Clstyl = "E0000000001";
+            colour.Clcolr = "E1";
+            colour.Clstdc = "Y";
+            colour.Cliden = 17;
+            Assert.True(TalmetraColor.DB.Save(colour));
+            Assert.Equal("17", Rows("select cliden from mfcolr where clstyl = 'E0000000001'").Rows[0][0].ToString());
+
+            foreach (string id in new[] { "E00000000011", "E00000000012" })
+            {
+                SkuRef sku = new SkuRef();
+                sku.Skskun = id;
+                sku.Skstyl = "E0000000001";
+                sku.Skcolr = "E1";
+                sku.Sksize = id.Substring(10);
+                Assert.True(TalmetraSku.DB.Save(sku));
+            }
+            Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('E2', 'Market E2', 'HKD', '', '')");
+            MergeToSkuRef merge = new MergeToSkuRef();
+            merge.Mkmakt = "E2";
+            merge.Mkskun = "E00000000012";
+            merge.Mknsku = "E00000000011";
+            Assert.True(MergeToSku.DB.Save(merge));
+            TalmetraSku to = TalmetraSku.Home.GetSku("E00000000011");
+            Assert.Equal("11", to.Soul.Sksize);
+            Assert.Equal("E00000000012", to.GetMergeFromSku(TalmetraMarket.Home.GetMarket("E2")).Single().Id);
+        }
+
+        private static CategoryHome CategoryHome
+        {
+            get { return TalmetraCategory.Home; }
+        }
+
+        [Fact]
+        public void ColourSeriesAndColourBoardUsers()
+        {
+            Exec("insert into mfcser (csiden, csdesc) values (17001, 'E Reds')");
+            Assert.Equal("E Reds", ColorSeriesHome.GetAllColorSeries().Single(x => x.SeriesID == 17001).Description);
+            Exec("insert into mfcbrd (cbiden, cbbran, cbyear, cbseas, cbremk, cbactv, cbuser) values (17001,'E01',2024,'','','Y','e.cb1'), (17002,'E01',2024,'','','Y','e.cb2'), (17003,'E02',2024,'','','Y','e.cb3')");
+            Assert.Equal(new[] { "e.cb1", "e.cb2" }, TalmetraColorBoard.Home.GetColorBoardUser("e.cb1"));
+        }
+
+        private static ColorSeriesHome ColorSeriesHome
+        {
+            get { return TalmetraColorSeries.Home; }
+        }
+
+        [Fact]
+        public void GenericDatabaseAccessCommitsAndRollsBack()
+        {
+            Exec("insert into mfcser (csiden, csdesc) values (17100, 'E start')");
+            EntityDataBase db = EntityDB.GetEntityDataBase();
+            db.Connect();
+            db.BegionTransction();
+            db.Exec("insert into mfcser (csiden, csdesc) values (17101, 'E rolled back')", null);
+            db.RollBack();
+            db.BegionTransction();
+            System.Data.SqlClient.SqlParameter p = new System.Data.SqlClient.SqlParameter("@d", "E kept");
+            db.Exec("insert into mfcser (csiden, csdesc) values (17102, @d)", new IDataParameter[] { p });
+            db.Commit();
+            IDataReader reader;
+            db.Exec("select csdesc from mfcser where csiden = 17100", null, out reader);
+            Assert.True(reader.Read());
+            Assert.Equal("E start", reader.GetString(0));
+            reader.Close();
+            DataSet ds;
+            db.Exec("select csiden from mfcser where csiden between 17100 and 17199 order by csiden", null, out ds);
+            db.Close();
+            Assert.Equal(new[] { 17100, 17102 }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+        }
     }
 }
