@@ -53,3 +53,11 @@ insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values
 insert into sysdat (sddate) values ('2024-03-05 00:00:00.000');
 insert into syshop (ssshop) values ('HK001');
 insert into symakt (smmakt) values ('HK');
+
+-- Line-plan regions (task BuyerRegionTree): buyer regions under Hong Kong.
+insert into mfregn (rgregn, rggrad, rgedes, rgldes, rgenam, rglnam) values
+    ('HKE', 2, '', '', 'Hong Kong East', 'Hong Kong East'),
+    ('HKW', 2, '', '', 'Hong Kong West', 'Hong Kong West');
+insert into mfbyrg (bgregn, bgpare, bglevl) values
+    ('HKE', 'HKALL', 2),
+    ('HKW', 'HKALL', 2);

@@ -84,7 +84,8 @@ namespace Ixdenex.Tests
             Assert.Equal("S1", key.ThirdKeyString);
             StrEntityKey single = new StrEntityKey();
             single.Assemble(reader);
-            Assert.Equal("HK", single.KeyString);
+            // A single key comes from the row's last column (CategoryHome.FindAll selects brand, category).
+            Assert.Equal("S1", single.KeyString);
         }
     }
 }

@@ -262,7 +262,7 @@ namespace Ixdenex.Tests
             Assert.True(shop.IsCenter);
             Assert.Equal(3, shop.DeliveryDay);
             Assert.Equal("Eton", shop.City.EnglishName);
-            Assert.Equal(12.5m, shop.SubShops.Single().SquareMeter);
+            Assert.Equal(12.5m, shop.SubShops.Single().SquareFeet);
             Assert.Equal("E10", shop.SubShops.Single().Brand.Id);
             Assert.Equal("Door", shop.GetShopWebCam.Single().Description);
             Assert.Equal("http://photo/E701.jpg", shop.PhotoUrl);

@@ -1,10 +1,10 @@
 -- params: @pcUser varchar(40)
 -- The buyer-region trees of the user: each buyer region that the user's roles name (role property
--- BuyerRegion) and every buyer region below it, with its parent, level and names.
+-- BuyerRegion, values separated by ";") and every buyer region below it, with its parent, level and names.
 with recursive tree (trpare, trchid) as (
     select b.bgpare, b.bgregn from mfbyrg b
-    where b.bgregn in (select p.ptvalu from syrusr u join sypropt p on p.ptclas = 'ROLE' and p.ptobjt = u.rurole and p.ptprop = 'BuyerRegion'
-                       where u.ruuser = @pcUser)
+    where exists (select 1 from syrusr u join sypropt p on p.ptclas = 'ROLE' and p.ptobjt = u.rurole and p.ptprop = 'BuyerRegion'
+                  where u.ruuser = @pcUser and ';' || p.ptvalu || ';' like '%;' || rtrim(b.bgregn) || ';%')
     union
     select b.bgpare, b.bgregn from mfbyrg b join tree t on b.bgpare = t.trchid
 )
