@@ -212,21 +212,15 @@ create table rsprop (
     rptext nvarchar(100) collate nocase
 );
 
--- Categories (CategoryDB) of a brand, with their line; their texts are descriptions of class CATE.
-create table mfcate (
-    cacate char(2) collate nocase primary key,
-    cabran char(3) collate nocase,
-    caline char(3) collate nocase
-);
+-- Categories (CategoryDB): line and texts; then (issue 17) the brand that CategoryHome.FindAll reads.
+create table mfcate (cacate char(2) collate nocase primary key, caline char(3) collate nocase, caedes nvarchar(50) collate nocase, caldes nvarchar(50) collate nocase,
+    cabran char(3) collate nocase);
 
 -- Style properties (gender, composition, ..., sub-category) as name/value rows per type and id:
 -- DESC, DDES (and LINE, CATE, PLACE ...); spcanx "Y" cancels.
 create table mfstpp (
-    sptype char(10) collate nocase,
-    spiden char(5) collate nocase,
-    spname varchar(10) collate nocase,
-    spvalu nvarchar(200) collate nocase,
-    spcanx char(1) collate nocase
+    pptype char(10) collate nocase, ppiden varchar(5) collate nocase, ppname varchar(10) collate nocase,
+    ppvalu nvarchar(100) collate nocase, ppcanx char(1) collate nocase
 );
 
 -- Region relations (RegionDB): each region or shop under its parent region.
@@ -299,25 +293,21 @@ create table mfcity (
     cizipc varchar(10) collate nocase,
     citreg varchar(10) collate nocase,
     cisequ int,
-    cicanx char(1) collate nocase
+    cicanx char(1) collate nocase,
+    ciregn char(5) collate nocase
 );
 
 -- Colours of a style (ColorDB): standard colour code, colour board, English and Chinese texts.
 create table mfcolr (
-    clstyl char(11) collate nocase,
-    clcolr char(2) collate nocase,
-    clstdc char(1) collate nocase,
-    cliden int,
-    cledes nvarchar(50) collate nocase,
-    clcdes nvarchar(50) collate nocase,
+    clstyl varchar(11) collate nocase, clcolr char(2) collate nocase, clstdc varchar(11) collate nocase, cliden int,
+    cledes nvarchar(50) collate nocase, clcdes nvarchar(50) collate nocase, claydt datetime, claymk char(2) collate nocase,
+    clayur varchar(40) collate nocase, clapur varchar(40) collate nocase, clapdt datetime, clstat char(1) collate nocase,
     primary key (clstyl, clcolr)
 );
 
 -- SKUs (SkuDB): style, colour, size.
 create table mfskun (
-    skskun char(15) collate nocase primary key,
-    skstyl char(11) collate nocase,
-    skcolr char(2) collate nocase,
+    skskun varchar(15) collate nocase primary key, skstyl varchar(11) collate nocase, skcolr char(2) collate nocase,
     sksize char(2) collate nocase
 );
 

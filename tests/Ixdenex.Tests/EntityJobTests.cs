@@ -103,7 +103,7 @@ namespace Ixdenex.Tests
         public void CategoryTreeHoldsBrandsCategoriesAndSubCategories()
         {
             Exec("insert into mfcate (cacate, cabran, caline) values ('E1','E01','EL1'), ('E2','E01','EL1')");
-            Exec("insert into mfstpp (sptype, spiden, spname, spvalu, spcanx) values ('SUBCATE','E11','CATE','E1','N'), ('SUBCATE','E21','CATE','E2','N')");
+            Exec("insert into mfstpp (pptype, ppiden, ppname, ppvalu, ppcanx) values ('SUBCATE','E11','CATE','E1','N'), ('SUBCATE','E21','CATE','E2','N')");
             CategoryTree tree = EntityBase<CategoryTreeRef, CategoryTreeDB, CategoryTreeHome>.Home.GetCategoryTree();
             Assert.Equal(new[] { "E1", "E2" }, tree.GetChildren("E01").Cast<DataRowView>().Select(r => r["trchid"].ToString()));
             Assert.Equal("E1", tree.GetParent("E11")[0]["trpare"]);

@@ -1,2 +1,2 @@
 -- params: @pcStyl char(11), @pcColr char(2)
-select clstdc, cliden, cledes, clcdes from mfcolr where clstyl = @pcStyl and clcolr = @pcColr;
+select ifnull(clstdc, '') as "stdc:varchar(11)", cliden, cledes, clcdes from mfcolr where clstyl = @pcStyl and clcolr = @pcColr;
