@@ -217,7 +217,7 @@ create table mfcate (cacate char(2) collate nocase primary key, caline char(3) c
     cabran char(3) collate nocase);
 
 -- Style properties (gender, composition, ..., sub-category) as name/value rows per type and id:
--- DESC, DDES (and LINE, CATE, PLACE ...); spcanx "Y" cancels.
+-- DESC, DDES (and LINE, CATE, PLACE ...); ppcanx "Y" cancels.
 create table mfstpp (
     pptype char(10) collate nocase, ppiden varchar(5) collate nocase, ppname varchar(10) collate nocase,
     ppvalu nvarchar(100) collate nocase, ppcanx char(1) collate nocase
