@@ -87,3 +87,10 @@ insert into iisbrow (bwdate, bwpage, bwhits) values
 insert into mfcoll (clcoll, clbrnd, clyear, clsean, cldesc, clremk, clactv) values
     (1, 'GIO', '2024', 1, 'Spring 2024', '', 'Y'), (2, 'GIO', '2024', 3, 'Autumn 2024', '', 'Y');
 insert into mfmodu (mdcoll, mdmodu, mddesc, mdremk) values (1, 1, 'Linen tops', ''), (1, 2, 'Denim', ''), (2, 1, 'Knitwear', '');
+-- Line-plan regions (task BuyerRegionTree): buyer regions under Hong Kong.
+insert into mfregn (rgregn, rggrad, rgedes, rgldes, rgenam, rglnam) values
+    ('HKE', 2, '', '', 'Hong Kong East', 'Hong Kong East'),
+    ('HKW', 2, '', '', 'Hong Kong West', 'Hong Kong West');
+insert into mfbyrg (bgregn, bgpare, bglevl) values
+    ('HKE', 'HKALL', 2),
+    ('HKW', 'HKALL', 2);

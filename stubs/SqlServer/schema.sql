@@ -225,6 +225,104 @@ create table mfupim (
     uiguid char(36) collate nocase
 );
 
+-- Entity jobs that no module reaches (issue 17).
+-- Web-service tickets (ServiceTicketDB): the forms ticket, its user and login time.
+create table sytick (
+    tkticket varchar(2000) collate nocase primary key,
+    tkuser varchar(40) collate nocase,
+    tklogt datetime
+);
+
+-- Report subscriptions (RSsubscriptionDB) and the properties of reports per language (ListItem value, text).
+create table rssubs (
+    rsiden int primary key,
+    rsname varchar(100) collate nocase,
+    rsuser varchar(40) collate nocase,
+    rscusr varchar(40) collate nocase,
+    rsbcur varchar(40) collate nocase,
+    rsausr varchar(40) collate nocase,
+    rstitl nvarchar(40) collate nocase,
+    rsremk nvarchar(40) collate nocase,
+    rspara varchar(100) collate nocase
+);
+create table rsprop (
+    rpname varchar(100) collate nocase,
+    rpprop varchar(20) collate nocase,
+    rplang int,
+    rpvalu varchar(100) collate nocase,
+    rptext nvarchar(100) collate nocase
+);
+
+-- Categories (CategoryDB): line and texts; then (issue 17) the brand that CategoryHome.FindAll reads.
+create table mfcate (cacate char(2) collate nocase primary key, caline char(3) collate nocase, caedes nvarchar(50) collate nocase, caldes nvarchar(50) collate nocase,
+    cabran char(3) collate nocase);
+
+-- Style properties (gender, composition, ..., sub-category) as name/value rows per type and id:
+-- DESC, DDES (and LINE, CATE, PLACE ...); ppcanx "Y" cancels.
+create table mfstpp (
+    pptype char(10) collate nocase, ppiden varchar(5) collate nocase, ppname varchar(10) collate nocase,
+    ppvalu nvarchar(100) collate nocase, ppcanx char(1) collate nocase
+);
+
+-- Region relations (RegionDB): each region or shop under its parent region.
+create table mfrelt (
+    rlpare char(5) collate nocase,
+    rlchid char(5) collate nocase
+);
+
+-- Regions checked in a region tree, under the id the page gives.
+create table syselr (
+    sriden varchar(40) collate nocase,
+    srregn varchar(4000) collate nocase
+);
+
+-- Shops (ShopDB): market, names, shop type, webcam, state; then (issue 17) the rest that
+-- Aspx_SaveShop writes: short names, address, company, contacts, city, transfer region, sub-category,
+-- centre, warehouse type, delivery day.
+create table mfshop (
+    shshop char(5) collate nocase primary key,
+    shmakt char(2) collate nocase,
+    shedes nvarchar(80) collate nocase,
+    shldes nvarchar(80) collate nocase,
+    shtype char(2) collate nocase,
+    shwbcm char(1) collate nocase,
+    shwurl varchar(200) collate nocase,
+    shwccn int,
+    shcanc char(1) collate nocase,
+    shenam nvarchar(20) collate nocase,
+    shlnam nvarchar(20) collate nocase,
+    shaddr nvarchar(400) collate nocase,
+    shrunc nvarchar(80) collate nocase,
+    shfaxn char(20) collate nocase,
+    shmail char(50) collate nocase,
+    shtele char(20) collate nocase,
+    shpost char(10) collate nocase,
+    shcity varchar(4) collate nocase,
+    shtreg varchar(5) collate nocase,
+    shstyp char(1) collate nocase,
+    shcent char(1) collate nocase,
+    shware char(1) collate nocase,
+    shdday smallint
+);
+-- Sub-shops (SubShopDB): one brand's counter in a shop; the code is the shop code and the brand's
+-- shop postfix.
+create table mfsshp (
+    sssshp char(6) collate nocase primary key,
+    ssshop char(5) collate nocase,
+    ssbrnd char(3) collate nocase,
+    sssqur decimal(12,2),
+    ssrent decimal(12,2),
+    sscanc char(1) collate nocase
+);
+
+-- Management regions (MgmRegionDB).
+create table mfalrn (
+    alalrn char(1) collate nocase primary key,
+    alname nchar(10) collate nocase,
+    altype char(1) collate nocase,
+    alregn char(5) collate nocase
+);
+
 -- Weather, weekly sales, IIS report and collections (issue 6).
 -- Cities (CityDB), numeric ids (as issue 17 defines it), with the region a city lies in.
 create table mfcity (
@@ -336,4 +434,32 @@ create table mfstuf (
     stcode char(20) collate nocase,
     sttype char(1) collate nocase,
     stattr xml
+);
+
+-- Colours of a style (ColorDB): standard colour code, colour board, English and Chinese texts.
+create table mfcolr (
+    clstyl varchar(11) collate nocase, clcolr char(2) collate nocase, clstdc varchar(11) collate nocase, cliden int,
+    cledes nvarchar(50) collate nocase, clcdes nvarchar(50) collate nocase, claydt datetime, claymk char(2) collate nocase,
+    clayur varchar(40) collate nocase, clapur varchar(40) collate nocase, clapdt datetime, clstat char(1) collate nocase,
+    primary key (clstyl, clcolr)
+);
+
+-- SKUs (SkuDB): style, colour, size.
+create table mfskun (
+    skskun varchar(15) collate nocase primary key, skstyl varchar(11) collate nocase, skcolr char(2) collate nocase,
+    sksize char(2) collate nocase
+);
+
+-- SKU merges per market (MergeToSkuDB): the SKU and the SKU it is merged into.
+create table mfmksk (
+    mkmakt char(2) collate nocase,
+    mkskun char(15) collate nocase,
+    mknsku char(15) collate nocase,
+    primary key (mkmakt, mkskun)
+);
+
+-- Colour series (ColorSeriesDB).
+create table mfcser (
+    csiden int primary key,
+    csdesc nvarchar(50) collate nocase
 );
