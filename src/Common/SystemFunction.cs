@@ -3,7 +3,9 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
+using System.Net.Mail;
 using System.Text;
+using System.Web;
 
 namespace Ixdenex.Common
 {
@@ -66,6 +68,14 @@ namespace Ixdenex.Common
         public static int HexToDecimal(string hex)
         {
             return Convert.ToInt32(hex, 16);
+        }
+
+        /// <summary>
+        /// The inverse of HexToDecimal, in capitals: 12 gives "C".
+        /// </summary>
+        public static string DecimalToHex(int value)
+        {
+            return value.ToString("X");
         }
 
         #endregion
@@ -189,6 +199,56 @@ namespace Ixdenex.Common
             if (v is IFormattable)
                 return ((IFormattable)v).ToString(null, CultureInfo.InvariantCulture);
             return v.ToString();
+        }
+
+        #endregion
+
+        #region Mail and web
+
+        /// <summary>
+        /// Sends an HTML mail through the SMTP server of the standard system.net/mailSettings;
+        /// to and cc are ";"-separated lists.
+        /// </summary>
+        public static void SendMail(string from, string to, string cc, string subject, string body)
+        {
+            SendMail(from, to, cc, string.Empty, subject, body);
+        }
+
+        /// <summary>
+        /// As above, with copyTo (";"-separated) added to the recipients.
+        /// </summary>
+        public static void SendMail(string from, string to, string cc, string copyTo, string subject, string body)
+        {
+            using (MailMessage mail = new MailMessage())
+            {
+                mail.From = new MailAddress(from);
+                AddAddresses(mail.To, to);
+                AddAddresses(mail.To, copyTo);
+                AddAddresses(mail.CC, cc);
+                mail.Subject = subject;
+                mail.Body = body;
+                mail.IsBodyHtml = true;
+                new SmtpClient().Send(mail);
+            }
+        }
+
+        private static void AddAddresses(MailAddressCollection list, string addresses)
+        {
+            foreach (string a in (addresses ?? string.Empty).Split(';'))
+                if (a.Trim().Length > 0)
+                    list.Add(a.Trim());
+        }
+
+        /// <summary>
+        /// The base URL of the current web request, ending in "/"; empty outside a request.
+        /// </summary>
+        public static string RequestHeader()
+        {
+            HttpContext context = HttpContext.Current;
+            if (context == null)
+                return string.Empty;
+            HttpRequest request = context.Request;
+            return request.Url.GetLeftPart(UriPartial.Authority) + request.ApplicationPath.TrimEnd('/') + "/";
         }
 
         #endregion

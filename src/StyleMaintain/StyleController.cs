@@ -323,7 +323,7 @@ namespace Ixdenex.StyleMaintain
             TheState.Soul.SelectedBrand = user.GetControlBrand();
             // A user who controls no brand cannot use the page, because every search is filtered
             // by brand.
-            if (TheState.Soul.SelectedBrand.Length == 0)
+            if (TheState.Soul.SelectedBrand == null || TheState.Soul.SelectedBrand.Length == 0)
                 throw new Exception("No ControlBrand of this user");
             TheState.Soul.SelectStatus = "ALL";
             TheState.Soul.SelectCate = "ALL";
@@ -396,7 +396,7 @@ namespace Ixdenex.StyleMaintain
                 TalmetraBrand[] users = TheState.Soul.User.GetControlBrand();
                 // A new style defaults to the first brand the user controls, and stays without a
                 // brand when there is none.
-                if (users.Length > 0)
+                if (users != null && users.Length > 0)
                     Style.Smbran = users[0].Id;
                 Style.Smcate = "";
                 Style.Smline = "";
@@ -695,9 +695,10 @@ namespace Ixdenex.StyleMaintain
                     // Marking the size as modified makes ApproveStyle and RejectStyle mail its
                     // applicant.
                     Style.SizeList[i].SizeStatus.IsModify = true ; //  BugRelated-Style005
-                    return;
+                    break;
                 }
             }
+            StyleData = Style;
         }
 
         /// <summary>
@@ -1020,6 +1021,7 @@ namespace Ixdenex.StyleMaintain
 
             Style.StyleStatus = sty;
             EntityBase<StyleRef, StyleDB, StyleHome>.DB.Save(Style);
+            styleCode = Style.Id;
             #region send Mail
             if (needToSendMail)
             {

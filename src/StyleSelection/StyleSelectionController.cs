@@ -305,7 +305,7 @@ namespace Ixdenex.StyleSelection
         {
             TheState.Soul.User = user;
             TalmetraBrand[] brand = this.GetBrands();
-            if (brand.Length <= 0)
+            if (brand == null || brand.Length <= 0)
             {
                 throw new Exception("no control brand of current user");
             }
