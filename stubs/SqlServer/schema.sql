@@ -183,3 +183,107 @@ create table mffabc (
     fcdesc varchar(100) collate nocase,
     fcbrnd char(3) collate nocase
 );
+
+-- Styles: maintenance, selection and groups (issue 10).
+-- Lines and categories.
+create table mfline (lnline char(3) collate nocase primary key, lnedes nvarchar(50) collate nocase, lnldes nvarchar(50) collate nocase);
+create table mfcate (cacate char(2) collate nocase primary key, caline char(3) collate nocase, caedes nvarchar(50) collate nocase, caldes nvarchar(50) collate nocase);
+-- Style master (approved styles) and the pending application of a style (same columns, keyed by
+-- the apply code or, for a change, by the style id).
+create table mfstyl (
+    smstyl varchar(11) collate nocase primary key, smcode char(8) collate nocase, smbran char(3) collate nocase,
+    smcate char(2) collate nocase, smline char(3) collate nocase, smseas char(1) collate nocase, smsprc money,
+    smcore char(1) collate nocase, smyear datetime, smcanx char(1) collate nocase, smaply char(1) collate nocase,
+    smdsgn char(2) collate nocase
+);
+create table mfstya (
+    smstyl varchar(11) collate nocase primary key, smcode char(8) collate nocase, smbran char(3) collate nocase,
+    smcate char(2) collate nocase, smline char(3) collate nocase, smseas char(1) collate nocase, smsprc money,
+    smcore char(1) collate nocase, smyear datetime, smcanx char(1) collate nocase, smaply char(1) collate nocase,
+    smdsgn char(2) collate nocase
+);
+-- Style attitudes (sub-category and attribute ids, features), saved and pending.
+create table mfstyk (
+    knstyl varchar(11) collate nocase primary key, knfeat nvarchar(200) collate nocase, knadva nvarchar(200) collate nocase,
+    knbnft nvarchar(200) collate nocase, kncaid char(5) collate nocase, kngdid char(5) collate nocase, kncpid char(5) collate nocase,
+    kncsid char(5) collate nocase, knnlid char(5) collate nocase, knslid char(5) collate nocase, knftid char(5) collate nocase,
+    kndtid char(5) collate nocase, knwsid char(5) collate nocase, kntbid char(5) collate nocase, kngaid char(5) collate nocase,
+    kntime datetime
+);
+create table mfstka (
+    knstyl varchar(11) collate nocase primary key, knfeat nvarchar(200) collate nocase, knadva nvarchar(200) collate nocase,
+    knbnft nvarchar(200) collate nocase, kncaid char(5) collate nocase, kngdid char(5) collate nocase, kncpid char(5) collate nocase,
+    kncsid char(5) collate nocase, knnlid char(5) collate nocase, knslid char(5) collate nocase, knftid char(5) collate nocase,
+    kndtid char(5) collate nocase, knwsid char(5) collate nocase, kntbid char(5) collate nocase, kngaid char(5) collate nocase,
+    kntime datetime
+);
+-- Application status of a style, by apply code; ststyl is the style once it exists.
+create table mfstys (
+    stcode varchar(11) collate nocase primary key, ststyl varchar(11) collate nocase, stapus varchar(40) collate nocase,
+    stgvus varchar(40) collate nocase, stapdt datetime, stgvdt datetime, ststat char(1) collate nocase,
+    strmrk nvarchar(300) collate nocase, stmodi int, starmk nvarchar(300) collate nocase, stread int
+);
+-- Colours and sizes of a style with their apply/approve status, saved and pending.
+create table mfcolr (
+    clstyl varchar(11) collate nocase, clcolr char(2) collate nocase, clstdc varchar(11) collate nocase, cliden int,
+    cledes nvarchar(50) collate nocase, clcdes nvarchar(50) collate nocase, claydt datetime, claymk char(2) collate nocase,
+    clayur varchar(40) collate nocase, clapur varchar(40) collate nocase, clapdt datetime, clstat char(1) collate nocase,
+    primary key (clstyl, clcolr)
+);
+create table mfcolt (
+    clstyl varchar(11) collate nocase, clcolr char(2) collate nocase, clstdc varchar(11) collate nocase, cliden int,
+    cledes nvarchar(50) collate nocase, clcdes nvarchar(50) collate nocase, claydt datetime, claymk char(2) collate nocase,
+    clayur varchar(40) collate nocase, clapur varchar(40) collate nocase, clapdt datetime, clstat char(1) collate nocase,
+    primary key (clstyl, clcolr)
+);
+create table mfsize (
+    szstyl varchar(11) collate nocase, szsize char(2) collate nocase, szmsiz nvarchar(20) collate nocase, szaydt datetime,
+    szaymk char(2) collate nocase, szayur varchar(40) collate nocase, szapur varchar(40) collate nocase, szapdt datetime,
+    szstat char(1) collate nocase, primary key (szstyl, szsize)
+);
+create table mfsizt (
+    szstyl varchar(11) collate nocase, szsize char(2) collate nocase, szmsiz nvarchar(20) collate nocase, szaydt datetime,
+    szaymk char(2) collate nocase, szayur varchar(40) collate nocase, szapur varchar(40) collate nocase, szapdt datetime,
+    szstat char(1) collate nocase, primary key (szstyl, szsize)
+);
+-- Images of a style (id "<style>_<index>").
+create table mfstim (
+    sistyl varchar(11) collate nocase, siiden varchar(20) collate nocase primary key, siindx int,
+    siimag varchar(40) collate nocase, sidesc nvarchar(100) collate nocase
+);
+-- SKUs (style, colour, size): a colour or size on a SKU is on a PO.
+create table mfskun (
+    skskun varchar(15) collate nocase primary key, skstyl varchar(11) collate nocase, skcolr char(2) collate nocase,
+    sksize char(2) collate nocase
+);
+-- Style properties (GENDER, SUBCATE, ...): name/value rows per id (DESC, DDES, CATE, PLACE, LINE).
+create table mfstpp (
+    pptype char(10) collate nocase, ppiden varchar(5) collate nocase, ppname varchar(10) collate nocase,
+    ppvalu nvarchar(100) collate nocase, ppcanx char(1) collate nocase
+);
+-- Sizes of a sub-category per brand.
+create table mfcsiz (csbran char(3) collate nocase, cscate char(5) collate nocase, cssize char(2) collate nocase, cssmiz nvarchar(20) collate nocase);
+-- Approver mail address per brand and category.
+create table mfstau (aubran char(3) collate nocase, aucate char(2) collate nocase, aumail varchar(100) collate nocase);
+-- Board colours (colour board, colour code, Pantone code) and original (Pantone) colours.
+create table mfstdc (
+    sciden int, sccolr char(2) collate nocase, scstdc varchar(11) collate nocase, sccrow int, scccol int,
+    scdesc nvarchar(100) collate nocase, scrfcd varchar(20) collate nocase
+);
+create table mfpton (
+    ptpton varchar(11) collate nocase primary key, ptdesc nvarchar(50) collate nocase, ptbran char(3) collate nocase,
+    ptactv char(1) collate nocase, ptsean int, ptseri int
+);
+-- A style in a market: duty, price and names; the log of its price changes.
+create table mfstmk (
+    ymstyl varchar(11) collate nocase, ymmakt char(2) collate nocase, ymduty decimal(12,2), ympric money,
+    ymenam nvarchar(50) collate nocase, ymlnam nvarchar(50) collate nocase, primary key (ymstyl, ymmakt)
+);
+create table mfprlg (plstyl varchar(11) collate nocase, plmakt char(2) collate nocase, plpric money, pluser varchar(40) collate nocase, pldate datetime);
+-- Style groups, their styles and the regions they are linked to.
+create table mfstgp (
+    gpiden varchar(11) collate nocase primary key, gpname nvarchar(50) collate nocase, gpstdt datetime, gpctdt datetime,
+    gpuser char(40) collate nocase
+);
+create table mfstgs (gsgrup varchar(11) collate nocase, gsstyl varchar(11) collate nocase);
+create table mfstyg (sggrup varchar(11) collate nocase, sgregn varchar(5) collate nocase);

@@ -1,0 +1,2 @@
+-- params: @pcCode char(8)
+select smstyl from mfstyl where smcode = @pcCode;

@@ -1,0 +1,2 @@
+-- params:
+select cacate from mfcate order by cacate;

@@ -1,0 +1,2 @@
+-- params:
+select lnline from mfline order by lnline;

@@ -1,0 +1,2 @@
+-- params: @pcStyl char(11)
+select knstyl, knfeat, knadva, knbnft, kncaid, kngdid, kncpid, kncsid, knnlid, knslid, knftid, kndtid, knwsid, kntbid, kngaid, kntime from mfstyk where knstyl = @pcStyl;
