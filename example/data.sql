@@ -53,3 +53,18 @@ insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values
 insert into sysdat (sddate) values ('2024-03-05 00:00:00.000');
 insert into syshop (ssshop) values ('HK001');
 insert into symakt (smmakt) values ('HK');
+
+-- Styles (StyleMaintain): brand GIO and LIN styles applied for or approved in the last days, one
+-- pending application; the brands the buyer controls, a line and a category.
+insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE', 'BUYER', 'ControlBrand', 'GIO;LIN');
+insert into mfline (lnline, lnedes, lnldes) values ('G01', 'Ladies', 'Ladies');
+insert into mfcate (cacate, caline, caedes, caldes) values ('TS', 'G01', 'T-shirts', 'T-shirts');
+insert into mfstyl (smstyl, smcode, smbran, smcate, smline, smseas, smsprc, smcore, smyear, smcanx, smaply, smdsgn) values
+    ('G1TS4001', 'G1TS4001', 'GIO', 'TS', 'G01', '3', 199, 'N', strftime('%Y-01-01 00:00:00.000', 'now'), 'N', 'N', 'AL'),
+    ('L1TS4001', 'L1TS4001', 'LIN', 'TS', 'G01', '4', 159, 'N', strftime('%Y-01-01 00:00:00.000', 'now'), 'N', 'N', 'AL');
+insert into mfstya (smstyl, smcode, smbran, smcate, smline, smseas, smsprc, smcore, smyear, smcanx, smaply, smdsgn) values
+    ('G1TS4CN0001', 'G1TS4CN0', 'GIO', 'TS', 'G01', '1', 0, 'N', strftime('%Y-01-01 00:00:00.000', 'now'), '', 'N', 'AL');
+insert into mfstys (stcode, ststyl, stapus, stgvus, stapdt, stgvdt, ststat, strmrk, stmodi, starmk, stread) values
+    ('G1TS4001', 'G1TS4001', 'ann', 'ann', strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime', '-1 day'), strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime', '-1 day'), 'A', '', 0, '', 1),
+    ('L1TS4001', 'L1TS4001', 'ann', 'ann', strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime'), strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime'), 'A', '', 0, '', 1),
+    ('G1TS4CN0001', '', 'ann', '', strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime'), '1900-01-01 00:00:00.000', 'S', '', 0, 'new tee', 0);
