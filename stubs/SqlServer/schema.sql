@@ -187,7 +187,8 @@ create table mffabc (
 -- Styles: maintenance, selection and groups (issue 10).
 -- Lines and categories.
 create table mfline (lnline char(3) collate nocase primary key, lnedes nvarchar(50) collate nocase, lnldes nvarchar(50) collate nocase);
-create table mfcate (cacate char(2) collate nocase primary key, caline char(3) collate nocase, caedes nvarchar(50) collate nocase, caldes nvarchar(50) collate nocase);
+create table mfcate (cacate char(2) collate nocase primary key, caline char(3) collate nocase, caedes nvarchar(50) collate nocase, caldes nvarchar(50) collate nocase,
+    cabran char(3) collate nocase);
 -- Style master (approved styles) and the pending application of a style (same columns, keyed by
 -- the apply code or, for a change, by the style id).
 create table mfstyl (
@@ -265,14 +266,21 @@ create table mfstpp (
 create table mfcsiz (csbran char(3) collate nocase, cscate char(5) collate nocase, cssize char(2) collate nocase, cssmiz nvarchar(20) collate nocase);
 -- Approver mail address per brand and category.
 create table mfstau (aubran char(3) collate nocase, aucate char(2) collate nocase, aumail varchar(100) collate nocase);
--- Board colours (colour board, colour code, Pantone code) and original (Pantone) colours.
+-- Board colours (colour board, colour code, Pantone code), their original colours in order, and
+-- original (Pantone) colours (as the colour boards' issue defines them).
 create table mfstdc (
     sciden int, sccolr char(2) collate nocase, scstdc varchar(11) collate nocase, sccrow int, scccol int,
     scdesc nvarchar(100) collate nocase, scrfcd varchar(20) collate nocase
 );
+create table mfstdd (
+    sdiden int,
+    sdcolr char(2) collate nocase,
+    sdstdc varchar(11) collate nocase,
+    sdlcol int
+);
 create table mfpton (
     ptpton varchar(11) collate nocase primary key, ptdesc nvarchar(50) collate nocase, ptbran char(3) collate nocase,
-    ptactv char(1) collate nocase, ptsean int, ptseri int
+    ptactv char(1) collate nocase, ptsean int, ptseri int, ptuser nvarchar(40) collate nocase
 );
 -- A style in a market: duty, price and names; the log of its price changes.
 create table mfstmk (

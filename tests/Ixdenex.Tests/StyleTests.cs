@@ -31,13 +31,13 @@ namespace Ixdenex.Tests
             Exec("insert into mfbrnd (brbran, brshop, brbitn, brstyl) values ('S1','S',256,'S1'), ('S2','T',512,'S2')");
             Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('SA','Market SA','HKD','Co','Co'), ('SB','Market SB','HKD','Co','Co')");
             Exec("insert into mfline values ('S1','Line S1','L1')");
-            Exec("insert into mfcate values ('S1','S1','Tops','T'), ('S2','S1','Pants','P')");
+            Exec("insert into mfcate values ('S1','S1','Tops','T','S1'), ('S2','S1','Pants','P','S1')");
             foreach (string t in new[] { "GENDER", "COMPOSE", "CONSTRUCT", "DETAIL", "FIT", "GARMENT", "NECKLINE", "SLEEVE", "WASH", "TOPBOTTOM", "SUBCATE" })
                 Exec("insert into mfstpp values ('" + t + "','S1','DESC','" + t + " one','N')");
             Exec("insert into mfstpp values ('SUBCATE','S1','CATE','S1','N')");
             Exec("insert into mfcsiz values ('S1','S1','01','Small'), ('S1','S1','02','Medium')");
             Exec("insert into mfstdc values (901,'01','S-PT01',1,1,'Red',''), (901,'02','S-PT02',1,2,'Blue','')");
-            Exec("insert into mfpton values ('S-PT01','Red','S1','Y',1,1), ('S-PT02','Blue','S1','Y',1,1)");
+            Exec("insert into mfpton values ('S-PT01','Red','S1','Y',1,1,'s.x'), ('S-PT02','Blue','S1','Y',1,1,'s.x')");
             Exec("insert into mfdesc (dsclas, dsokey, dslang, dsldes, dssdes) values ('ORGCOLOR','S-PT01',3,'Pantone Red','R'), ('ORGCOLOR','S-PT02',3,'Pantone Blue','B')");
             Exec("insert into mfstau values ('S1','S1','audit.s1@shop.example')");
         }
