@@ -122,7 +122,7 @@ namespace Ixdenex.Report {
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TotalRow : global::System.Data.DataRow {
+        public partial class TotalRow : global::System.Data.DataRow {
 
             private TotalDataTable tableTotal;
 

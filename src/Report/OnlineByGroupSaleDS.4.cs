@@ -12,7 +12,7 @@ namespace Ixdenex.Report {
 		/// holds both as read-only values for handlers of the row-changing and row-changed events.
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class DetailByShopRowChangeEvent : global::System.EventArgs {
+		public partial class DetailByShopRowChangeEvent : global::System.EventArgs {
 			
 			private DetailByShopRow eventRow;
 
@@ -44,7 +44,7 @@ namespace Ixdenex.Report {
 		/// are fixed at construction.
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class YTDDetailRowChangeEvent : global::System.EventArgs {
+		public partial class YTDDetailRowChangeEvent : global::System.EventArgs {
 			
 			private YTDDetailRow eventRow;
 
@@ -76,7 +76,7 @@ namespace Ixdenex.Report {
 		/// replace either.
 		/// </summary>
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-		public class ShopTypeRowChangeEvent : global::System.EventArgs {
+		public partial class ShopTypeRowChangeEvent : global::System.EventArgs {
 			
 			private ShopTypeRow eventRow;
 

@@ -448,50 +448,6 @@ namespace Ixdenex.Report {
                 }
             }
 
-            public event DetailByShopRowChangeEventHandler DetailByShopRowChanging {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.ko += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ko -= value;
-                }
-            }
-
-            public event DetailByShopRowChangeEventHandler DetailByShopRowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.kp += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.kp -= value;
-                }
-            }
-
-            public event DetailByShopRowChangeEventHandler DetailByShopRowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.kq += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.kq -= value;
-                }
-            }
-
-            public event DetailByShopRowChangeEventHandler DetailByShopRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.kr += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.kr -= value;
-                }
-            }
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddDetailByShopRow(DetailByShopRow row) {
                 this.Rows.Add(row);

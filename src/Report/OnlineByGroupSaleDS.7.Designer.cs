@@ -225,7 +225,7 @@ namespace Ixdenex.Report {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class YTDDetailRow : global::System.Data.DataRow {
+        public partial class YTDDetailRow : global::System.Data.DataRow {
             
             private YTDDetailDataTable tableYTDDetail;
 
@@ -417,7 +417,7 @@ namespace Ixdenex.Report {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ShopTypeRow : global::System.Data.DataRow {
+        public partial class ShopTypeRow : global::System.Data.DataRow {
             
             private ShopTypeDataTable tableShopType;
 
@@ -1044,7 +1044,7 @@ namespace Ixdenex.Report {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class DetailRowChangeEvent : global::System.EventArgs {
+        public partial class DetailRowChangeEvent : global::System.EventArgs {
             
             private DetailRow eventRow;
 
@@ -1072,7 +1072,7 @@ namespace Ixdenex.Report {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TotalRowChangeEvent : global::System.EventArgs {
+        public partial class TotalRowChangeEvent : global::System.EventArgs {
             
             private TotalRow eventRow;
 

@@ -16,13 +16,6 @@ namespace Ixdenex.Report
     /// <summary>
     /// Typed data set for the online sales-by-group report.
     /// </summary>
-    [Serializable]
-    [ToolboxItem(true)]
-    [XmlSchemaProvider("GetTypedDataSetSchema")]
-    [XmlRoot("OnlineByGroupSaleDS")]
-    [HelpKeyword("vs.data.DataSet")]
-    [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [DesignerCategory("code")]
     public partial class OnlineByGroupSaleDS : System.Data.DataSet
     {
         private DetailDataTable tableDetail;

@@ -645,7 +645,7 @@ namespace Ixdenex.Report {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class DetailRowChangeEvent : global::System.EventArgs {
+        public partial class DetailRowChangeEvent : global::System.EventArgs {
             
             private DetailRow eventRow;
 
@@ -676,7 +676,7 @@ namespace Ixdenex.Report {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class TotalRowChangeEvent : global::System.EventArgs {
+        public partial class TotalRowChangeEvent : global::System.EventArgs {
             
             private TotalRow eventRow;
 
@@ -707,7 +707,7 @@ namespace Ixdenex.Report {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class DetailByShopRowChangeEvent : global::System.EventArgs {
+        public partial class DetailByShopRowChangeEvent : global::System.EventArgs {
             
             private DetailByShopRow eventRow;
 
@@ -738,7 +738,7 @@ namespace Ixdenex.Report {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class SurveyRowChangeEvent : global::System.EventArgs {
+        public partial class SurveyRowChangeEvent : global::System.EventArgs {
             
             private SurveyRow eventRow;
 

@@ -423,14 +423,6 @@ namespace Ixdenex.Report {
             private global::System.Data.DataColumn columnBrandSeq;
 
             private global::System.Data.DataColumn columnBrandDesc;
-
-            private DetailByShopRowChangeEventHandler DetailByShopRowChanging;
-            
-            private DetailByShopRowChangeEventHandler DetailByShopRowDeleting;
-            
-            private DetailByShopRowChangeEventHandler DetailByShopRowChanged;
-
-            private DetailByShopRowChangeEventHandler DetailByShopRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DetailByShopDataTable() : 

@@ -18,50 +18,6 @@ namespace Ixdenex.Report {
                     return ((TopBottomRow)(this.Rows[index]));
                 }
             }
-
-            public event TopBottomRowChangeEventHandler TopBottomRowChanging {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.lz += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.lz -= value;
-                }
-            }
-
-            public event TopBottomRowChangeEventHandler TopBottomRowChanged {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.ma += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ma -= value;
-                }
-            }
-
-            public event TopBottomRowChangeEventHandler TopBottomRowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.mb += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.mb -= value;
-                }
-            }
-
-            public event TopBottomRowChangeEventHandler TopBottomRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.mc += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.mc -= value;
-                }
-            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddTopBottomRow(TopBottomRow row) {

@@ -17,50 +17,6 @@ namespace Ixdenex.Report {
                 }
             }
             
-            public event GarmentRowChangeEventHandler GarmentRowChanging {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.md = ((GarmentRowChangeEventHandler)(global::System.Delegate.Combine(this.md, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.md = ((GarmentRowChangeEventHandler)(global::System.Delegate.Remove(this.md, value)));
-                }
-            }
-            
-            public event GarmentRowChangeEventHandler GarmentRowChanged {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.me = ((GarmentRowChangeEventHandler)(global::System.Delegate.Combine(this.me, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.me = ((GarmentRowChangeEventHandler)(global::System.Delegate.Remove(this.me, value)));
-                }
-            }
-            
-            public event GarmentRowChangeEventHandler GarmentRowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.mg = ((GarmentRowChangeEventHandler)(global::System.Delegate.Combine(this.mg, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.mg = ((GarmentRowChangeEventHandler)(global::System.Delegate.Remove(this.mg, value)));
-                }
-            }
-            
-            public event GarmentRowChangeEventHandler GarmentRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.mh = ((GarmentRowChangeEventHandler)(global::System.Delegate.Combine(this.mh, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.mh = ((GarmentRowChangeEventHandler)(global::System.Delegate.Remove(this.mh, value)));
-                }
-            }
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddGarmentRow(GarmentRow row) {
                 this.Rows.Add(row);

@@ -3,58 +3,6 @@ using System.Data;
 namespace Ixdenex.Report {
     public partial class OnlineTop50DS {
         public partial class StyleTypeDataTable {
-            public event StyleTypeRowChangeEventHandler StyleTypeRowChanging {
-                // The Synchronized attribute locks the instance for each add and remove, so
-                // handlers can subscribe from several threads without losing updates to the
-                // delegate.
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    // Handlers registered here are kept in ln. Removing a handler that was never
-                    // added leaves the list unchanged.
-                    this.ln += value;
-                }
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ln -= value;
-                }
-            }
-            
-            public event StyleTypeRowChangeEventHandler StyleTypeRowChanged {
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    // Handlers for the event after a change are kept in lo, apart from the
-                    // handlers in ln for the event before it.
-                    this.lo += value;
-                }
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.lo -= value;
-                }
-            }
-            
-            public event StyleTypeRowChangeEventHandler StyleTypeRowDeleting {
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    // Handlers for the event before a delete are kept in lp.
-                    this.lp += value;
-                }
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.lp -= value;
-                }
-            }
-            
-            public event StyleTypeRowChangeEventHandler StyleTypeRowDeleted {
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    // Handlers for the event after a delete are kept in lq.
-                    this.lq += value;
-                }
-                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.lq -= value;
-                }
-            }
             
             [System.Diagnostics.DebuggerNonUserCode]
             [System.ComponentModel.Browsable(false)]

@@ -41,50 +41,6 @@ namespace Ixdenex.Report {
                 }
             }
             
-            public event TotalRowChangeEventHandler TotalRowChanging {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.lf = ((TotalRowChangeEventHandler)(global::System.Delegate.Combine(this.lf, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.lf = ((TotalRowChangeEventHandler)(global::System.Delegate.Remove(this.lf, value)));
-                }
-            }
-            
-            public event TotalRowChangeEventHandler TotalRowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.lg = ((TotalRowChangeEventHandler)(global::System.Delegate.Combine(this.lg, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.lg = ((TotalRowChangeEventHandler)(global::System.Delegate.Remove(this.lg, value)));
-                }
-            }
-            
-            public event TotalRowChangeEventHandler TotalRowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.lh = ((TotalRowChangeEventHandler)(global::System.Delegate.Combine(this.lh, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.lh = ((TotalRowChangeEventHandler)(global::System.Delegate.Remove(this.lh, value)));
-                }
-            }
-            
-            public event TotalRowChangeEventHandler TotalRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.li = ((TotalRowChangeEventHandler)(global::System.Delegate.Combine(this.li, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.li = ((TotalRowChangeEventHandler)(global::System.Delegate.Remove(this.li, value)));
-                }
-            }
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddTotalRow(TotalRow row) {
                 this.Rows.Add(row);

@@ -4,31 +4,9 @@ namespace Ixdenex.Report {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("OnlineTop50DS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class OnlineTop50DS : global::System.Data.DataSet {
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class GenderRow : global::System.Data.DataRow {
-            
-            private GenderDataTable tableGender;
-
-            /// <summary>
-            /// Unlike every other member, this is a plain auto-property, not a DataTable column.
-            /// Its value lives only on this row object. It is not part of the row's ItemArray, and
-            /// XML, binary serialization, Copy, Merge or ImportRow do not carry it. A row rebuilt
-            /// from the table therefore has Gender null again.
-            /// </summary>
-            public string Gender
-            {
-                get;
-                set;
-            }
 
             /// <summary>
             /// Getters without a try/catch assume the column never holds DBNull. If it does, the

@@ -6,106 +6,11 @@ namespace Ixdenex.Report {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("OnlineTop50DS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class OnlineTop50DS : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class StyleTypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-            private global::System.Data.DataColumn columnStyleType;
-            private global::System.Data.DataColumn columnDescription;
-            private global::System.Data.DataColumn columnQty;
-            private global::System.Data.DataColumn columnQtyPortion;
-            private global::System.Data.DataColumn columnAmount;
-            private global::System.Data.DataColumn columnAmountPortion;
-            private global::System.Data.DataColumn columnAmountSGPortion;
-            private global::System.Data.DataColumn columnAmountET;
-            private global::System.Data.DataColumn columnGP;
-            private global::System.Data.DataColumn columnGPPortion;
-            private global::System.Data.DataColumn columnGPPercent;
-            private global::System.Data.DataColumn columnASP;
-            private global::System.Data.DataColumn columnOnhand;
-            private global::System.Data.DataColumn columnTransit;
-            private global::System.Data.DataColumn columnLast7DaysSalesQty;
-            private global::System.Data.DataColumn columnAvgSalesQty;
-            private global::System.Data.DataColumn columnITOC;
-            private global::System.Data.DataColumn columnWWSQty;
-            private global::System.Data.DataColumn columnWWSQtyPercent;
-            private global::System.Data.DataColumn columnWWSAmount;
-            private global::System.Data.DataColumn columnWWSAmountET;
-            private global::System.Data.DataColumn columnWWSAmountPercent;
-            private global::System.Data.DataColumn columnWWSGP;
-            private global::System.Data.DataColumn columnWWSGPPercent;
-            private global::System.Data.DataColumn columnSurveyStyles;
-            private global::System.Data.DataColumn columnScoresTotal;
-            private global::System.Data.DataColumn columnScores;
-            private global::System.Data.DataColumn columnSurveyCount;
-            private global::System.Data.DataColumn columnPOUnCompleteQty;
-            private global::System.Data.DataColumn columnPOCompleteQty;
-            private global::System.Data.DataColumn columnCQty;
-            private global::System.Data.DataColumn columnCQtyPortion;
-            private global::System.Data.DataColumn columnCAmount;
-            private global::System.Data.DataColumn columnCAmountPortion;
-            private global::System.Data.DataColumn columnCAmountSGPortion;
-            private global::System.Data.DataColumn columnCAmountET;
-            private global::System.Data.DataColumn columnCGP;
-            private global::System.Data.DataColumn columnCGPPortion;
-            private global::System.Data.DataColumn columnCGPPercent;
-            private global::System.Data.DataColumn columnCASP;
-            private global::System.Data.DataColumn columnCOnhand;
-            private global::System.Data.DataColumn columnCTransit;
-            private global::System.Data.DataColumn columnCLast7DaysSalesQty;
-            private global::System.Data.DataColumn columnCAvgSalesqty;
-            private global::System.Data.DataColumn columnCITOC;
-            private global::System.Data.DataColumn columnCWWSQty;
-            private global::System.Data.DataColumn columnCWWSQtyPercent;
-            private global::System.Data.DataColumn columnCWWSAmount;
-            private global::System.Data.DataColumn columnCWWSAmountET;
-            private global::System.Data.DataColumn columnCWWSAmountPercent;
-            private global::System.Data.DataColumn columnCWWSGP;
-            private global::System.Data.DataColumn columnCWWSGPPercent;
-            private global::System.Data.DataColumn columnCSurveyStyles;
-            private global::System.Data.DataColumn columnCScores;
-            private global::System.Data.DataColumn columnCScoresTotal;
-            private global::System.Data.DataColumn columnCSurveyCount;
-            private global::System.Data.DataColumn columnCPOUnCompleteQty;
-            private global::System.Data.DataColumn columnCPOCompleteQty;
-            private global::System.Data.DataColumn columnDQtyP;
-            private global::System.Data.DataColumn columnDQtyPortionP;
-            private global::System.Data.DataColumn columnDAmountP;
-            private global::System.Data.DataColumn columnDAmountPortionP;
-            private global::System.Data.DataColumn columnDAmountSGPortionP;
-            private global::System.Data.DataColumn columnDAmountET;
-            private global::System.Data.DataColumn columnDGPP;
-            private global::System.Data.DataColumn columnDGPPortionP;
-            private global::System.Data.DataColumn columnDGPPercentP;
-            private global::System.Data.DataColumn columnDASPP;
-            private global::System.Data.DataColumn columnDOnhandP;
-            private global::System.Data.DataColumn columnDTransitP;
-            private global::System.Data.DataColumn columnDAvgSalesQtyP;
-            private global::System.Data.DataColumn columnDITOCP;
-            private global::System.Data.DataColumn columnCAvgSalesQty;
-            private global::System.Data.DataColumn columnDWWSQtyPercent;
-            private global::System.Data.DataColumn columnDWWSQtyPercentP;
-            private global::System.Data.DataColumn columnDWWSAmountPercent;
-            private global::System.Data.DataColumn columnDWWSAmountETPercent;
-            private global::System.Data.DataColumn columnDWWSAmountPercentP;
-            private global::System.Data.DataColumn columnDWWSGPPercent;
-            private global::System.Data.DataColumn columnDSurveyStylesPercent;
-            private global::System.Data.DataColumn columnDScoresPercent;
-            private global::System.Data.DataColumn columnDSurveyCountPercent;
-            private global::System.Data.DataColumn columnDWWSGPPercentP;
-            private global::System.Data.DataColumn columnDPOUnCompleteQtyP;
-            private global::System.Data.DataColumn columnDPOCompleteQtyP;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
