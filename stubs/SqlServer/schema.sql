@@ -183,3 +183,118 @@ create table mffabc (
     fcdesc varchar(100) collate nocase,
     fcbrnd char(3) collate nocase
 );
+
+-- Online reports (issue 7): the region tree, shops and sub-shops, their sales, targets, stock,
+-- uploads and survey votes, style attributes, shop groups and last year's compare days.
+-- Region relations (RegionDB): each region or shop under its parent region.
+create table mfrelt (
+    rlpare char(5) collate nocase,
+    rlchid char(5) collate nocase
+);
+-- Shops (ShopDB): market, names, shop type, webcam, state.
+create table mfshop (
+    shshop char(5) collate nocase primary key,
+    shmakt char(2) collate nocase,
+    shedes nvarchar(80) collate nocase,
+    shldes nvarchar(80) collate nocase,
+    shtype char(2) collate nocase,
+    shwbcm char(1) collate nocase,
+    shwurl varchar(200) collate nocase,
+    shwccn int,
+    shcanc char(1) collate nocase
+);
+-- Sub-shops (SubShopDB): one brand's counter in a shop; the code is the shop code and the brand's
+-- shop postfix.
+create table mfsshp (
+    sssshp char(6) collate nocase primary key,
+    ssshop char(5) collate nocase,
+    ssbrnd char(3) collate nocase,
+    sssqur decimal(12,2),
+    ssrent decimal(12,2),
+    sscanc char(1) collate nocase
+);
+-- Shop groups: sub-shop codes that stand for a group of brands of a shop.
+create table mfshgp (
+    sgcode varchar(10) collate nocase,
+    sgbrnd char(3) collate nocase
+);
+-- Exchange rates from a shop's market currency to a report market.
+create table mfexrt (
+    exfrom char(2) collate nocase,
+    exto char(2) collate nocase,
+    exrate decimal(12,6)
+);
+-- Styles as the online reports read them: brand, category, description, type, design, gender,
+-- top/bottom, garment, first receive date; style groups hold styles.
+create table olstyl (
+    osstyl char(8) collate nocase primary key,
+    osbrnd char(3) collate nocase,
+    oscate char(2) collate nocase,
+    osdesc nvarchar(100) collate nocase,
+    ostype char(1) collate nocase,
+    osdsgn char(2) collate nocase,
+    osgend char(1) collate nocase,
+    ostpbt char(1) collate nocase,
+    osgarm char(2) collate nocase,
+    osyear int,
+    osseas char(1) collate nocase,
+    osrecv datetime
+);
+create table olstyg (
+    gsgrup varchar(20) collate nocase,
+    gsstyl char(8) collate nocase
+);
+-- POS sales lines: sub-shop, time, SKU (style, colour, size), quantity, amounts in the shop's
+-- currency, invoice, loyalty (WWS) card and whether the card is new.
+create table olsale (
+    slsshp char(6) collate nocase,
+    sltxdt datetime,
+    slstyl char(8) collate nocase,
+    slskun varchar(20) collate nocase,
+    slquty int,
+    slsamt money,
+    sleamt money,
+    slcost money,
+    slinvo varchar(20) collate nocase,
+    slcard varchar(20) collate nocase,
+    slnwws char(1) collate nocase
+);
+create index olsale_date on olsale (sltxdt);
+-- Daily sales and GP targets of a sub-shop, stock and in-transit of a style in a sub-shop, open
+-- PO quantities of a style, and the upload times of a shop's sales for a day.
+create table oltarg (
+    tgsshp char(6) collate nocase,
+    tgdate datetime,
+    tgsamt money,
+    tggp money
+);
+create table olinvy (
+    ivsshp char(6) collate nocase,
+    ivstyl char(8) collate nocase,
+    ivonhd int,
+    ivintr int
+);
+create table olpord (
+    poregn char(5) collate nocase,
+    postyl char(8) collate nocase,
+    poquty int,
+    posent int
+);
+create table olupld (
+    ulshop char(5) collate nocase,
+    ultxdt datetime,
+    ultime datetime
+);
+-- Survey votes per shop and style, and last year's compare day of a region (default: 52 weeks back).
+create table olvote (
+    vtshop char(5) collate nocase,
+    vtdate datetime,
+    vtstyl char(8) collate nocase,
+    vtscor int
+);
+create table olcmpd (
+    cdregn char(5) collate nocase,
+    cddate datetime,
+    cdlydt datetime,
+    cddesc nvarchar(40) collate nocase
+);
