@@ -391,44 +391,44 @@ namespace Ixdenex.Report {
             public event ShopTypeRowChangeEventHandler ShopTypeRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.kc += value;
+                    this.shopTypeRowChangingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.kc -= value;
+                    this.shopTypeRowChangingHandler -= value;
                 }
             }
             
             public event ShopTypeRowChangeEventHandler ShopTypeRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.kd += value;
+                    this.shopTypeRowChangedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.kd -= value;
+                    this.shopTypeRowChangedHandler -= value;
                 }
             }
             
             public event ShopTypeRowChangeEventHandler ShopTypeRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ke += value;
+                    this.shopTypeRowDeletingHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ke -= value;
+                    this.shopTypeRowDeletingHandler -= value;
                 }
             }
             
             public event ShopTypeRowChangeEventHandler ShopTypeRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.kf += value;
+                    this.shopTypeRowDeletedHandler += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.kf -= value;
+                    this.shopTypeRowDeletedHandler -= value;
                 }
             }
 

@@ -332,32 +332,32 @@ namespace Ixdenex.Report {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ls != null)) {
-                    this.ls(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
+                if ((this.StyleDetailRowChanged != null)) {
+                    this.StyleDetailRowChanged(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.lr != null)) {
-                    this.lr(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
+                if ((this.StyleDetailRowChanging != null)) {
+                    this.StyleDetailRowChanging(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.lu != null)) {
-                    this.lu(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
+                if ((this.StyleDetailRowDeleted != null)) {
+                    this.StyleDetailRowDeleted(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.lt != null)) {
-                    this.lt(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
+                if ((this.StyleDetailRowDeleting != null)) {
+                    this.StyleDetailRowDeleting(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
                 }
             }
             
