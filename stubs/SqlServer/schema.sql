@@ -191,7 +191,9 @@ create table mfrelt (
     rlpare char(5) collate nocase,
     rlchid char(5) collate nocase
 );
--- Shops (ShopDB): market, names, shop type, webcam, state.
+-- Shops (ShopDB): market, names, shop type, webcam, state; then (issue 17) the rest that
+-- Aspx_SaveShop writes: short names, address, company, contacts, city, transfer region, sub-category,
+-- centre, warehouse type, delivery day.
 create table mfshop (
     shshop char(5) collate nocase primary key,
     shmakt char(2) collate nocase,
@@ -201,7 +203,21 @@ create table mfshop (
     shwbcm char(1) collate nocase,
     shwurl varchar(200) collate nocase,
     shwccn int,
-    shcanc char(1) collate nocase
+    shcanc char(1) collate nocase,
+    shenam nvarchar(20) collate nocase,
+    shlnam nvarchar(20) collate nocase,
+    shaddr nvarchar(400) collate nocase,
+    shrunc nvarchar(80) collate nocase,
+    shfaxn char(20) collate nocase,
+    shmail char(50) collate nocase,
+    shtele char(20) collate nocase,
+    shpost char(10) collate nocase,
+    shcity varchar(4) collate nocase,
+    shtreg varchar(5) collate nocase,
+    shstyp char(1) collate nocase,
+    shcent char(1) collate nocase,
+    shware char(1) collate nocase,
+    shdday smallint
 );
 -- Sub-shops (SubShopDB): one brand's counter in a shop; the code is the shop code and the brand's
 -- shop postfix.
@@ -225,7 +241,7 @@ create table mfexrt (
     exrate decimal(12,6)
 );
 -- Styles as the online reports read them: brand, category, description, type, design, gender,
--- top/bottom, garment, first receive date; style groups hold styles.
+-- top/bottom, garment, first receive date; the styles of each style group (StyleGroupDB).
 create table olstyl (
     osstyl char(8) collate nocase primary key,
     osbrnd char(3) collate nocase,
@@ -240,10 +256,7 @@ create table olstyl (
     osseas char(1) collate nocase,
     osrecv datetime
 );
-create table olstyg (
-    gsgrup varchar(20) collate nocase,
-    gsstyl char(8) collate nocase
-);
+create table mfstgs (gsgrup varchar(11) collate nocase, gsstyl varchar(11) collate nocase);
 -- POS sales lines: sub-shop, time, SKU (style, colour, size), quantity, amounts in the shop's
 -- currency, invoice, loyalty (WWS) card and whether the card is new.
 create table olsale (

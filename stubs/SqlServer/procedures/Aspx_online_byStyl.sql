@@ -35,7 +35,7 @@ where (p.bits = 0 or (h.bits & p.bits) <> 0)
 and (p.year = '' or e.osyear = cast(p.year as int))
 and (p.seas = '' or e.osseas = p.seas)
 and (p.tg = ''
-    or (substr(p.tg, -3) = '__G' and x.styl in (select gsstyl from olstyg where gsgrup = substr(p.tg, 1, length(p.tg) - 3)))
+    or (substr(p.tg, -3) = '__G' and x.styl in (select gsstyl from mfstgs where gsgrup = substr(p.tg, 1, length(p.tg) - 3)))
     or (substr(p.tg, -3) = '__C' and e.oscate = substr(p.tg, 1, instr(p.tg, '@') - 1)
         and (h.bits & cast(substr(p.tg, instr(p.tg, '@') + 1, length(p.tg) - instr(p.tg, '@') - 3) as int)) <> 0)
     or (substr(p.tg, -3) not in ('__G', '__C') and x.skun like p.tg || '%'));
@@ -169,7 +169,7 @@ select garm as "key:varchar(20)", ifnull((select dssdes from mfdesc where dsclas
     ifnull(round(total(amt) * 100.0 / nullif((select sg from olsg), 0), 2), 0) as "amountsgportion:decimal(12,2)"
 from olst group by garm;
 select ifnull((select total(l.samt) from olsl l where substr(l.txdt, 1, 10) >= substr(@pdFromDate, 1, 10)
-    and (substr(ifnull(@pcStylg, ''), -3) <> '__G' or l.styl in (select gsstyl from olstyg
+    and (substr(ifnull(@pcStylg, ''), -3) <> '__G' or l.styl in (select gsstyl from mfstgs
         where gsgrup = substr(@pcStylg, length(rtrim(@pcStylg, replace(@pcStylg, '&', ''))) + 1, length(@pcStylg) - length(rtrim(@pcStylg, replace(@pcStylg, '&', ''))) - 3)))), 0) as "sgamount:money";
 drop table temp.olrk;
 drop table temp.olsg;

@@ -4,5 +4,5 @@
 with recursive sub(r) as (select @pcRegn union select rlchid from mfrelt join sub on rlpare = r)
 select vtstyl as Style, avg(vtscor) as "Scores:float", count(*) as "VoteCount:int" from olvote
 where vtshop in (select r from sub) and substr(vtdate, 1, 10) between substr(@pdFrDate, 1, 10) and substr(@pdToDate, 1, 10)
-    and (ifnull(@pcstylg, '') = '' or vtstyl in (select gsstyl from olstyg where gsgrup = substr(@pcstylg, 1, length(@pcstylg) - 3)))
+    and (ifnull(@pcstylg, '') = '' or vtstyl in (select gsstyl from mfstgs where gsgrup = substr(@pcstylg, 1, length(@pcstylg) - 3)))
 group by vtstyl order by vtstyl;

@@ -33,7 +33,7 @@ where (p.bits = 0 or (h.bits & p.bits) <> 0)
 and (p.year = '' or e.osyear = cast(p.year as int))
 and (p.seas = '' or e.osseas = p.seas)
 and (p.tg = ''
-    or (substr(p.tg, -3) = '__G' and x.styl in (select gsstyl from olstyg where gsgrup = substr(p.tg, 1, length(p.tg) - 3)))
+    or (substr(p.tg, -3) = '__G' and x.styl in (select gsstyl from mfstgs where gsgrup = substr(p.tg, 1, length(p.tg) - 3)))
     or (substr(p.tg, -3) = '__C' and e.oscate = substr(p.tg, 1, instr(p.tg, '@') - 1)
         and (h.bits & cast(substr(p.tg, instr(p.tg, '@') + 1, length(p.tg) - instr(p.tg, '@') - 3) as int)) <> 0)
     or (substr(p.tg, -3) not in ('__G', '__C') and x.skun like p.tg || '%'));
