@@ -8,6 +8,7 @@ namespace Ixdenex.Common
     {
         NormalData,
         LocalCache,
-        EveryUser
+        EveryUser,
+        Minute
     }
 }

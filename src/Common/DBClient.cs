@@ -73,6 +73,11 @@ namespace Ixdenex.Common
             return GetDBData(cmdText, parms, strConnection, cmdType);
         }
 
+        public static DataSet GetDBData(string cmdText, SqlParameter[] parms, CommandType cmdType, string connString)
+        {
+            return GetDBData(cmdText, parms, connString, cmdType);
+        }
+
         private static DataSet GetDBData(string cmdText, SqlParameter[] parms, string connString, CommandType cmdType)
         {
             DataSet ds = new DataSet();

@@ -63,6 +63,24 @@ namespace Ixdenex.Common
             return IsInteger(o);
         }
 
+        /// <summary>
+        /// True when the value's text is "true" or "false" in any case, as bool.Parse reads it next.
+        /// </summary>
+        public static bool IsBoolean(object o)
+        {
+            bool b;
+            return o != null && bool.TryParse(o.ToString(), out b);
+        }
+
+        /// <summary>
+        /// The GlobalWeb app setting: true when it reads as a true boolean.
+        /// </summary>
+        public static bool IsGlobalWeb()
+        {
+            string s = System.Configuration.ConfigurationManager.AppSettings["GlobalWeb"];
+            return IsBoolean(s) && bool.Parse(s);
+        }
+
         public static int HexToDecimal(string hex)
         {
             return Convert.ToInt32(hex, 16);

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Ixdenex.DataAccess;
-using Microsoft.ApplicationBlocks.Data;
 using Ixdenex.Common;
 using Ixdenex.Entity;
 using System.Collections;

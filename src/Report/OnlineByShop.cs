@@ -5,7 +5,6 @@ namespace Ixdenex.Report
     using System.Data;
     using System.Data.SqlClient;
     using Ixdenex.Common;
-    using Ixdenex.DAL;
     using Ixdenex.Entity;
 
     public class OnlineByShop : OnlineReport2

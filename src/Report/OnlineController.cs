@@ -9,11 +9,9 @@ namespace Ixdenex.Report
 	using Microsoft.ApplicationBlocks.UIProcess;
 	using Ixdenex.Entity;
     using Ixdenex.UIPBase;
-    using Ixdenex.Report.Page;
 	using System.Web.UI.WebControls;
 	using System.Drawing;
     using System.Collections.Generic;
-    using ItemCodeValidation;
 
 	/// <summary>
 	/// Controller for navigation and state of the online report pages.
@@ -49,11 +47,11 @@ namespace Ixdenex.Report
                 TalmetraRegion region = null;
                 if (selRegion.Trim().Length > 5)
                 {
-                    region = RegionRef.Home.GetRegion(SystemFunction.Left(selRegion.Trim(), 5));
+                    region = TalmetraRegion.Home.GetRegion(SystemFunction.Left(selRegion.Trim(), 5));
                 }
                 else
                 {
-                    region = RegionRef.Home.GetRegion(selRegion.Trim());
+                    region = TalmetraRegion.Home.GetRegion(selRegion.Trim());
                 }
 
                 // With survey data shown at data level 1, the drill goes to the shop vote detail
@@ -133,11 +131,11 @@ namespace Ixdenex.Report
             TalmetraRegion region = null;
             if (selRegion.Trim().Length > 5)
             {
-                region = RegionRef.Home.GetRegion(SystemFunction.Left(selRegion.Trim(), 5));
+                region = TalmetraRegion.Home.GetRegion(SystemFunction.Left(selRegion.Trim(), 5));
             }
             else
             {
-                region = RegionRef.Home.GetRegion(selRegion.Trim());
+                region = TalmetraRegion.Home.GetRegion(selRegion.Trim());
             }
             TheState.Report.Region = region;
             TalmetraRegionLevel region_lvl = TheState.Report.DataLevel;
@@ -176,7 +174,7 @@ namespace Ixdenex.Report
             // Established, the report region is switched to the selected one.
             if (!(TheState.Report.Region == TheState.Report.SelectedRegion))
             {
-                TalmetraShop shop = ShopRef.Home.GetShop(TheState.Report.SelectedRegion.Id);
+                TalmetraShop shop = TalmetraShop.Home.GetShop(TheState.Report.SelectedRegion.Id);
                 if (!shop.Established)
                 {
                     TheState.Report.Region = TheState.Report.SelectedRegion;
@@ -224,11 +222,11 @@ namespace Ixdenex.Report
             TalmetraRegion region = null;
             if (selRegion.Trim().Length > 5)
             {
-                region = RegionRef.Home.GetRegion(SystemFunction.Left(selRegion.Trim(), 5));
+                region = TalmetraRegion.Home.GetRegion(SystemFunction.Left(selRegion.Trim(), 5));
             }
             else
             {
-                region = RegionRef.Home.GetRegion(selRegion.Trim());
+                region = TalmetraRegion.Home.GetRegion(selRegion.Trim());
             }
             TheState.Report.Region = region;
             TalmetraRegionLevel region_lvl = TheState.Report.DataLevel;
@@ -336,7 +334,7 @@ namespace Ixdenex.Report
         {
             // Back from the vote detail always returns to SHOPSALES, whichever page called this.
             SaveOnlineViewState(OnlineCurrentPage.SHOPSALES);
-            TheState.Report.Region = RegionRef.Home.GetRegion(region);
+            TheState.Report.Region = TalmetraRegion.Home.GetRegion(region);
             State.NavigateValue = OnlineCurrentPage.SHOPVOTEDETAIL.ToString();
             Navigate();
         }
@@ -410,7 +408,7 @@ namespace Ixdenex.Report
         {
             get
             {
-                return TalmetraRegionLevelRef.Home.GetRegionLevel(StoreLevelType.STORE);
+                return TalmetraRegionLevel.Home.GetRegionLevel(StoreLevelType.STORE);
             }
         }
         /// <summary>
@@ -420,7 +418,7 @@ namespace Ixdenex.Report
         {
             get
             {
-                return TalmetraRegionLevelRef.Home.GetRegionLevel(StoreLevelType.SUBSTORE);
+                return TalmetraRegionLevel.Home.GetRegionLevel(StoreLevelType.SUBSTORE);
             }
         }
         /// <summary>
@@ -1078,11 +1076,11 @@ namespace Ixdenex.Report
 			SetSelectBrand(s);
 			if (s.Length > 5)
 			{
-			    TheState.Report.SelectedRegion = RegionRef.Home.GetRegion(SystemFunction.Left(s,5) );
+			    TheState.Report.SelectedRegion = TalmetraRegion.Home.GetRegion(SystemFunction.Left(s,5) );
 			}
 			else
 			{
-                TheState.Report.SelectedRegion = RegionRef.Home.GetRegion(s);
+                TheState.Report.SelectedRegion = TalmetraRegion.Home.GetRegion(s);
 			}
 			TheState.Save();
 		}
@@ -1131,7 +1129,7 @@ namespace Ixdenex.Report
 			TalmetraBrand[] Brands = new TalmetraBrand[sg.ShopGroup.Rows.Count];
 			for (int i = 0; i < sg.ShopGroup.Count; i++)
 			{
-				Brands[i] = BrandRef.Home.GetBrand(sg.ShopGroup[i].Brand);
+				Brands[i] = TalmetraBrand.Home.GetBrand(sg.ShopGroup[i].Brand);
 			}
 			return Brands;
 		}
@@ -1142,11 +1140,11 @@ namespace Ixdenex.Report
             TalmetraRegion selRegion;
             if (selectRegion.Trim().Length > 5)
             {
-                selRegion = RegionRef.Home.GetRegion(SystemFunction.Left(selectRegion.Trim(), 5));
+                selRegion = TalmetraRegion.Home.GetRegion(SystemFunction.Left(selectRegion.Trim(), 5));
             }
             else
             {
-                selRegion = RegionRef.Home.GetRegion(selectRegion.Trim());
+                selRegion = TalmetraRegion.Home.GetRegion(selectRegion.Trim());
             }
             
             // Every hourly comparison slot is set to the chosen region, so all columns compare the
@@ -1319,7 +1317,7 @@ namespace Ixdenex.Report
 		{
 			TalmetraUser user = TheState.Report.LogonUser;
             // Valid means the region appears in the user's viewable region tree.
-            RegionTree availableRegions = RegionTreeRef.Home.GetRegionTree(user, RegionTreeActionMode.ViewRegion, true, true, string.Empty);
+            RegionTree availableRegions = RegionTree.Home.GetRegionTree(user, RegionTreeActionMode.ViewRegion, true, true, string.Empty);
 			System.Data.DataView dv = availableRegions.GetRegion(region);
 			if (!(dv.Count > 0))
 			{
@@ -1402,8 +1400,8 @@ namespace Ixdenex.Report
             // and B give "A;B;". Each property is saved to the database separately.
             user.Soul.Properties["HourlyCmpRegn"] = region;
             user.Soul.Properties["HourlyCmpDate"] = date;
-			UserRef.DB.SaveProperty(user.Soul,"HourlyCmpRegn");
-			UserRef.DB.SaveProperty(user.Soul,"HourlyCmpDate");
+			TalmetraUser.DB.SaveProperty(user.Soul,"HourlyCmpRegn");
+			TalmetraUser.DB.SaveProperty(user.Soul,"HourlyCmpDate");
 			TheState.Save();
 		}
 		public bool ContainHourlyParameter()
@@ -1470,7 +1468,7 @@ namespace Ixdenex.Report
                 }
                 else
                 {
-                    searchSub = IxdenexEntity.GetSearchItem(TheState.Report.SearchItems, item, new TalmetraBrand[] { BrandRef.Home.GetBrand(TheState.Report.Top50SubLevelItem.SubItem) });
+                    searchSub = IxdenexEntity.GetSearchItem(TheState.Report.SearchItems, item, new TalmetraBrand[] { TalmetraBrand.Home.GetBrand(TheState.Report.Top50SubLevelItem.SubItem) });
 
                 }
                 if (searchSub.IsCategory)

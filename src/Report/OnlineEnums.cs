@@ -32,6 +32,7 @@ namespace Ixdenex.Report
         BYSTYLEDETAIL,
         SHOPVOTE,
         SHOPVOTEDETAIL,
+        STYLEVOTEDETAIL,
         POINFO,
         PODELIVERY
     }

@@ -870,7 +870,7 @@ namespace Ixdenex.Report
             oopt.WithWWSData = wwsData;
 			oopt.ShowTargetType = this.TargetType;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineByShopDS)oopt.Report;
 		}
 
 		public OnlineByShopDS ByShop(bool needRefresh)
@@ -921,7 +921,7 @@ namespace Ixdenex.Report
             if (!Object.Equals(brands, this.SelectedBrand))
                 app.BrandList = this.SelectedBrand;
 
-			return app.Report;
+			return (OnlineTop50DS)app.Report;
 		}
 
 		public OnlineTop50DS Top50(string sortKey,bool needRefresh)
@@ -956,7 +956,7 @@ namespace Ixdenex.Report
 			oopt.ShopToShop = shopToShop;
 			oopt.ShowTargetType = this.TargetType;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineByGroupSaleDS)oopt.Report;
 		}
 
 		public OnlineByGroupSaleDS ByGroupSale(bool needRefresh)
@@ -985,7 +985,7 @@ namespace Ixdenex.Report
 			app.SearchItem = searchItem;
 			app.Market = market;
 			app.NeedRefresh = needRefresh;
-			return app.Report;
+			return (OnlineByGroupDS)app.Report;
 		}
 
 		public OnlineByGroupDS ByGroup(bool needRefresh)
@@ -1038,7 +1038,7 @@ namespace Ixdenex.Report
 			oopt.Market = market;
 			oopt.NeedRefresh = needRefresh;
 			oopt.IsShoptoShop = shoptoshop;
-			return oopt.Report;
+			return (OnlineHourlyDS)oopt.Report;
 		}
 
         public OnlineHourlyDS ByHour(bool needRefresh,bool matchtime)
@@ -1070,7 +1070,7 @@ namespace Ixdenex.Report
             oopt.matchtime = matchtime;
             oopt.NeedRefresh = needRefresh;
             oopt.IsShoptoShop = shoptoshop;
-            return oopt.Report;
+            return (OnlineHourlyDS)oopt.Report;
         }
 
 
@@ -1091,7 +1091,7 @@ namespace Ixdenex.Report
 			oopt.DataLevel = level;
 			oopt.SearchItem = searchItem;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineByInvyDS)oopt.Report;
 
 		}
 
@@ -1116,7 +1116,7 @@ namespace Ixdenex.Report
 			// as the user's full list.
 			if (!Object.Equals(selectBrand,allbrands))
 				oopt.BrandList=selectBrand;
-			return oopt.Report;
+			return (OnlineByCateDS)oopt.Report;
 		}
 
 		public OnlineByStyleDS ByStyleDetail()
@@ -1141,7 +1141,7 @@ namespace Ixdenex.Report
 			oopt.ShowStyleDetailType = type;
 			oopt.DataLevel = level;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineByStyleDS)oopt.Report;
 		}
 
         public OnlineByStyleDS GlobalByStyleDetail()
@@ -1164,7 +1164,7 @@ namespace Ixdenex.Report
             oopt.DataLevel = new TalmetraRegionLevel(40);
             oopt.NeedRefresh = needRefresh;
             oopt.IsGetGlobalData = true;
-            return oopt.Report;
+            return (OnlineByStyleDS)oopt.Report;
         }
 
 		public OnlineByItemDS ByItem()
@@ -1189,7 +1189,7 @@ namespace Ixdenex.Report
 			oopt.Market = market;
 			oopt.DataLevel = level;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineByItemDS)oopt.Report;
 		}
 
 		public OnlineLast7DaysSalesDS Last7DaysSales()
@@ -1210,7 +1210,7 @@ namespace Ixdenex.Report
 			oopt.SearchItem = searchItem;
 			oopt.Market = market;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineLast7DaysSalesDS)oopt.Report;
 		}
 
 		public OnlineByItemInvyDS ByItemInvy()
@@ -1235,7 +1235,7 @@ namespace Ixdenex.Report
 			oopt.ToDate = todate;
 			oopt.SelectItem = selectStyle;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineByItemInvyDS)oopt.Report;
 		}
 
 		public OnlineByItemDetailDS ByItemDetail()
@@ -1259,7 +1259,7 @@ namespace Ixdenex.Report
 			oopt.SelectedItem = selectStyle;
 			oopt.Market = market;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineByItemDetailDS)oopt.Report;
 		}
 
 		public OnlineByStaffDS ByStaffSales()
@@ -1281,7 +1281,7 @@ namespace Ixdenex.Report
 			oopt.ToDate = todate;
 			oopt.Market = market;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineByStaffDS)oopt.Report;
 		}
 
 		/// <summary>
@@ -1304,7 +1304,7 @@ namespace Ixdenex.Report
 			oopt.FromDate = todate;
 			oopt.ToDate = todate;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineLastSendDS)oopt.Report;
 		}
 
 		public OnlineWWSRankDS WWSRanking(TalmetraRegion region, DateTime fromDate, DateTime toDate, 
@@ -1317,7 +1317,7 @@ namespace Ixdenex.Report
 			oopt.SearchItem = searchItem;
 			oopt.Market = market;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineWWSRankDS)oopt.Report;
 		}
 
 		public OnlineWWSRankDS WWSRanking(bool needRefresh)
@@ -1346,7 +1346,7 @@ namespace Ixdenex.Report
 			oopt.Customer = customer;
 			oopt.Market = market;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineWWSHistoryDS)oopt.Report;
 		}
 
 		public OnlineWWSHistoryDS WWSHistory(bool needRefresh)
@@ -1379,7 +1379,7 @@ namespace Ixdenex.Report
 			oopt.FromDate = fromdate;
 			oopt.ToDate = todate;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineVoteDetailDS)oopt.Report;
 		}
 
 		public OnlineVoteDetailDS VoteByStyleDetail()
@@ -1401,7 +1401,7 @@ namespace Ixdenex.Report
 			oopt.FromDate = fromDate;
 			oopt.ToDate = toDate;
 			oopt.NeedRefresh = needRefresh;
-			return oopt.Report;
+			return (OnlineVoteDetailDS)oopt.Report;
 		}
 
         /// <summary>
@@ -1418,7 +1418,7 @@ namespace Ixdenex.Report
             oopt.NeedRefresh = needRefresh;
             oopt.Brand = this.SelectedBrand;
 
-            return oopt.Report;
+            return (OnlinePOInfoDS)oopt.Report;
         }
 
         public OnlinePOInfoDS POInfo(bool needRefresh)
@@ -1441,7 +1441,7 @@ namespace Ixdenex.Report
             oopt.SelTodate = todt;
             oopt.Brand = this.SelectedBrand;
             oopt.NeedRefresh = needRefresh;
-            return oopt.Report;
+            return (OnlinePODeliveryDS)oopt.Report;
         }
 
         public OnlinePODeliveryDS POBudget(TalmetraBuyerRegn region, TalmetraSearchItem search, DateTime frdt, DateTime todt, bool needRefresh)
@@ -1454,7 +1454,7 @@ namespace Ixdenex.Report
             oopt.SelTodate = todt;
             oopt.Brand = this.SelectedBrand;
             oopt.NeedRefresh = needRefresh;
-            return oopt.Report;
+            return (OnlinePODeliveryDS)oopt.Report;
         }
 
 
@@ -1467,7 +1467,7 @@ namespace Ixdenex.Report
             oopt.SearchItem = search;
             oopt.NeedRefresh = needRefresh;
             oopt.Brand = brands;
-            return oopt.Report;
+            return (OnlineOutstandByStyleDS)oopt.Report;
         }
 
         /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 using Ixdenex.Common;
-using Ixdenex.Data;
 using Microsoft.ApplicationBlocks.UIProcess;
 using System.Runtime.Serialization;
 

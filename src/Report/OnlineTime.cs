@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using Ixdenex.Common;
 using Ixdenex.Entity;
-using Ixdenex.Common.DataBaseRecord;
 
 namespace Ixdenex.Report
 {

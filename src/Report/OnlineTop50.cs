@@ -233,21 +233,14 @@ namespace Ixdenex.Report
             string stylg = searchItem.ToSqlString();
             string detail = string.Empty;
 
-            switch (this._level)
-            {
-                case ProductLevel.ByBrand:
-                    detail = "bybrand";
-                    break;
-                case ProductLevel.ByCategory:
-                    detail = "bycate";
-                    break;
-                case ProductLevel.ByStyle:
-                    detail = "bystyl";
-                    break;
-                default:
-                    detail = "bystyl";
-                    break;
-            }
+            if (this._level.Equals(ProductLevel.ByBrand))
+                detail = "bybrand";
+            else if (this._level.Equals(ProductLevel.ByCategory))
+                detail = "bycate";
+            else if (this._level.Equals(ProductLevel.ByStyle))
+                detail = "bystyl";
+            else
+                detail = "bystyl";
 
             // Style-to-style and survey modes always fetch by style. MergeByProductLevel then
             // builds the brand or category rows itself, so any other detail level would be rolled
@@ -1650,13 +1643,13 @@ namespace Ixdenex.Report
             string productId = string.Empty;
 
 
-            switch (this._level)
+            if (this._level.Equals(ProductLevel.ByBrand))
             {
-                case ProductLevel.ByBrand:
                     productId = row.Brand;
                     desc = EntityBase<BrandRef, BrandDB, BrandHome>.Home.GetBrand(row.Brand).Description.English;
-                    break;
-                case ProductLevel.ByCategory:
+            }
+            else if (this._level.Equals(ProductLevel.ByCategory))
+            {
                     productId = row.Category;
                     // When no category is found, the category code itself is used as its
                     // description.
@@ -1669,15 +1662,16 @@ namespace Ixdenex.Report
                     {
                         desc = row.Category;
                     }
-                    break;
-                case ProductLevel.ByStyle:
+            }
+            else if (this._level.Equals(ProductLevel.ByStyle))
+            {
                     productId = row.Style;
                     desc = row.StyleDesc;
-                    break;
-                default:
+            }
+            else
+            {
                     productId = row.Style;
                     desc = row.StyleDesc;
-                    break;
             }
 
             return productId;
