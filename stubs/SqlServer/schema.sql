@@ -229,7 +229,7 @@ create table mfsshp (
     ssrent decimal(12,2),
     sscanc char(1) collate nocase
 );
--- Shop groups: sub-shop codes that stand for a group of brands of a shop.
+-- Shop groups (aspx_getshopgroup): codes that stand for a group of brands of a shop.
 create table mfshgp (
     sgcode varchar(10) collate nocase,
     sgbrnd char(3) collate nocase
