@@ -1287,11 +1287,11 @@ namespace Ixdenex.Report
 			bool ret = false;
             TalmetraItem item=new TalmetraItem(searchStyle,TheState.Report.DefaultMarket );
 			// Colour codes open item detail with the selected style. Style and SKU codes open the
-			// item view. Invalid codes return false without navigating.
+			// item view, which saves the TOP50 view itself. Invalid codes return false without
+			// navigating.
 			switch (item.ItemType)
 			{
 				case ItemType.Style:
-					SaveOnlineViewState(OnlineCurrentPage.TOP50);
                     GotoByItem(item.Item);
 					ret = true;
 					break;
@@ -1302,7 +1302,6 @@ namespace Ixdenex.Report
 					ret = true;
 					break;
 				case ItemType.Sku:
-					SaveOnlineViewState(OnlineCurrentPage.TOP50);
 				    GotoByItem(item.Item);
 					ret = true;
 					break;

@@ -126,15 +126,15 @@ namespace Ixdenex.Report
 		
 
 		/// <summary>
-		/// A missing preference means ByStyle. The saved text is matched to the enum ignoring case,
-		/// and an unknown name makes Enum.Parse throw.
+		/// A missing preference means ByStyle. The saved text is matched to a level's Name ignoring
+		/// case, and an unknown name gives null.
 		/// </summary>
 		private ProductLevel GetDefProductLevel()
 		{
 		    if (_soul.LogonUser.Soul.Properties["DefaultPrdLevl"]==null) 
                 return ProductLevel.ByStyle;
-			return (ProductLevel)Enum.Parse(typeof(ProductLevel),
-					_soul.LogonUser.Soul.Properties["DefaultPrdLevl"].ToString(),true);
+			return Array.Find(ProductLevel.AllProductLevel, l => string.Equals(l.Name,
+					_soul.LogonUser.Soul.Properties["DefaultPrdLevl"].ToString(), StringComparison.OrdinalIgnoreCase));
 		}
 
         /// <summary>

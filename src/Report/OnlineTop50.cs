@@ -2279,7 +2279,8 @@ namespace Ixdenex.Report
                 row.Onhand = row.Onhand + dr.Onhand;
                 row.Transit = row.Transit + dr.Transit;
                 row.Last7DaysSalesQty = row.Last7DaysSalesQty + dr.Last7DaysSalesQty;
-
+                row.POUnCompleteQty = row.POUnCompleteQty + dr.POUnCompleteQty;
+                row.POCompleteQty = row.POCompleteQty + dr.POCompleteQty;
 
                 if (WithWWSData)
                 {
@@ -2306,6 +2307,8 @@ namespace Ixdenex.Report
                     row.COnhand = row.COnhand + dr.COnhand;
                     row.CTransit = row.CTransit + dr.CTransit;
                     row.CLast7DaysSalesQty = row.CLast7DaysSalesQty + dr.CLast7DaysSalesQty;
+                    row.CPOUnCompleteQty = row.CPOUnCompleteQty + dr.CPOUnCompleteQty;
+                    row.CPOCompleteQty = row.CPOCompleteQty + dr.CPOCompleteQty;
 
                     if (WithWWSData)
                     {
@@ -2388,6 +2391,8 @@ namespace Ixdenex.Report
                 rowDsgn.COnhand = rowDsgn.COnhand + dr.COnhand;
                 rowDsgn.CTransit = rowDsgn.CTransit + dr.CTransit;
                 rowDsgn.CLast7DaysSalesQty = rowDsgn.CLast7DaysSalesQty + dr.CLast7DaysSalesQty;
+                rowDsgn.CPOUnCompleteQty = rowDsgn.CPOUnCompleteQty + dr.CPOUnCompleteQty;
+                rowDsgn.CPOCompleteQty = rowDsgn.CPOCompleteQty + dr.CPOCompleteQty;
 
                 if (WithWWSData)
                 {
@@ -2598,6 +2603,8 @@ namespace Ixdenex.Report
                 rowGmnt.COnhand = rowGmnt.COnhand + dr.COnhand;
                 rowGmnt.CTransit = rowGmnt.CTransit + dr.CTransit;
                 rowGmnt.CLast7DaysSalesQty = rowGmnt.CLast7DaysSalesQty + dr.CLast7DaysSalesQty;
+                rowGmnt.CPOUnCompleteQty = rowGmnt.CPOUnCompleteQty + dr.CPOUnCompleteQty;
+                rowGmnt.CPOCompleteQty = rowGmnt.CPOCompleteQty + dr.CPOCompleteQty;
 
                 if (WithWWSData)
                 {
@@ -2668,6 +2675,8 @@ namespace Ixdenex.Report
                 rowTopButtom.COnhand = rowTopButtom.COnhand + dr.COnhand;
                 rowTopButtom.CTransit = rowTopButtom.CTransit + dr.CTransit;
                 rowTopButtom.CLast7DaysSalesQty = rowTopButtom.CLast7DaysSalesQty + dr.CLast7DaysSalesQty;
+                rowTopButtom.CPOUnCompleteQty = rowTopButtom.CPOUnCompleteQty + dr.CPOUnCompleteQty;
+                rowTopButtom.CPOCompleteQty = rowTopButtom.CPOCompleteQty + dr.CPOCompleteQty;
 
                 if (WithWWSData)
                 {
@@ -2738,6 +2747,8 @@ namespace Ixdenex.Report
                 rowGender.COnhand = rowGender.COnhand + dr.COnhand;
                 rowGender.CTransit = rowGender.CTransit + dr.CTransit;
                 rowGender.CLast7DaysSalesQty = rowGender.CLast7DaysSalesQty + dr.CLast7DaysSalesQty;
+                rowGender.CPOUnCompleteQty = rowGender.CPOUnCompleteQty + dr.CPOUnCompleteQty;
+                rowGender.CPOCompleteQty = rowGender.CPOCompleteQty + dr.CPOCompleteQty;
 
                 if (WithWWSData)
                 {
