@@ -58,9 +58,9 @@ insert into symakt (smmakt) values ('HK');
 -- targets and upload times, the rate from HK dollars to the report currency.
 insert into mfrelt (rlpare, rlchid) values ('ASIA', 'HKALL'), ('ASIA', 'CNSTH'), ('HKALL', 'HK001'), ('HKALL', 'HK002');
 insert into mfregn (rgregn, rggrad, rgedes, rgldes, rgenam, rglnam) values ('HK002', 1, '', '', 'Harbour shop', 'Harbour shop');
-insert into mfshop (shshop, shmakt, shedes, shldes, shtype, shwbcm, shwurl, shwccn, shcanc) values
-    ('HK001', 'HK', 'Central shop', 'Central shop', 'ST', 'N', '', 0, 'N'),
-    ('HK002', 'HK', 'Harbour shop', 'Harbour shop', 'ML', 'N', '', 0, 'N');
+insert into mfshop (shshop, shmakt, shedes, shldes, shtype, shwbcm, shwurl, shwccn, shcanc, shenam, shlnam, shrunc, shcity, shtreg, shstyp, shcent, shware, shdday) values
+    ('HK001', 'HK', 'Central shop', 'Central shop', 'ST', 'N', '', 0, 'N', 'Central', 'Central', 'Example Garments (HK) Ltd', '', '', '', '', '', 1),
+    ('HK002', 'HK', 'Harbour shop', 'Harbour shop', 'ML', 'N', '', 0, 'N', 'Harbour', 'Harbour', 'Example Garments (HK) Ltd', '', '', '', '', '', 1);
 insert into mfsshp (sssshp, ssshop, ssbrnd, sssqur, ssrent, sscanc) values
     ('HK001G', 'HK001', 'GIO', 80, 50000, 'N'), ('HK001L', 'HK001', 'LIN', 40, 20000, 'N'), ('HK002G', 'HK002', 'GIO', 60, 40000, 'N');
 insert into mfexrt (exfrom, exto, exrate) values ('HK', 'CN', 0.92);

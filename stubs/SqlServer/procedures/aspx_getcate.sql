@@ -1,0 +1,2 @@
+-- params: @pcCate char(2)
+select caline, caedes, caldes from mfcate where cacate = @pcCate;
