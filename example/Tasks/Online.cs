@@ -11,6 +11,7 @@ namespace Ixdenex.Example
         private static void RunOnline(TalmetraUser user, ControllerBase controller)
         {
             OnlineController online = (OnlineController)controller;
+            online.TheState.Report.InitParameter(user);
             online.GotoByShop();
             OnlineSales report = online.TheState.Report;
             OnlineByShopDS sales = report.ByShop();

@@ -7,7 +7,7 @@
 -- garment, RS7 the sales of the style group (@pcStylg "group__G"; else of all). PO quantities of
 -- the region when @pcPOInfo is "Y".
 drop table if exists temp.olsh;
-create temp table olsh (sshp char(6), shop char(5), brnd char(3), bits int, regn char(6), rate decimal(12,6));
+create temp table olsh (sshp char(6), shop char(5), brnd char(3), bits int, regn varchar(6), rate decimal(12,6));
 insert into olsh
 with recursive sub(r) as (select @pcRegn union select rlchid from mfrelt join sub on rlpare = r),
 anc(shop, regn) as (select shshop, shshop from mfshop union select anc.shop, rlpare from mfrelt join anc on rlchid = anc.regn)

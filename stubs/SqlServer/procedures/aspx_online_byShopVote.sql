@@ -2,7 +2,7 @@
 -- Survey votes of the shops of a region: T0 per region at data level @pnlevl (as aspx_online_byshop
 -- keys its rows), the average score and the vote count; T1 the whole region.
 drop table if exists temp.olsh;
-create temp table olsh (sshp char(6), shop char(5), brnd char(3), bits int, regn char(6), rate decimal(12,6));
+create temp table olsh (sshp char(6), shop char(5), brnd char(3), bits int, regn varchar(6), rate decimal(12,6));
 insert into olsh
 with recursive sub(r) as (select @pcRegn union select rlchid from mfrelt join sub on rlpare = r),
 anc(shop, regn) as (select shshop, shshop from mfshop union select anc.shop, rlpare from mfrelt join anc on rlchid = anc.regn)

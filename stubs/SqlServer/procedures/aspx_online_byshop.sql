@@ -5,7 +5,7 @@
 -- target a style/colour/SKU code, "group__G" or "cate@brandBits__C") limits the sales lines.
 -- @pcShopToShop: the caller drops the shops that did not trade in both periods.
 drop table if exists temp.olsh;
-create temp table olsh (sshp char(6), shop char(5), brnd char(3), bits int, regn char(6), rate decimal(12,6));
+create temp table olsh (sshp char(6), shop char(5), brnd char(3), bits int, regn varchar(6), rate decimal(12,6));
 insert into olsh
 with recursive sub(r) as (select @pcRegn union select rlchid from mfrelt join sub on rlpare = r),
 anc(shop, regn) as (select shshop, shshop from mfshop union select anc.shop, rlpare from mfrelt join anc on rlchid = anc.regn)
