@@ -39,7 +39,7 @@ namespace Ixdenex.Tests
                 + "('R0012A','R0012','RBA',0,0,'N'), ('R0013A','R0013','RBA',0,0,'N')");
             Exec("insert into mfshgp (sgcode, sgbrnd) values ('R0011X','RBA'), ('R0011X','RBB')");
             Exec("insert into olstyl (osstyl, osbrnd, oscate, osdesc, ostype, osdsgn, osgend, ostpbt, osgarm, osyear, osseas, osrecv) values "
-                + "('RA000001','RBA','RT','Tee','L','RC','F','T','TS',2024,'1','2024-01-10 00:00:00.000'), ('RB000001','RBB','RU','Coat','G','OT','M','T','CT',2024,'1','2024-01-10 00:00:00.000')");
+                + "('RA000001','RBA','RT','Tee','L','RC','F','U','TS',2024,'1','2024-01-10 00:00:00.000'), ('RB000001','RBB','RU','Coat','G','OT','M','U','CT',2024,'1','2024-01-10 00:00:00.000')");
             Sale("R0011A", "2024-03-05 10:15", "RA000001", 2, 100, 40);
             Sale("R0011B", "2024-03-05 11:15", "RB000001", 1, 50, 20);
             Sale("R0012A", "2024-03-05 12:15", "RA000001", 1, 30, 10);
@@ -54,7 +54,7 @@ namespace Ixdenex.Tests
             Exec("insert into syrole (rorole, rodesc) values ('RROLE','Online')");
             Exec("insert into syrusr (rurole, ruuser, rudeft) values ('RROLE','r.ann','Y')");
             Exec("insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE','RROLE','ReadRegion','R1ALL'), ('ROLE','RROLE','Brand','RBA;RBB'), "
-                + "('ROLE','RROLE','Market','RH'), ('ROLE','RROLE','Right.OSOutput','3'), ('USER','r.ann','DefaultRgnLevl','2'), ('USER','r.ann','DefaultPrdLevl','category')");
+                + "('ROLE','RROLE','Market','RH'), ('ROLE','RROLE','Right.OSOutput','3'), ('USER','r.ann','DefaultMarket','RH'), ('USER','r.ann','DefaultCurr','RH'), ('USER','r.ann','DefaultRgnLevl','2'), ('USER','r.ann','DefaultPrdLevl','category')");
         }
 
         private static void Exec(string sql)
@@ -214,6 +214,10 @@ namespace Ixdenex.Tests
                 Assert.Equal(level.Equals(ProductLevel.ByBrand) ? "RBA" : level.Equals(ProductLevel.ByCategory) ? "RT" : "RA000001", ds.Style[0].StyleCode.Trim());
                 Assert.Equal(330m, ds.Style[0].Amount);
             }
+            OnlineEventArgs e = Args(online, OnlineAction.Option, Day);
+            e.ShowSurvey = true;
+            online.LoadParameter(e);
+            Assert.Equal(330m, r.Top50("Amount").Style.FindByProduct("RA000001").Amount);
             online.SetTop50StyleTypeFilter("G", OnlineTop50View.Location);
             Assert.Equal("[StyleType] = 'G'", online.Top50Filter);
         }
