@@ -125,7 +125,7 @@ namespace Ixdenex.DailyOperationalError
 
                 // Looks up each card one by one to get its home shop, so a range with many changes
                 // makes one lookup per row.
-                WWSCard card = WWSCardRef.Home.GetWWSCard(Row.CardNo);
+                WWSCard card = WWSCard.Home.GetWWSCard(Row.CardNo);
                 // CardNo ends up as "card-name(shop)", e.g. "12345-Smith(7)"; the bare number is
                 // read before this so the lookup uses it.
                 Row.CardNo = Row.CardNo + "-" + ds.Tables[0].Rows[i]["tgname"].ToString().Trim();

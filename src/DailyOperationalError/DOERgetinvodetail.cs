@@ -3,12 +3,8 @@ using System;
 using System.Data;
 using System.Data.SqlClient;
 
-using Ixdenex.Exceptions;
-using Ixdenex.I18N;
 using Ixdenex.Report;
-using Ixdenex.Configuration;
 using Ixdenex.Entity;
-using Ixdenex.Config;
 using Ixdenex.Common;
 
 namespace Ixdenex.DailyOperationalError

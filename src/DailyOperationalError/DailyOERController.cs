@@ -484,15 +484,16 @@ namespace Ixdenex.DailyOperationalError
             DataView dvadjdetail = DOER.ShopAdj(AdjType, AdjStyle).ShopAdj.DefaultView;
             // "Show All" turns off the type filter; an empty AdjStyle turns off the style filter.
             // Shop is always filtered, so the four branches cover every combination of the two.
+            // "STK" also keeps "AJT" rows, as the head (DOERShopAdj) counts both.
             if (AdjType != "Show All")
             {
                 if (AdjStyle != "")
                 {
-                    dvadjdetail.RowFilter = "Style = '" + AdjStyle + "' and Shop = '" + shopname + "' and Type = '" + AdjType + "'";
+                    dvadjdetail.RowFilter = "Style = '" + AdjStyle + "' and Shop = '" + shopname + "' and " + (AdjType == "STK" ? "Type in ('STK','AJT')" : "Type = '" + AdjType + "'");
                 }
                 else
                 {
-                    dvadjdetail.RowFilter = "Shop = '" + shopname + "' and Type = '" + AdjType + "'";
+                    dvadjdetail.RowFilter = "Shop = '" + shopname + "' and " + (AdjType == "STK" ? "Type in ('STK','AJT')" : "Type = '" + AdjType + "'");
                 }
             }
             else
@@ -530,9 +531,11 @@ namespace Ixdenex.DailyOperationalError
             // flag 1 saves the exception mark and flag 0 saves the comment and mail text, as the
             // summary above states.
             DOER.Save(type, styp, Shop, tDate, para, comment, flag);
-            // Clears every cached entry under "DOER" after the write, so the next list call reads
-            // the saved mark or comment instead of a cached copy.
+            // Clears every cached entry under "DOER" after the write, and the raw function rows
+            // kept under their "Fn_..." keys, so the next list call reads the saved mark or
+            // comment instead of a cached copy.
             CacheData.RemoveAllCache("DOER");
+            CacheData.RemoveAllCache("Fn_");
         }
 
         public void AddBlackList(string card, int type, int styp, string message)

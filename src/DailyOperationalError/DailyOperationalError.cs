@@ -11,6 +11,28 @@ namespace Ixdenex.DailyOperationalError
         DateTime _todate;
         TalmetraUser _user = null;
 
+        /// <summary>
+        /// Subtypes of the stock-move type. Corresponding is 3, the subtype whose card detail is
+        /// merged per date (type 1, subtype 3 in DailyOERController.GetDataDetail).
+        /// </summary>
+        public enum StockMoveStyle
+        {
+            Corresponding = 3
+        }
+
+        /// <summary>
+        /// Subtypes of the return type that DOERhistory tells apart; the code gives no values, so
+        /// these are distinct numbers of their own (1 to 5).
+        /// </summary>
+        public enum InvRefStyle
+        {
+            Serial = 1,
+            LongDis = 2,
+            Mark = 3,
+            StockIn = 4,
+            ShopAdj = 5
+        }
+
         #region Property
         public TalmetraUser User
         {

@@ -625,3 +625,66 @@ create table olcmpd (
     cddesc nvarchar(40) collate nocase
 );
 
+
+-- Daily operational errors (issue 11). VIP customers, their cards and the blacklist as issue 17
+-- defines them.
+create table crcust (
+    cucust char(10) collate nocase primary key, curegn char(3) collate nocase, cusreg char(3) collate nocase,
+    culast nvarchar(40) collate nocase, cufrst nvarchar(40) collate nocase, cudisp nvarchar(80) collate nocase,
+    cusexx char(1) collate nocase, cuadd1 nvarchar(100) collate nocase, cuadd2 nvarchar(100) collate nocase,
+    cuadd3 nvarchar(100) collate nocase, cumail varchar(100) collate nocase, cuzipc varchar(10) collate nocase,
+    cutelz varchar(5) collate nocase, cutele varchar(20) collate nocase, cumobi varchar(20) collate nocase,
+    cuidno varchar(20) collate nocase, cuborn datetime, cuincm varchar(10) collate nocase, cusndm char(1) collate nocase,
+    cujoin datetime, curefr varchar(10) collate nocase, cumary char(1) collate nocase, cunati varchar(10) collate nocase
+);
+create table crctcd (ctcust char(10) collate nocase, ctcard char(10) collate nocase);
+create table crcard (
+    wccard char(10) collate nocase primary key, wcdsct decimal(5,2), wcshop char(5) collate nocase,
+    wcsusr varchar(40) collate nocase, wcopen datetime, wctype char(1) collate nocase, wcregn char(3) collate nocase,
+    wclevl char(3) collate nocase, wccanx char(1) collate nocase
+);
+create table evblst (
+    blcust char(10) collate nocase, bltype int, blstyp int, bluser varchar(40) collate nocase, bldate datetime,
+    blmsge nvarchar(100) collate nocase, blcanx char(1) collate nocase, blrusr varchar(40) collate nocase,
+    blrmsg nvarchar(100) collate nocase
+);
+-- The exception categories (type, sub-type) under their parent's name, per role; a card's stored
+-- balance; card exceptions per period; invoices of exceptions (by exception type or by refund type)
+-- and their lines; stock receipt lines; shop adjustment lines (type, style, document); birthday
+-- changes; a category's explanation per language; review comments and approval marks (conf "1").
+create table evdctr (
+    ettype int, etstyp int, etedes nvarchar(50) collate nocase, etddes nvarchar(50) collate nocase,
+    etrole char(20) collate nocase
+);
+create table crbaln (bncard char(10) collate nocase, bnbaln money);
+create table evwwsd (
+    wdtype int, wdstyp int, wdcard char(10) collate nocase, wdshop char(5) collate nocase, wdfdat datetime,
+    wdtdat datetime, wdvalu int, wdcout int
+);
+create table evinvo (
+    ivshop char(5) collate nocase, ivdate datetime, ivcrid char(3) collate nocase, ivinvo int, ivtxtm datetime,
+    ivcard char(10) collate nocase, ivnuse nvarchar(40) collate nocase, ivnsal nvarchar(40) collate nocase,
+    ivtqty int, ivamnt money, ivtype int, ivstyp int, ivrtyp char(1) collate nocase
+);
+create table evinvd (
+    idshop char(5) collate nocase, iddate datetime, idcrid char(3) collate nocase, idinvo int,
+    idskun varchar(13) collate nocase, idtqty int, idsprc money, iddsct money, idamnt money,
+    idtype char(1) collate nocase, idvata money, idndsc money, idcprc money
+);
+create table evstin (
+    sishop char(5) collate nocase, sifshp char(5) collate nocase, sidate datetime, sitxnt varchar(5) collate nocase,
+    siskun varchar(13) collate nocase, sitqty int
+);
+create table evadjt (
+    adshop char(5) collate nocase, addate datetime, adtxty char(3) collate nocase, adstyl varchar(11) collate nocase,
+    adtxnt varchar(5) collate nocase, adskun varchar(13) collate nocase, adoqty int, adtqty int
+);
+create table evbdch (
+    bccard char(10) collate nocase, bcbdat datetime, bcdate datetime, bcuser char(40) collate nocase,
+    bcconf char(1) collate nocase
+);
+create table evinfo (iftype int, ifstyp int, iflang int, ifvalu nvarchar(400) collate nocase);
+create table evcomm (
+    cmtype int, cmstyp int, cmshop char(5) collate nocase, cmtxdt datetime, cmpara nvarchar(50) collate nocase,
+    cmcomm nvarchar(100) collate nocase, cmuser char(40) collate nocase, cmtime datetime, cmconf char(1) collate nocase
+);
