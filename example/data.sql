@@ -128,3 +128,7 @@ insert into oltarg (tgsshp, tgdate, tgsamt, tggp) values ('HK001G', '2024-03-05 
 insert into olupld (ulshop, ultxdt, ultime) values ('HK001', '2024-03-05 00:00:00.000', '2024-03-05 15:10:00.000'),
     ('HK002', '2024-03-05 00:00:00.000', '2024-03-05 14:00:00.000');
 insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'DefaultRgnLevl', '1');
+-- Daily operational errors (task DailyOER): the exception categories the buyer role sees.
+insert into evdctr (ettype, etstyp, etedes, etddes, etrole) values (0, 0, 'VIP card', '', 'BUYER'), (0, 0, 'Stock', '', 'BUYER'),
+    (1, 3, 'Stock move by card', 'VIP card', 'BUYER'), (4, 1, 'High amount', 'VIP card', 'BUYER'), (2, 4, 'Stock receipts', 'Stock', 'BUYER'),
+    (2, 5, 'Shop adjustments', 'Stock', 'BUYER');
