@@ -1,4 +1,3 @@
-using Ixdenex.FabricMaster.mffabcListTableAdapters;
 
 
 namespace Ixdenex.FabricMaster 

@@ -1,11 +1,8 @@
 using System;
 using System.Data ;
 using Ixdenex ;
-using Ixdenex.AllocationMasterFile ;
 using Ixdenex.Common ;
 using System.Data.SqlClient ;
-using Ixdenex.StyleMasterFile ;
-using Ixdenex.Purchasing ;
 
 
 namespace Ixdenex.IxdenexMergeStyle

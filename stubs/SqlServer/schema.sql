@@ -181,5 +181,121 @@ create table mffabc (
     fcwid1 varchar(100) collate nocase,
     fcwid2 varchar(100) collate nocase,
     fcdesc varchar(100) collate nocase,
-    fcbrnd char(3) collate nocase
+    fcbrnd char(3) collate nocase,
+    fcsean int
+);
+
+-- Fabric master, suppliers, PSR, CRM and merge styles (issue 13). fcsean (season) ends mffabc above.
+-- FS1 vouchers: number, face value, cost, expiry, and the shop it is issued to ('' until then).
+create table crvouc (
+    vcseqn decimal(12,0) primary key,
+    vcparv money,
+    vcpric money,
+    vcexpr smalldatetime,
+    vcshop char(5) collate nocase,
+    vcisdt datetime
+);
+
+-- Promotions, the shops and styles each covers, and the points ratio of the sales staff per shop,
+-- promotion and period.
+create table crpmhd (
+    phiden char(10) collate nocase primary key,
+    phdesc nvarchar(100) collate nocase,
+    phfrdt datetime,
+    phtodt datetime
+);
+create table crpmdt (
+    pdiden char(10) collate nocase,
+    pdshop char(5) collate nocase,
+    pdstyl varchar(15) collate nocase
+);
+create table crprom (
+    cpshop char(5) collate nocase,
+    cpprom char(10) collate nocase,
+    cpfrdt smalldatetime,
+    cptodt smalldatetime,
+    cppoin decimal(9,2)
+);
+
+-- SMS requests (status chproc: 'N' applied, '' approved, 'Y' sent, 'X' rejected; chsrch the
+-- customer filter as key=value;...) and the departments that send them.
+create table crcnth (
+    chiden char(10) collate nocase primary key,
+    chdate datetime,
+    chdept int,
+    chuser char(40) collate nocase,
+    chtext nvarchar(500) collate nocase,
+    chproc char(1) collate nocase,
+    chsrch varchar(500) collate nocase
+);
+create table crdept (
+    dpiden int primary key,
+    dpname nvarchar(50) collate nocase
+);
+
+-- Suppliers, and their properties per market.
+create table mfsupp (
+    spsupp char(8) collate nocase primary key,
+    spcoun char(2) collate nocase,
+    spenam varchar(100) collate nocase,
+    spcnam nvarchar(100) collate nocase,
+    sptele varchar(50) collate nocase,
+    spmail varchar(100) collate nocase,
+    spcanx char(1) collate nocase
+);
+create table mfspin (
+    pssupp char(8) collate nocase,
+    psmakt char(2) collate nocase,
+    pscmpt nvarchar(1024) collate nocase,
+    pspytr nvarchar(80) collate nocase,
+    pscoun char(2) collate nocase,
+    pspymt nvarchar(80) collate nocase,
+    psspmd nvarchar(80) collate nocase,
+    pssppt nvarchar(80) collate nocase,
+    psmail varchar(1024) collate nocase,
+    psremk nvarchar(2048) collate nocase,
+    primary key (pssupp, psmakt)
+);
+
+-- PSR: order, sales and on-hand quantities of a style per region and date.
+create table mfpsrd (
+    pdregn char(5) collate nocase,
+    pdstyl varchar(15) collate nocase,
+    pdbran char(3) collate nocase,
+    pdsean int,
+    pdcate char(2) collate nocase,
+    pdsupp char(8) collate nocase,
+    pdmodu varchar(10) collate nocase,
+    pddate datetime,
+    pdoqty int,
+    pdsqty int,
+    pdohqt int
+);
+
+-- Merge styles: the styles with prices, their brand merge ('Y' merged, by whom and when), sales and
+-- on hand per size slot (1-14), and the styles merged per market.
+create table mfmsty (
+    msstyl varchar(15) collate nocase primary key,
+    msiden int,
+    msbran char(3) collate nocase,
+    msdesc nvarchar(100) collate nocase,
+    msoprc decimal(12,2),
+    mscprc decimal(12,2),
+    mscost decimal(12,2),
+    msmprc decimal(12,2),
+    msmerg char(1) collate nocase,
+    msuser char(40) collate nocase,
+    msmdat datetime
+);
+create table mfmsku (
+    mkstyl varchar(15) collate nocase,
+    mkslot int,
+    mksqty int,
+    mkohqt int
+);
+create table mfmkms (
+    mmmakt char(2) collate nocase,
+    mmstyl varchar(15) collate nocase,
+    mmuser char(40) collate nocase,
+    mmdate datetime
 );

@@ -6,8 +6,6 @@ using Ixdenex.CRM.SMS.DSSMSRequestTableAdapters;
 
 using Ixdenex.Report;
 using Ixdenex.Common;
-using Ixdenex.SMS;
-using Ixdenex.Config;
 
 namespace Ixdenex.CRM.SMS
 {

@@ -1,0 +1,41 @@
+-- params: @pcBran char(3)
+-- The brand's styles in the merge layout (37 columns): code, id, original, current and marked
+-- price, cost, description, sales of size slots 1-14, on hand of slots 1-14, count of size slots,
+-- and who merged it ('' when not merged); also the merge flag and totals, for the filters.
+select s.msstyl, ifnull(s.msiden, 0) as "msiden:int", ifnull(s.msoprc, 0) as "msoprc:decimal(12,2)",
+  ifnull(s.mscprc, 0) as "mscprc:decimal(12,2)", ifnull(s.msmprc, 0) as "msmprc:decimal(12,2)",
+  ifnull(s.mscost, 0) as "mscost:decimal(12,2)", ifnull(s.msdesc, '') as "msdesc:nvarchar(100)",
+  ifnull(sum(case when k.mkslot = 1 then k.mksqty end), 0) as "s01:int",
+  ifnull(sum(case when k.mkslot = 2 then k.mksqty end), 0) as "s02:int",
+  ifnull(sum(case when k.mkslot = 3 then k.mksqty end), 0) as "s03:int",
+  ifnull(sum(case when k.mkslot = 4 then k.mksqty end), 0) as "s04:int",
+  ifnull(sum(case when k.mkslot = 5 then k.mksqty end), 0) as "s05:int",
+  ifnull(sum(case when k.mkslot = 6 then k.mksqty end), 0) as "s06:int",
+  ifnull(sum(case when k.mkslot = 7 then k.mksqty end), 0) as "s07:int",
+  ifnull(sum(case when k.mkslot = 8 then k.mksqty end), 0) as "s08:int",
+  ifnull(sum(case when k.mkslot = 9 then k.mksqty end), 0) as "s09:int",
+  ifnull(sum(case when k.mkslot = 10 then k.mksqty end), 0) as "s10:int",
+  ifnull(sum(case when k.mkslot = 11 then k.mksqty end), 0) as "s11:int",
+  ifnull(sum(case when k.mkslot = 12 then k.mksqty end), 0) as "s12:int",
+  ifnull(sum(case when k.mkslot = 13 then k.mksqty end), 0) as "s13:int",
+  ifnull(sum(case when k.mkslot = 14 then k.mksqty end), 0) as "s14:int",
+  ifnull(sum(case when k.mkslot = 1 then k.mkohqt end), 0) as "o01:int",
+  ifnull(sum(case when k.mkslot = 2 then k.mkohqt end), 0) as "o02:int",
+  ifnull(sum(case when k.mkslot = 3 then k.mkohqt end), 0) as "o03:int",
+  ifnull(sum(case when k.mkslot = 4 then k.mkohqt end), 0) as "o04:int",
+  ifnull(sum(case when k.mkslot = 5 then k.mkohqt end), 0) as "o05:int",
+  ifnull(sum(case when k.mkslot = 6 then k.mkohqt end), 0) as "o06:int",
+  ifnull(sum(case when k.mkslot = 7 then k.mkohqt end), 0) as "o07:int",
+  ifnull(sum(case when k.mkslot = 8 then k.mkohqt end), 0) as "o08:int",
+  ifnull(sum(case when k.mkslot = 9 then k.mkohqt end), 0) as "o09:int",
+  ifnull(sum(case when k.mkslot = 10 then k.mkohqt end), 0) as "o10:int",
+  ifnull(sum(case when k.mkslot = 11 then k.mkohqt end), 0) as "o11:int",
+  ifnull(sum(case when k.mkslot = 12 then k.mkohqt end), 0) as "o12:int",
+  ifnull(sum(case when k.mkslot = 13 then k.mkohqt end), 0) as "o13:int",
+  ifnull(sum(case when k.mkslot = 14 then k.mkohqt end), 0) as "o14:int",
+  count(k.mkslot) as "skus:int",
+  case when s.msmerg = 'Y' then trim(s.msuser) else '' end as "msuser:varchar(40)",
+  ifnull(s.msmerg, 'N') as "msmerg:char(1)", ifnull(sum(k.mksqty), 0) as "sales:int", ifnull(sum(k.mkohqt), 0) as "onhand:int"
+from mfmsty s left join mfmsku k on k.mkstyl = s.msstyl
+where s.msbran = @pcBran
+group by s.msstyl

@@ -1,0 +1,2 @@
+-- params:
+select spsupp, spenam, spcnam, spcoun, spcanx from mfsupp order by spsupp;

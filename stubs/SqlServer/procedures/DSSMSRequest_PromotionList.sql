@@ -1,0 +1,2 @@
+-- params: @pcprom char(10)
+select phiden, phdesc, phfrdt, phtodt from crpmhd where phiden = @pcprom;
