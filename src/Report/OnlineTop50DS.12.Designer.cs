@@ -3,18 +3,8 @@ namespace Ixdenex.Report {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("OnlineTop50DS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class OnlineTop50DS : global::System.Data.DataSet {
 
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class StyleDetailDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -342,32 +332,32 @@ namespace Ixdenex.Report {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ls != null)) {
-                    this.ls(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
+                if ((this.StyleDetailRowChanged != null)) {
+                    this.StyleDetailRowChanged(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.lr != null)) {
-                    this.lr(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
+                if ((this.StyleDetailRowChanging != null)) {
+                    this.StyleDetailRowChanging(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.lu != null)) {
-                    this.lu(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
+                if ((this.StyleDetailRowDeleted != null)) {
+                    this.StyleDetailRowDeleted(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.lt != null)) {
-                    this.lt(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
+                if ((this.StyleDetailRowDeleting != null)) {
+                    this.StyleDetailRowDeleting(this, new StyleDetailRowChangeEvent(((StyleDetailRow)(e.Row)), e.Action));
                 }
             }
             
