@@ -74,3 +74,8 @@ insert into oltarg (tgsshp, tgdate, tgsamt, tggp) values ('HK001G', '2024-03-05 
 insert into olupld (ulshop, ultxdt, ultime) values ('HK001', '2024-03-05 00:00:00.000', '2024-03-05 15:10:00.000'),
     ('HK002', '2024-03-05 00:00:00.000', '2024-03-05 14:00:00.000');
 insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'DefaultRgnLevl', '1');
+
+-- CRM (task CRM): FS1 vouchers, the first two issued to the Central shop.
+insert into crvouc (vcseqn, vcparv, vcpric, vcexpr, vcshop) values
+    (2024000001, 100, 80, '2024-12-31 00:00:00.000', 'HK001'), (2024000010, 100, 80, '2024-12-31 00:00:00.000', 'HK001'),
+    (2024000011, 50, 40, '2024-12-31 00:00:00.000', ''), (2024000020, 50, 40, '2024-12-31 00:00:00.000', '');
