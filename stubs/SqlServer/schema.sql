@@ -345,7 +345,7 @@ create table mfsshp (
     ssrent decimal(12,2),
     sscanc char(1) collate nocase
 );
--- Shop groups: sub-shop codes that stand for a group of brands of a shop.
+-- Shop groups (aspx_getshopgroup): codes that stand for a group of brands of a shop.
 create table mfshgp (
     sgcode varchar(10) collate nocase,
     sgbrnd char(3) collate nocase
@@ -426,4 +426,21 @@ create table olcmpd (
     cddate datetime,
     cdlydt datetime,
     cddesc nvarchar(40) collate nocase
+);
+
+-- Categories (CategoryDB) and cities (CityDB), as the style and weather areas define them.
+create table mfcate (cacate char(2) collate nocase primary key, caline char(3) collate nocase, caedes nvarchar(50) collate nocase, caldes nvarchar(50) collate nocase,
+    cabran char(3) collate nocase);
+create table mfcity (
+    cicity int primary key,
+    ciname varchar(40) collate nocase,
+    cinnam nvarchar(40) collate nocase,
+    cimakt char(2) collate nocase,
+    ciloca varchar(20) collate nocase,
+    ciprov int,
+    cizipc varchar(10) collate nocase,
+    citreg varchar(10) collate nocase,
+    cisequ int,
+    cicanx char(1) collate nocase,
+    ciregn char(5) collate nocase
 );
