@@ -431,19 +431,6 @@ create table olcmpd (
 -- Categories (CategoryDB) and cities (CityDB), as the style and weather areas define them.
 create table mfcate (cacate char(2) collate nocase primary key, caline char(3) collate nocase, caedes nvarchar(50) collate nocase, caldes nvarchar(50) collate nocase,
     cabran char(3) collate nocase);
-create table mfcity (
-    cicity int primary key,
-    ciname varchar(40) collate nocase,
-    cinnam nvarchar(40) collate nocase,
-    cimakt char(2) collate nocase,
-    ciloca varchar(20) collate nocase,
-    ciprov int,
-    cizipc varchar(10) collate nocase,
-    citreg varchar(10) collate nocase,
-    cisequ int,
-    cicanx char(1) collate nocase,
-    ciregn char(5) collate nocase
-);
 
 -- Colour boards and original colours (issue 9, ColorMaintain).
 -- Colour boards (ColorBoardDB): brand, year, season text, remark, active "Y"/"N", owner.
