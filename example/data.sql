@@ -54,31 +54,6 @@ insert into sysdat (sddate) values ('2024-03-05 00:00:00.000');
 insert into syshop (ssshop) values ('HK001');
 insert into symakt (smmakt) values ('HK');
 
--- Online sales (task Online): the region tree, shops and their brand counters, a day's sales lines,
--- targets and upload times, the rate from HK dollars to the report currency.
-insert into mfrelt (rlpare, rlchid) values ('ASIA', 'HKALL'), ('ASIA', 'CNSTH'), ('HKALL', 'HK001'), ('HKALL', 'HK002');
-insert into mfregn (rgregn, rggrad, rgedes, rgldes, rgenam, rglnam) values ('HK002', 1, '', '', 'Harbour shop', 'Harbour shop');
-insert into mfshop (shshop, shmakt, shedes, shldes, shtype, shwbcm, shwurl, shwccn, shcanc, shenam, shlnam, shrunc, shcity, shtreg, shstyp, shcent, shware, shdday) values
-    ('HK001', 'HK', 'Central shop', 'Central shop', 'ST', 'N', '', 0, 'N', 'Central', 'Central', 'Example Garments (HK) Ltd', '', '', '', '', '', 1),
-    ('HK002', 'HK', 'Harbour shop', 'Harbour shop', 'ML', 'N', '', 0, 'N', 'Harbour', 'Harbour', 'Example Garments (HK) Ltd', '', '', '', '', '', 1);
-insert into mfsshp (sssshp, ssshop, ssbrnd, sssqur, ssrent, sscanc) values
-    ('HK001G', 'HK001', 'GIO', 80, 50000, 'N'), ('HK001L', 'HK001', 'LIN', 40, 20000, 'N'), ('HK002G', 'HK002', 'GIO', 60, 40000, 'N');
-insert into mfexrt (exfrom, exto, exrate) values ('HK', 'CN', 0.92);
-insert into olstyl (osstyl, osbrnd, oscate, osdesc, ostype, osdsgn, osgend, ostpbt, osgarm, osyear, osseas, osrecv) values
-    ('G1000001', 'GIO', 'TS', 'Crew tee', 'L', 'RC', 'M', 'T', 'TS', 2024, '1', '2024-01-15 00:00:00.000');
-insert into olsale (slsshp, sltxdt, slstyl, slskun, slquty, slsamt, sleamt, slcost, slinvo, slcard, slnwws) values
-    ('HK001G', '2024-03-05 11:20:00.000', 'G1000001', 'G100000101M', 2, 398, 398, 160, 'HK001-1', '', 'N'),
-    ('HK001L', '2024-03-05 15:05:00.000', 'L1000007', 'L100000702S', 1, 259, 259, 90, 'HK001-2', 'W88', 'Y'),
-    ('HK002G', '2024-03-05 13:45:00.000', 'G1000001', 'G100000101L', 3, 597, 597, 240, 'HK002-1', '', 'N');
-insert into oltarg (tgsshp, tgdate, tgsamt, tggp) values ('HK001G', '2024-03-05 00:00:00.000', 500, 300);
-insert into olupld (ulshop, ultxdt, ultime) values ('HK001', '2024-03-05 00:00:00.000', '2024-03-05 15:10:00.000'),
-    ('HK002', '2024-03-05 00:00:00.000', '2024-03-05 14:00:00.000');
-insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'DefaultRgnLevl', '1');
-
--- CRM (task CRM): FS1 vouchers, the first two issued to the Central shop.
-insert into crvouc (vcseqn, vcparv, vcpric, vcexpr, vcshop) values
-    (2024000001, 100, 80, '2024-12-31 00:00:00.000', 'HK001'), (2024000010, 100, 80, '2024-12-31 00:00:00.000', 'HK001'),
-    (2024000011, 50, 40, '2024-12-31 00:00:00.000', ''), (2024000020, 50, 40, '2024-12-31 00:00:00.000', '');
 -- The Color task: the buyer role controls brand GIO, which has a colour board of the current year.
 insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE', 'BUYER', 'ControlBrand', 'GIO');
 insert into mfcbrd (cbiden, cbbran, cbyear, cbseas, cbremk, cbactv, cbuser) values
@@ -153,3 +128,7 @@ insert into oltarg (tgsshp, tgdate, tgsamt, tggp) values ('HK001G', '2024-03-05 
 insert into olupld (ulshop, ultxdt, ultime) values ('HK001', '2024-03-05 00:00:00.000', '2024-03-05 15:10:00.000'),
     ('HK002', '2024-03-05 00:00:00.000', '2024-03-05 14:00:00.000');
 insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'DefaultRgnLevl', '1');
+-- CRM (task CRM): FS1 vouchers, the first two issued to the Central shop.
+insert into crvouc (vcseqn, vcparv, vcpric, vcexpr, vcshop) values
+    (2024000001, 100, 80, '2024-12-31 00:00:00.000', 'HK001'), (2024000010, 100, 80, '2024-12-31 00:00:00.000', 'HK001'),
+    (2024000011, 50, 40, '2024-12-31 00:00:00.000', ''), (2024000020, 50, 40, '2024-12-31 00:00:00.000', '');
