@@ -542,3 +542,167 @@ create table mfstgp (
 create table mfstgs (gsgrup varchar(11) collate nocase, gsstyl varchar(11) collate nocase);
 create table mfstyg (sggrup varchar(11) collate nocase, sgregn varchar(5) collate nocase);
 
+
+-- Entity jobs 9-20 (issue 17): fabric quotes, mill links, orders and mills; suppliers and their terms per
+-- market; agents; line plans, phases, types, merchandise boards and style requests; PO receipts and
+-- budgets; VIP customers, cards, levels and regions; the blacklist; stored images.
+create table mffbqt (fqfabc varchar(10) collate nocase primary key, fqcnpc money, fqhkpc money, fqmdat datetime);
+create table mffbml (mlfabc varchar(10) collate nocase primary key, mlmill varchar(20) collate nocase);
+create table mffbor (
+    foiden int primary key, fofabc varchar(10) collate nocase, fosean int, fotype char(1) collate nocase,
+    fouser varchar(40) collate nocase, fodate datetime, foqty float
+);
+create table mffbsp (
+    fscode varchar(20) collate nocase primary key, fsenam varchar(50) collate nocase, fslnam nvarchar(100) collate nocase,
+    fstele char(15) collate nocase, fsmail char(50) collate nocase, fsuser varchar(40) collate nocase,
+    fseadd nvarchar(200) collate nocase, fsladd nvarchar(200) collate nocase, fsfaxn char(15) collate nocase,
+    fstel2 char(15) collate nocase, fstel3 char(15) collate nocase
+);
+create table mfsupp (
+    spsupp char(8) collate nocase primary key,
+    spcoun char(2) collate nocase,
+    spenam varchar(100) collate nocase,
+    spcnam nvarchar(100) collate nocase,
+    sptele varchar(50) collate nocase,
+    spmail varchar(100) collate nocase,
+    spcanx char(1) collate nocase,
+    speadd nvarchar(200) collate nocase, spead2 nvarchar(200) collate nocase, spead3 nvarchar(200) collate nocase,
+    spladd nvarchar(200) collate nocase, splad2 nvarchar(200) collate nocase, splad3 nvarchar(200) collate nocase,
+    speper nchar(40) collate nocase, splper nchar(40) collate nocase, spfaxi char(15) collate nocase, spbrmp int,
+    spcat1 nchar(50) collate nocase, spcat2 nchar(50) collate nocase, sprelc nchar(50) collate nocase,
+    spmlan char(100) collate nocase, spoldc char(8) collate nocase, spothc nchar(50) collate nocase,
+    sptwnr char(1) collate nocase, spsafr char(1) collate nocase, spfagd char(10) collate nocase, sprisk int,
+    sptran char(10) collate nocase, spbtyp char(50) collate nocase, spbdat datetime
+);
+create table mfspin (
+    pssupp char(8) collate nocase,
+    psmakt char(2) collate nocase,
+    pscmpt nvarchar(1024) collate nocase,
+    pspytr nvarchar(80) collate nocase,
+    pscoun char(2) collate nocase,
+    pspymt nvarchar(80) collate nocase,
+    psspmd nvarchar(80) collate nocase,
+    pssppt nvarchar(80) collate nocase,
+    psmail varchar(1024) collate nocase,
+    psremk nvarchar(2048) collate nocase,
+    primary key (pssupp, psmakt)
+);
+create table mfagnt (
+    agagnt char(5) collate nocase primary key, agauto char(1) collate nocase, aglevl int, agcanx char(1) collate nocase,
+    agcurr char(3) collate nocase, agrmkt char(2) collate nocase, agdmkt char(2) collate nocase
+);
+create table mfagrl (archid char(5) collate nocase, arpare char(5) collate nocase);
+create table mflnpl (
+    lpguid uniqueidentifier primary key, lpmakt char(2) collate nocase, lpsean int, lptype char(1) collate nocase,
+    lpregn char(5) collate nocase, lpedes varchar(100) collate nocase, lpldes nvarchar(100) collate nocase,
+    lpcrdt datetime, lpmddt datetime, lpuser char(40) collate nocase, lpactv char(1) collate nocase
+);
+create table mfphas (phphid char(10) collate nocase primary key, phmakt char(2) collate nocase, phmodu int, phdesc nvarchar(50) collate nocase);
+create table lptype (lttype char(1) collate nocase primary key, ltdesc nvarchar(50) collate nocase, ltbitn int);
+create table lpdoch (
+    thguid uniqueidentifier primary key, thname nvarchar(50) collate nocase, thdesc nvarchar(200) collate nocase,
+    thpgid uniqueidentifier, thphas char(10) collate nocase, thcoll nvarchar(50) collate nocase, thfrdt datetime, thtodt datetime
+);
+create table lpdocd (
+    tddcid uniqueidentifier, tdrows int, tdcell int, tdstyl int, tdremk nvarchar(200) collate nocase,
+    tdshpt varchar(10) collate nocase, primary key (tddcid, tdrows, tdcell)
+);
+create table lpcolr (
+    tcpgid uniqueidentifier, tcstyl int, tccolr char(2) collate nocase, tcphid char(10) collate nocase, tcfrdt datetime,
+    tcweek int, tcoqty int, tcindx int, tcdocd uniqueidentifier
+);
+create table lpstyl (tspgid uniqueidentifier, tsstyl int, tspric money, primary key (tspgid, tsstyl));
+create table lpsize (tzpgid uniqueidentifier, tzstyl int, tzsize char(2) collate nocase);
+create table lpsreq (
+    rqiden int primary key, rqstat char(1) collate nocase, rqsean int, rqtype char(1) collate nocase,
+    rqregn varchar(200) collate nocase
+);
+create table lpsrqs (
+    rsiden int, rsc01 nvarchar(200) collate nocase, rsc02 nvarchar(200) collate nocase, rsc03 nvarchar(200) collate nocase,
+    rsc04 nvarchar(200) collate nocase, rsc05 nvarchar(200) collate nocase, rsc06 nvarchar(200) collate nocase,
+    rsc07 nvarchar(200) collate nocase, rsc08 nvarchar(200) collate nocase, rsc09 nvarchar(200) collate nocase,
+    rsc10 nvarchar(200) collate nocase, rsc11 nvarchar(200) collate nocase, rsc12 nvarchar(200) collate nocase
+);
+create table lpsrqc (
+    rciden int, rcc01 nvarchar(200) collate nocase, rcc02 nvarchar(200) collate nocase, rcc03 nvarchar(200) collate nocase,
+    rcc04 nvarchar(200) collate nocase, rcc05 nvarchar(200) collate nocase, rcc06 nvarchar(200) collate nocase,
+    rcc07 nvarchar(200) collate nocase, rcc08 nvarchar(200) collate nocase
+);
+create table puoh (
+    phmakt char(2) collate nocase,
+    phordn char(10) collate nocase,
+    phsupp char(8) collate nocase,
+    phordd datetime,
+    phrmak char(2) collate nocase,
+    phstyl char(11) collate nocase,
+    phdesc nvarchar(60) collate nocase,
+    phquty int,
+    phuprc money,
+    phsprc money,
+    phcurr char(3) collate nocase,
+    phstat char(1) collate nocase,
+    phordu char(40) collate nocase,
+    phtrdd datetime,
+    phremk nvarchar(200) collate nocase,
+    phregn char(5) collate nocase,
+    phcate char(2) collate nocase,
+    phbran char(3) collate nocase,
+    phtype varchar(10) collate nocase,
+    phphas char(10) collate nocase,
+    phfrag char(5) collate nocase,
+    phtoag char(5) collate nocase,
+    ph2sta int,
+    ph2usr nvarchar(500) collate nocase,
+    ph2dat datetime,
+    ph2rmk nvarchar(1000) collate nocase,
+    primary key (phmakt, phordn)
+);
+create table poplnh (
+    dhmakt char(2) collate nocase, dhordn char(10) collate nocase, dhdlyn char(12) collate nocase, dhdlyd datetime,
+    dhrcvd datetime, dhrstr char(5) collate nocase
+);
+create table poplnd (ddmakt char(2) collate nocase, ddordn char(10) collate nocase, dddlyn char(12) collate nocase, ddskun char(15) collate nocase, ddquty int);
+create table pobudg (
+    bgbran char(3) collate nocase,
+    bgregn char(5) collate nocase,
+    bgdate datetime,
+    bgcate char(2) collate nocase,
+    bgbugt money,
+    bgcurr char(3) collate nocase,
+    bglock char(1) collate nocase,
+    bguser char(40) collate nocase,
+    primary key (bgbran, bgregn, bgdate, bgcate)
+);
+create table crcust (
+    cucust char(10) collate nocase primary key, curegn char(3) collate nocase, cusreg char(3) collate nocase,
+    culast nvarchar(40) collate nocase, cufrst nvarchar(40) collate nocase, cudisp nvarchar(80) collate nocase,
+    cusexx char(1) collate nocase, cuadd1 nvarchar(100) collate nocase, cuadd2 nvarchar(100) collate nocase,
+    cuadd3 nvarchar(100) collate nocase, cumail varchar(100) collate nocase, cuzipc varchar(10) collate nocase,
+    cutelz varchar(5) collate nocase, cutele varchar(20) collate nocase, cumobi varchar(20) collate nocase,
+    cuidno varchar(20) collate nocase, cuborn datetime, cuincm varchar(10) collate nocase, cusndm char(1) collate nocase,
+    cujoin datetime, curefr varchar(10) collate nocase, cumary char(1) collate nocase, cunati varchar(10) collate nocase
+);
+create table crctcd (ctcust char(10) collate nocase, ctcard char(10) collate nocase);
+create table crcard (
+    wccard char(10) collate nocase primary key, wcdsct decimal(5,2), wcshop char(5) collate nocase,
+    wcsusr varchar(40) collate nocase, wcopen datetime, wctype char(1) collate nocase, wcregn char(3) collate nocase,
+    wclevl char(3) collate nocase, wccanx char(1) collate nocase
+);
+create table crlevl (
+    lvregn char(3) collate nocase, lvlevl char(3) collate nocase, lvdesc nvarchar(50) collate nocase,
+    lvdsct decimal(5,2), lvamnt money, lvbdsc decimal(5,2), lvocop decimal(5,2), primary key (lvregn, lvlevl)
+);
+create table crvreg (
+    vrregn char(3) collate nocase primary key, vrdesc nvarchar(50) collate nocase, vrauto char(1) collate nocase,
+    vrsend char(1) collate nocase, vrefdy int, vrlocl char(1) collate nocase, vrbran varchar(50) collate nocase, vrmode int
+);
+create table evblst (
+    blcust char(10) collate nocase, bltype int, blstyp int, bluser varchar(40) collate nocase, bldate datetime,
+    blmsge nvarchar(100) collate nocase, blcanx char(1) collate nocase, blrusr varchar(40) collate nocase,
+    blrmsg nvarchar(100) collate nocase
+);
+create table evblrs (rstype int, rsstyp int, rsresc int);
+create table mfimag (
+    imguid uniqueidentifier primary key, imtype int, imname varchar(50) collate nocase, impath varchar(50) collate nocase,
+    imextd varchar(5) collate nocase, imdata image
+);

@@ -1,0 +1,2 @@
+-- params: @pcType char(1)
+select lttype, ltdesc, ltbitn from lptype where lttype = @pcType;

@@ -1,0 +1,2 @@
+-- params: @pcid char(10)
+delete from mfphas where phphid = @pcid;

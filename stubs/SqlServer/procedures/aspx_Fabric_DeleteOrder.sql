@@ -1,0 +1,2 @@
+-- params: @id int
+delete from mffbor where foiden = @id;

@@ -1,0 +1,2 @@
+-- params: @pcCode varchar(20)
+delete from mffbsp where fscode = @pcCode;

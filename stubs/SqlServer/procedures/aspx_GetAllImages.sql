@@ -1,0 +1,2 @@
+-- params:
+select imguid from mfimag order by imname, imguid;
