@@ -132,3 +132,7 @@ insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'Def
 insert into crvouc (vcseqn, vcparv, vcpric, vcexpr, vcshop) values
     (2024000001, 100, 80, '2024-12-31 00:00:00.000', 'HK001'), (2024000010, 100, 80, '2024-12-31 00:00:00.000', 'HK001'),
     (2024000011, 50, 40, '2024-12-31 00:00:00.000', ''), (2024000020, 50, 40, '2024-12-31 00:00:00.000', '');
+-- Daily operational errors (task DailyOER): the exception categories the buyer role sees.
+insert into evdctr (ettype, etstyp, etedes, etddes, etrole) values (0, 0, 'VIP card', '', 'BUYER'), (0, 0, 'Stock', '', 'BUYER'),
+    (1, 3, 'Stock move by card', 'VIP card', 'BUYER'), (4, 1, 'High amount', 'VIP card', 'BUYER'), (2, 4, 'Stock receipts', 'Stock', 'BUYER'),
+    (2, 5, 'Shop adjustments', 'Stock', 'BUYER');
