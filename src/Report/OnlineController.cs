@@ -305,9 +305,9 @@ namespace Ixdenex.Report
 		}
         public void GotoByItemInvy(string selShop, TalmetraItem selectStyle,OnlineCurrentPage prePage) 
         {
+                SaveOnlineViewState(prePage);
                 SetSelectRegion(selShop);
                 SetSelectStyle(selectStyle);
-                SaveOnlineViewState(prePage);
                 GotoByItemInvy();
         }
 

@@ -104,7 +104,7 @@ namespace Ixdenex.Report
 			{
 				string _brdId=SearchItem.ToSqlString();
 
-				return base.CacheKeyExt+"__"+_buyerregion.Id+"__"+_selfrdate.ToShortDateString()+"__"+_seltodate.ToShortDateString()+"__"+_brdId;
+				return base.CacheKeyExt+"__"+_buyerregion.Id+"__"+_selfrdate.ToShortDateString()+"__"+_seltodate.ToShortDateString()+"__"+_brdId+"__"+_brand;
 			}
 		}
 

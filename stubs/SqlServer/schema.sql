@@ -583,7 +583,8 @@ create table olsale (
     slcost money,
     slinvo varchar(20) collate nocase,
     slcard varchar(20) collate nocase,
-    slnwws char(1) collate nocase
+    slnwws char(1) collate nocase,
+    slstaf varchar(10) collate nocase
 );
 create index olsale_date on olsale (sltxdt);
 -- Daily sales and GP targets of a sub-shop, stock and in-transit of a style in a sub-shop, open
@@ -598,13 +599,28 @@ create table olinvy (
     ivsshp char(6) collate nocase,
     ivstyl char(8) collate nocase,
     ivonhd int,
-    ivintr int
+    ivintr int,
+    ivskun varchar(20) collate nocase
 );
 create table olpord (
     poregn char(5) collate nocase,
     postyl char(8) collate nocase,
     poquty int,
-    posent int
+    posent int,
+    pobrnd char(3) collate nocase,
+    pomakt char(2) collate nocase,
+    poordn char(10) collate nocase,
+    pocolr char(2) collate nocase,
+    poordu varchar(40) collate nocase,
+    posupp char(8) collate nocase,
+    posdes nvarchar(60) collate nocase,
+    poiscm char(1) collate nocase,
+    pocurr char(3) collate nocase,
+    pouprc money,
+    pocost money,
+    podely datetime,
+    poordd datetime,
+    postat int
 );
 create table olupld (
     ulshop char(5) collate nocase,
@@ -616,7 +632,9 @@ create table olvote (
     vtshop char(5) collate nocase,
     vtdate datetime,
     vtstyl char(8) collate nocase,
-    vtscor int
+    vtscor int,
+    vtques uniqueidentifier,
+    vtansw int
 );
 create table olcmpd (
     cdregn char(5) collate nocase,
@@ -625,3 +643,45 @@ create table olcmpd (
     cddesc nvarchar(40) collate nocase
 );
 
+-- Online reports (2) (issue 8): SKU stock (olinvy.ivskun), PO lines (olpord from pobrnd on), survey
+-- answers (olvote.vtques, vtansw), sales staff (olsale.slstaf) are columns added above.
+-- Survey questions and their answers with the score each gives.
+create table olques (
+    qqiden uniqueidentifier primary key,
+    qqseqn int,
+    qqdesc nvarchar(100) collate nocase
+);
+create table olansw (
+    aaques uniqueidentifier,
+    aaansw int,
+    aadesc nvarchar(100) collate nocase,
+    aascor int
+);
+-- Sales staff of the shops.
+create table olstaf (
+    sfstaf varchar(10) collate nocase primary key,
+    sfname nvarchar(40) collate nocase
+);
+-- Monthly purchase budget per brand, buyer region and category (as issue 14 defines it).
+create table pobudg (
+    bgbran char(3) collate nocase,
+    bgregn char(5) collate nocase,
+    bgdate datetime,
+    bgcate char(2) collate nocase,
+    bgbugt money,
+    bgcurr char(3) collate nocase,
+    bglock char(1) collate nocase,
+    bguser char(40) collate nocase,
+    primary key (bgbran, bgregn, bgdate, bgcate)
+);
+-- VIP customers (VipCustomerDB) and their loyalty cards (as issue 17 defines them).
+create table crcust (
+    cucust char(10) collate nocase primary key, curegn char(3) collate nocase, cusreg char(3) collate nocase,
+    culast nvarchar(40) collate nocase, cufrst nvarchar(40) collate nocase, cudisp nvarchar(80) collate nocase,
+    cusexx char(1) collate nocase, cuadd1 nvarchar(100) collate nocase, cuadd2 nvarchar(100) collate nocase,
+    cuadd3 nvarchar(100) collate nocase, cumail varchar(100) collate nocase, cuzipc varchar(10) collate nocase,
+    cutelz varchar(5) collate nocase, cutele varchar(20) collate nocase, cumobi varchar(20) collate nocase,
+    cuidno varchar(20) collate nocase, cuborn datetime, cuincm varchar(10) collate nocase, cusndm char(1) collate nocase,
+    cujoin datetime, curefr varchar(10) collate nocase, cumary char(1) collate nocase, cunati varchar(10) collate nocase
+);
+create table crctcd (ctcust char(10) collate nocase, ctcard char(10) collate nocase);

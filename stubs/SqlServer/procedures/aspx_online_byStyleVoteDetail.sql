@@ -1,0 +1,23 @@
+-- params: @pcRegn char(5), @pcStylg varchar(200), @pdFrDate smalldatetime, @pdToDate smalldatetime
+-- Survey answers voted on the styles of the @pcStylg target (a style code or "group__G") in the
+-- shops of a region between the dates. RS0 per question and answer: the
+-- answer's score, votes and share (%) of the question's votes; RS1 per question and answer: the
+-- question's average score, the answer's votes and its share as text ("50.00%").
+drop table if exists temp.olvd;
+create temp table olvd (ques uniqueidentifier, answ int);
+insert into olvd
+with recursive sub(r) as (select @pcRegn union select rlchid from mfrelt join sub on rlpare = r),
+t(tg) as (select substr(s, length(rtrim(s, replace(s, '&', ''))) + 1) from (select ifnull(@pcStylg, '') as s))
+select vtques, vtansw from olvote, t
+where vtshop in (select r from sub) and (t.tg = '' or (substr(t.tg, -3) = '__G' and vtstyl in (select gsstyl from mfstgs where gsgrup = substr(t.tg, 1, length(t.tg) - 3)))
+    or (substr(t.tg, -3) <> '__G' and vtstyl = substr(t.tg, 1, 8))) and vtques is not null and substr(vtdate, 1, 10) between substr(@pdFrDate, 1, 10) and substr(@pdToDate, 1, 10);
+select q.qqiden as ID, q.qqseqn as "Seqn:int", a.aaansw as "Answer:int", q.qqdesc as QDesc, a.aadesc as Adesc, a.aascor as "Score:int",
+    (select count(*) from olvd where ques = q.qqiden and answ = a.aaansw) as "VoteCount:int",
+    ifnull((select count(*) from olvd where ques = q.qqiden and answ = a.aaansw) * 100.0 / nullif((select count(*) from olvd where ques = q.qqiden), 0), 0) as "VotePercent:money"
+from olques q join olansw a on a.aaques = q.qqiden where q.qqiden in (select ques from olvd) order by q.qqseqn, a.aaansw;
+select q.qqiden as ID, q.qqseqn as "Seqn:int",
+    ifnull((select avg(b.aascor) from olvd join olansw b on b.aaques = ques and b.aaansw = answ where ques = q.qqiden), 0) as "Score:float",
+    (select count(*) from olvd where ques = q.qqiden and answ = a.aaansw) as "VoteCount:int", a.aadesc as Choice,
+    printf('%.2f%%', (select count(*) from olvd where ques = q.qqiden and answ = a.aaansw) * 100.0 / (select count(*) from olvd where ques = q.qqiden)) as VotePercent
+from olques q join olansw a on a.aaques = q.qqiden where q.qqiden in (select ques from olvd) order by q.qqseqn, a.aaansw;
+drop table temp.olvd;
