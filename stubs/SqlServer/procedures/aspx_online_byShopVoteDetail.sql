@@ -10,7 +10,7 @@ select vtques, vtansw from olvote
 where vtshop in (select r from sub) and vtques is not null and substr(vtdate, 1, 10) between substr(@pdFrDate, 1, 10) and substr(@pdToDate, 1, 10);
 select q.qqiden as ID, q.qqseqn as "Seqn:int", a.aaansw as "Answer:int", q.qqdesc as QDesc, a.aadesc as Adesc, a.aascor as "Score:int",
     (select count(*) from olvd where ques = q.qqiden and answ = a.aaansw) as "VoteCount:int",
-    ifnull((select count(*) from olvd where ques = q.qqiden and answ = a.aaansw) * 100.0 / nullif((select count(*) from olvd where ques = q.qqiden), 0), 0) as "VotePercent:money"
+    round((select count(*) from olvd where ques = q.qqiden and answ = a.aaansw) * 100.0 / (select count(*) from olvd where ques = q.qqiden), 2) as "VotePercent:money"
 from olques q join olansw a on a.aaques = q.qqiden where q.qqiden in (select ques from olvd) order by q.qqseqn, a.aaansw;
 select q.qqiden as ID, q.qqseqn as "Seqn:int",
     ifnull((select avg(b.aascor) from olvd join olansw b on b.aaques = ques and b.aaansw = answ where ques = q.qqiden), 0) as "Score:float",
