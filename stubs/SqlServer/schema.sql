@@ -584,7 +584,8 @@ create table olsale (
     slcost money,
     slinvo varchar(20) collate nocase,
     slcard varchar(20) collate nocase,
-    slnwws char(1) collate nocase
+    slnwws char(1) collate nocase,
+    slstaf varchar(10) collate nocase
 );
 create index olsale_date on olsale (sltxdt);
 -- Daily sales and GP targets of a sub-shop, stock and in-transit of a style in a sub-shop, open
@@ -599,13 +600,28 @@ create table olinvy (
     ivsshp char(6) collate nocase,
     ivstyl char(8) collate nocase,
     ivonhd int,
-    ivintr int
+    ivintr int,
+    ivskun varchar(20) collate nocase
 );
 create table olpord (
     poregn char(5) collate nocase,
     postyl char(8) collate nocase,
     poquty int,
-    posent int
+    posent int,
+    pobrnd char(3) collate nocase,
+    pomakt char(2) collate nocase,
+    poordn char(10) collate nocase,
+    pocolr char(2) collate nocase,
+    poordu varchar(40) collate nocase,
+    posupp char(8) collate nocase,
+    posdes nvarchar(60) collate nocase,
+    poiscm char(1) collate nocase,
+    pocurr char(3) collate nocase,
+    pouprc money,
+    pocost money,
+    podely datetime,
+    poordd datetime,
+    postat int
 );
 create table olupld (
     ulshop char(5) collate nocase,
@@ -617,7 +633,9 @@ create table olvote (
     vtshop char(5) collate nocase,
     vtdate datetime,
     vtstyl char(8) collate nocase,
-    vtscor int
+    vtscor int,
+    vtques uniqueidentifier,
+    vtansw int
 );
 create table olcmpd (
     cdregn char(5) collate nocase,
@@ -926,3 +944,25 @@ create table evcomm (
     cmtype int, cmstyp int, cmshop char(5) collate nocase, cmtxdt datetime, cmpara nvarchar(50) collate nocase,
     cmcomm nvarchar(100) collate nocase, cmuser char(40) collate nocase, cmtime datetime, cmconf char(1) collate nocase
 );
+
+-- Online reports (2) (issue 8).
+-- Online reports (2) (issue 8): SKU stock (olinvy.ivskun), PO lines (olpord from pobrnd on), survey
+-- answers (olvote.vtques, vtansw), sales staff (olsale.slstaf) are columns added above.
+-- Survey questions and their answers with the score each gives.
+create table olques (
+    qqiden uniqueidentifier primary key,
+    qqseqn int,
+    qqdesc nvarchar(100) collate nocase
+);
+create table olansw (
+    aaques uniqueidentifier,
+    aaansw int,
+    aadesc nvarchar(100) collate nocase,
+    aascor int
+);
+-- Sales staff of the shops.
+create table olstaf (
+    sfstaf varchar(10) collate nocase primary key,
+    sfname nvarchar(40) collate nocase
+);
+
