@@ -113,7 +113,7 @@ namespace Ixdenex.StyleAttributes
 
             // Each market is added as a designer with isMarket "Y"; an empty market list leaves
             // only the two fixed rows.
-            TalmetraMarket[] markets = MarketRef.Home.GelAllMarket();
+            TalmetraMarket[] markets = TalmetraMarket.Home.GelAllMarket();
 			for(int i = 0; i < markets.Length;i++)
 			{
 				r = dataSet.Designers.NewDesignersRow();
@@ -127,7 +127,7 @@ namespace Ixdenex.StyleAttributes
 
 			#region Market Group
 
-			MarketFobRef[] marketGroups = MarketFobRef.Home.GetAllMarketFob();
+			MarketFobRef[] marketGroups = TalmetraMarketFob.Home.GetAllMarketFob();
 			for(int i = 0 ; i < marketGroups.Length ;i++)
 			{
                 PdstylPropertyDS.MarketGroupRow rr = dataSet.MarketGroup.NewMarketGroupRow();

@@ -641,7 +641,7 @@ namespace Ixdenex.StyleAttributes
         {
             string retVal = "0/0";
 
-            retVal = TalmetraStyleAttitude.Home.CheckStyleLimit(pcTxnt, StyleID, PhasID, Qty);
+            retVal = StyleAttitudes.Home.CheckStyleLimit(pcTxnt, StyleID, PhasID, Qty);
 
             return retVal;
 

@@ -1,0 +1,12 @@
+namespace Ixdenex.Entity
+{
+    /// <summary>
+    /// Right bits of their own beside FuncRightCat's, tested by TalmetraUser.HasRight against a
+    /// role's "Right.XXXX" mask: ModifyStyleProperty = 4 on "Right.MFSTYL" (every market's style
+    /// properties and designers).
+    /// </summary>
+    public static class TalmetraUserRights
+    {
+        public const int ModifyStyleProperty = 4;
+    }
+}
