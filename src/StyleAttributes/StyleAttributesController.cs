@@ -135,6 +135,7 @@ namespace Ixdenex.StyleAttributes
                         DateTime efdate = soul.Details[i].EffectiveDate;
                         // Fixed-price lines are kept even when no soul detail matches them;
                         // Contains stops a line from being added twice across the outer passes.
+                        bool matched = false;
                         for (int j = 0; j < target.Details.Length; j++)
                         {
                             //一口價要複製
@@ -142,11 +143,12 @@ namespace Ixdenex.StyleAttributes
                             {
                                 lstquote.Add(target.Details[j]);
                             }
-                            if (target.Details[j].Color.Equals(color) && target.Details[j].FOBMarketID.Equals(mkid) && target.Details[j].EffectiveDate.Equals(efdate) && !lstquote.Contains(target.Details[j]))
+                            if (!matched && target.Details[j].Color.Equals(color) && target.Details[j].FOBMarketID.Equals(mkid) && target.Details[j].EffectiveDate.Equals(efdate) && !lstquote.Contains(target.Details[j]))
                             {
                                 lstquote.Add(target.Details[j]);
-                                // Only the first matching line for each soul detail is taken.
-                                break;
+                                // Only the first matching line for each soul detail is taken;
+                                // the scan goes on for the fixed-price lines after it.
+                                matched = true;
                             }
                         }
                     }

@@ -625,3 +625,88 @@ create table olcmpd (
     cddesc nvarchar(40) collate nocase
 );
 
+-- Style attributes, quotations and samples (issue 12).
+-- Stored images (as issue 17 defines them); agent parents; suppliers and their terms per market.
+create table mfimag (
+    imguid uniqueidentifier primary key, imtype int, imname varchar(50) collate nocase, impath varchar(50) collate nocase,
+    imextd varchar(5) collate nocase, imdata image
+);
+create table mfagrl (archid char(5) collate nocase, arpare char(5) collate nocase);
+create table mfsupp (
+    spsupp char(8) collate nocase primary key,
+    spcoun char(2) collate nocase,
+    spenam varchar(100) collate nocase,
+    spcnam nvarchar(100) collate nocase,
+    sptele varchar(50) collate nocase,
+    spmail varchar(100) collate nocase,
+    spcanx char(1) collate nocase,
+    speadd nvarchar(200) collate nocase, spead2 nvarchar(200) collate nocase, spead3 nvarchar(200) collate nocase,
+    spladd nvarchar(200) collate nocase, splad2 nvarchar(200) collate nocase, splad3 nvarchar(200) collate nocase,
+    speper nchar(40) collate nocase, splper nchar(40) collate nocase, spfaxi char(15) collate nocase, spbrmp int,
+    spcat1 nchar(50) collate nocase, spcat2 nchar(50) collate nocase, sprelc nchar(50) collate nocase,
+    spmlan char(100) collate nocase, spoldc char(8) collate nocase, spothc nchar(50) collate nocase,
+    sptwnr char(1) collate nocase, spsafr char(1) collate nocase, spfagd char(10) collate nocase, sprisk int,
+    sptran char(10) collate nocase, spbtyp char(50) collate nocase, spbdat datetime
+);
+create table mfspin (
+    pssupp char(8) collate nocase,
+    psmakt char(2) collate nocase,
+    pscmpt nvarchar(1024) collate nocase,
+    pspytr nvarchar(80) collate nocase,
+    pscoun char(2) collate nocase,
+    pspymt nvarchar(80) collate nocase,
+    psspmd nvarchar(80) collate nocase,
+    pssppt nvarchar(80) collate nocase,
+    psmail varchar(1024) collate nocase,
+    psremk nvarchar(2048) collate nocase,
+    primary key (pssupp, psmakt)
+);
+-- The style attribute documents (xml) with the season, category and designer the save reads from
+-- them; the image views.
+create table pdstyl (
+    psiden int primary key, psstyl char(8) collate nocase, pststy varchar(20) collate nocase, psbrnd char(3) collate nocase,
+    psattr xml, psactv char(1) collate nocase, pssean int, pscate char(2) collate nocase, psdesn char(2) collate nocase
+);
+create table pdimvw (ividen varchar(5) collate nocase, ivdesc nvarchar(50) collate nocase);
+-- Fabrics of a style's colours (an empty colour: every colour).
+create table pdstfb (sfiden int, sfcolr char(2) collate nocase, sffabr char(10) collate nocase);
+-- Market groups (FOB markets).
+create table mfmkfb (
+    mfiden int primary key, mfmakt char(2) collate nocase, mfdesc nvarchar(50) collate nocase, mfcurr char(3) collate nocase,
+    mftype varchar(10) collate nocase, mftaxr decimal(9,4), mfdeft char(1) collate nocase
+);
+-- Quotations (xml) by style, factory and agent; fixed FOB overrides of an agent; agent costs.
+create table pdqute (
+    pqstyl int, pqcode char(8) collate nocase, pqsupp char(8) collate nocase, pqagnt char(5) collate nocase, pqattr xml,
+    primary key (pqstyl, pqsupp, pqagnt)
+);
+create table pdqfob (
+    pqagnt char(5) collate nocase, pqstyl int, pqsupp char(8) collate nocase, pqcolr char(2) collate nocase, pqmkid int,
+    pqefdt datetime, pqsfob char(1) collate nocase, pqsecf float
+);
+create table pdagct (
+    acagnt char(5) collate nocase, acstyl char(8) collate nocase, acsupp char(8) collate nocase, acmkid int,
+    accolr char(2) collate nocase, accost decimal(12,4), accurr char(3) collate nocase, acefdt datetime
+);
+-- Agents' commission and exchange rate, and the market groups each agent quotes.
+create table pdagcm (rschid char(5) collate nocase primary key, rscomi decimal(9,4), rsexrt decimal(9,4));
+create table pdagmk (rschid char(5) collate nocase, rsmkid int);
+-- The factories and agents that a sample maker works with for a designer (iscn "Y": market 1 only).
+create table pdsmvd (
+    svsamp varchar(20) collate nocase, svdesn char(2) collate nocase, svsupp char(8) collate nocase,
+    svagnt char(5) collate nocase, sviscn char(1) collate nocase
+);
+-- Purchase limits of a style per phase, and the quantities taken by transactions.
+create table pdstlm (lmstyl int, lmphid char(10) collate nocase, lmlimt int);
+create table pdstlu (lutxnt char(12) collate nocase, lustyl int, luphid char(10) collate nocase, luquty int);
+-- Samples of a style colour and their collection.
+create table pdsamp (
+    sastyl int, sacode char(8) collate nocase, sacolr char(2) collate nocase, sadesc nvarchar(50) collate nocase,
+    sacoll char(1) collate nocase, sacldt datetime
+);
+-- Hand-held (PocketPC) style input: locations and the input lines of a device.
+create table pkloca (plloca varchar(8) collate nocase primary key);
+create table pkinst (
+    pipcnm char(5) collate nocase, piindx int, pistyl char(8) collate nocase, picolr char(2) collate nocase,
+    piloca varchar(8) collate nocase, piquty int
+);

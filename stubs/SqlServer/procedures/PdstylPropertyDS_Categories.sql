@@ -1,0 +1,2 @@
+-- params:
+select cacate as ID, caedes as Description from mfcate order by cacate;

@@ -1,0 +1,2 @@
+-- params:
+select ividen, ivdesc from pdimvw order by ividen;
