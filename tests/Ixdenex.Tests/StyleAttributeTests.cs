@@ -34,7 +34,9 @@ namespace Ixdenex.Tests
             Exec("insert into mfmkfb values (9101,'AA','Group AA','HKD','A',0.1,'Y'), (9102,'AB','Group AB','USD','B',0,'N')");
             foreach (string t in new[] { "GENDER", "COMPOSE", "CONSTRUCT", "NECKLINE", "SLEEVE", "FIT", "DETAIL", "WASH", "TOPBOTTOM", "GARMENT", "SUBCATE" })
                 Exec("insert into mfstpp values ('" + t + "','A1','DESC','" + t.ToLower() + "-a','N')");
-            Exec("insert into mfstpp values ('SUBCATE','A1','CATE','A1','N')");
+            // GetAllSubCate orders sub-categories by numeric category: a category that is no number
+            // (StyleTests' S1) compares only with the same one.
+            Exec("insert into mfstpp values ('SUBCATE','A1','CATE','S1','N')");
             Exec("insert into pdagcm values ('AG1',1,1), ('AR1',1.5,2), ('AR2',1,1)");
             Exec("insert into pdagmk values ('AR1',9101), ('AR2',9101), ('AR2',9102)");
             Exec("insert into mfagrl values ('AR1','AP1'), ('AR2','AP1')");
