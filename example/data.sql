@@ -128,3 +128,7 @@ insert into oltarg (tgsshp, tgdate, tgsamt, tggp) values ('HK001G', '2024-03-05 
 insert into olupld (ulshop, ultxdt, ultime) values ('HK001', '2024-03-05 00:00:00.000', '2024-03-05 15:10:00.000'),
     ('HK002', '2024-03-05 00:00:00.000', '2024-03-05 14:00:00.000');
 insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'DefaultRgnLevl', '1');
+-- Style attributes (task StyleAttributes): attribute documents of brand GIO in season collection 1.
+insert into pdstyl (psiden, psstyl, pststy, psbrnd, psattr, psactv, pssean, pscate, psdesn) values
+    (1, 'G1TS5001', 'GT-1', 'GIO', null, 'Y', 1, 'TS', 'RC'),
+    (2, 'G1TS5002', 'GT-2', 'GIO', null, 'Y', 1, 'TS', 'GC');
