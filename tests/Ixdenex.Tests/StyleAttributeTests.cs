@@ -304,7 +304,7 @@ namespace Ixdenex.Tests
         {
             Attr(9211, "A0009211", "AT11", "A1", "AD");
             Exec("insert into pdstfb values (9211,'01','AFAB11')");
-            Exec("insert into mffabc (fcfabc, fcsupp, fccont, fcdesc, fcbrnd) values ('AFAB11','AM1','Silk','Satin','A2')");
+            Exec("insert into mffabc (fcfabc, fcsupp, fccont, fcdesc, fcbrnd, fcsean) values ('AFAB11','AM1','Silk','Satin','A2',9101)");
             Func<PdstylFabricMasterDS, string> codes = ds => string.Join(",", ds.Fabric.Cast<PdstylFabricMasterDS.FabricRow>().Select(r => r.FabricCode.Trim() + "/" + r.Content));
 
             Assert.Contains("AFAB11/Silk", codes(StyleAttributesController.GetFabricMaster(9101, "A2")));
