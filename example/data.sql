@@ -136,3 +136,7 @@ insert into crvouc (vcseqn, vcparv, vcpric, vcexpr, vcshop) values
 insert into evdctr (ettype, etstyp, etedes, etddes, etrole) values (0, 0, 'VIP card', '', 'BUYER'), (0, 0, 'Stock', '', 'BUYER'),
     (1, 3, 'Stock move by card', 'VIP card', 'BUYER'), (4, 1, 'High amount', 'VIP card', 'BUYER'), (2, 4, 'Stock receipts', 'Stock', 'BUYER'),
     (2, 5, 'Shop adjustments', 'Stock', 'BUYER');
+-- Style attributes (task StyleAttributes): attribute documents of brand GIO in season collection 1.
+insert into pdstyl (psiden, psstyl, pststy, psbrnd, psattr, psactv, pssean, pscate, psdesn) values
+    (1, 'G1TS5001', 'GT-1', 'GIO', null, 'Y', 1, 'TS', 'RC'),
+    (2, 'G1TS5002', 'GT-2', 'GIO', null, 'Y', 1, 'TS', 'GC');
