@@ -9,7 +9,6 @@ using Ixdenex.Common;
 using Ixdenex.Users;
 using Ixdenex.Entity;
 using Ixdenex.Report;
-using Ixdenex.Business;
 
 namespace Ixdenex.LinePlanReport
 {

@@ -51,7 +51,6 @@ namespace Ixdenex.LinePlanReport {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class LinePlanRegionRow : DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
