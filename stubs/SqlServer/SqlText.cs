@@ -126,6 +126,7 @@ namespace SqlServer
         static readonly Regex GetDate = new Regex(@"(?<![\w@#$.])getdate\s*\(\s*\)", Options);
         static readonly Regex ConvertStart = new Regex(@"(?<![\w@#$.])convert\s*\(\s*(?:var)?char\s*\(\s*(\d+)\s*\)\s*,", Options);
         static readonly Regex ConvertStyle = new Regex(@"\G\s*,\s*120\s*\)", Options);
+        static readonly Regex Concat = new Regex(@"(?<='\s*)\+|\+(?=\s*')", Options);
         static readonly Regex Top = new Regex(@"(?<![\w@#$.])select\s+(distinct\s+)?top\s*(\(\s*\d+\s*\)|\d+)\s*", Options);
         static readonly string[] Verbs = { "insert", "select", "update", "delete" };
         static readonly string[] Joiners = { "union", "all", "except", "intersect", "as", "on", "of", "before", "after" };
@@ -138,6 +139,7 @@ namespace SqlServer
             sql = SqlText.Replace(sql, GetDate,
                 m => "'" + DateTime.Now.ToString(SqlType.DateFormat, CultureInfo.InvariantCulture) + "'");
             sql = ConvertToSubstr(sql);
+            sql = SqlText.Replace(sql, Concat, m => "||");
             sql = TopToLimit(sql);
             return sql;
         }

@@ -183,3 +183,106 @@ create table mffabc (
     fcdesc varchar(100) collate nocase,
     fcbrnd char(3) collate nocase
 );
+
+-- Purchase orders and PO budgets (issue 14: POController, POBudgetController).
+-- PO headers (puoh), with the second-approval state and the region, category and brand of the order.
+create table puoh (
+    phmakt char(2) collate nocase,
+    phordn char(10) collate nocase,
+    phsupp char(8) collate nocase,
+    phordd datetime,
+    phrmak char(2) collate nocase,
+    phstyl char(11) collate nocase,
+    phdesc nvarchar(60) collate nocase,
+    phquty int,
+    phuprc money,
+    phsprc money,
+    phcurr char(3) collate nocase,
+    phstat char(1) collate nocase,
+    phordu char(40) collate nocase,
+    phtrdd datetime,
+    phremk nvarchar(200) collate nocase,
+    phregn char(5) collate nocase,
+    phcate char(2) collate nocase,
+    phbran char(3) collate nocase,
+    phtype varchar(10) collate nocase,
+    phphas char(10) collate nocase,
+    phfrag char(5) collate nocase,
+    phtoag char(5) collate nocase,
+    ph2sta int,
+    ph2usr nvarchar(500) collate nocase,
+    ph2dat datetime,
+    ph2rmk nvarchar(1000) collate nocase,
+    primary key (phmakt, phordn)
+);
+-- Approval delegation (asp_pom12_*).
+create table mfdelg (
+    dliden char(5) collate nocase primary key,
+    dluser char(40) collate nocase,
+    dldelg char(40) collate nocase,
+    dlfrdt datetime,
+    dltodt datetime
+);
+-- Categories (as issue 10 defines them).
+create table mfcate (cacate char(2) collate nocase primary key, caline char(3) collate nocase, caedes nvarchar(50) collate nocase, caldes nvarchar(50) collate nocase);
+-- Monthly purchase budget per brand, region and category (aspx_POBudget_*).
+create table pobudg (
+    bgbran char(3) collate nocase,
+    bgregn char(5) collate nocase,
+    bgdate datetime,
+    bgcate char(2) collate nocase,
+    bgbugt money,
+    bgcurr char(3) collate nocase,
+    bglock char(1) collate nocase,
+    bguser char(40) collate nocase,
+    primary key (bgbran, bgregn, bgdate, bgcate)
+);
+-- Monthly sales target per brand and region.
+create table posltg (
+    rtbran char(3) collate nocase,
+    rtregn char(5) collate nocase,
+    rtdate datetime,
+    rtbugt money,
+    rtgptg decimal(9,2),
+    rtcost money,
+    rtcurr char(3) collate nocase,
+    rtlock char(1) collate nocase,
+    rtuser char(40) collate nocase,
+    primary key (rtbran, rtregn, rtdate)
+);
+-- Supplier's PO state (aspx_GetPOState) and delivery confirmations (aspx_GetDeliveryDetail).
+create table postat (
+    psmakt char(2) collate nocase,
+    psordn char(10) collate nocase,
+    psdldt datetime,
+    pssend datetime,
+    psread char(1) collate nocase,
+    psrpdt datetime,
+    psbred char(1) collate nocase,
+    psfcpo varchar(20) collate nocase,
+    psremk nvarchar(500) collate nocase,
+    psbycm nvarchar(500) collate nocase,
+    psstat char(1) collate nocase,
+    psfqty int,
+    pssqty int,
+    psrqty int,
+    primary key (psmakt, psordn)
+);
+create table podlvh (
+    dhmakt char(2) collate nocase,
+    dhordn char(10) collate nocase,
+    dhguid uniqueidentifier,
+    dhdate datetime,
+    dhremk nvarchar(200) collate nocase,
+    dhstat char(1) collate nocase
+);
+create table podlvd (
+    ddguid uniqueidentifier,
+    dddate datetime,
+    ddmakt char(2) collate nocase,
+    ddordn char(10) collate nocase,
+    ddskun char(20) collate nocase,
+    ddsqty int,
+    ddrqty int,
+    ddindx int
+);

@@ -1322,7 +1322,7 @@ namespace Ixdenex.LinePlanReport.PO
                     string color = dr["locolr"].ToString();
                     string size = dr["losize"].ToString();
                     int quty = Convert.ToInt32(dr["looqty"]);
-                    PoItem item = new PoItem(id, color, size);
+                    PoItem item = new PoItem(stylecode, color, size);
                     item.OrderQuanity = quty;
                     item.RecQuantity = 0;
                     item.Comp = "N";
@@ -1583,9 +1583,8 @@ namespace Ixdenex.LinePlanReport.PO
                     decimal fee = dr.LastYearCost;
                     // Each unlocked row gets a share of the purchase budget proportional to its
                     // last-year cost. For example, with costs 300 and 100 the shares are 0.75 and
-                    // 0.25. When the unlocked total is zero, each row gets 1/Rows.Count instead,
-                    // and that count includes locked rows.
-                    decimal p = totalLastcost != 0 ? Convert.ToDecimal(fee / totalLastcost) : (decimal)1 / dtBudget.Rows.Count;
+                    // 0.25. When the unlocked total is zero, each unlocked row gets an equal share.
+                    decimal p = totalLastcost != 0 ? Convert.ToDecimal(fee / totalLastcost) : (decimal)1 / dtBudget.Select("IsLock <> 'Y'").Length;
                     // The amount spread over unlocked rows is the total purchase budget minus the
                     // budget already held by locked rows. For example, 1000 total with 200 locked
                     // leaves 800, so the 0.75 share gets 600.
