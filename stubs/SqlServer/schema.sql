@@ -285,4 +285,44 @@ create table podlvd (
     ddsqty int,
     ddrqty int,
     ddindx int
+
+-- Colour boards and original colours (issue 9, ColorMaintain).
+-- Colour boards (ColorBoardDB): brand, year, season text, remark, active "Y"/"N", owner.
+create table mfcbrd (
+    cbiden int primary key,
+    cbbran char(3) collate nocase,
+    cbyear int,
+    cbseas varchar(50) collate nocase,
+    cbremk nvarchar(50) collate nocase,
+    cbactv char(1) collate nocase,
+    cbuser varchar(40) collate nocase
+);
+
+-- The colours of a board (TalmetraBaseColorDB): main original colour, row, column, description,
+-- reference code. (The same table as style maintenance's.)
+create table mfstdc (
+    sciden int, sccolr char(2) collate nocase, scstdc varchar(11) collate nocase, sccrow int, scccol int,
+    scdesc nvarchar(100) collate nocase, scrfcd varchar(20) collate nocase
+);
+
+-- The original colours of each board colour, in their order.
+create table mfstdd (
+    sdiden int,
+    sdcolr char(2) collate nocase,
+    sdstdc varchar(11) collate nocase,
+    sdlcol int
+);
+create index mfstdd_colr on mfstdd (sdiden, sdcolr);
+
+-- Original (Pantone) colours (TalmetraOrginalColorDB): description, brand, active "Y"/"N",
+-- season, series, and the user who saved it. (The same table as style maintenance's, and ptuser.)
+create table mfpton (
+    ptpton varchar(11) collate nocase primary key, ptdesc nvarchar(50) collate nocase, ptbran char(3) collate nocase,
+    ptactv char(1) collate nocase, ptsean int, ptseri int, ptuser nvarchar(40) collate nocase
+);
+
+-- Images uploaded under an upload-cache id (ColorState).
+create table mfupim (
+    uicach int,
+    uiguid char(36) collate nocase
 );
