@@ -58,3 +58,8 @@ insert into symakt (smmakt) values ('HK');
 insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE', 'BUYER', 'ControlBrand', 'GIO');
 insert into mfcbrd (cbiden, cbbran, cbyear, cbseas, cbremk, cbactv, cbuser) values
     (1, 'GIO', cast(strftime('%Y', 'now', 'localtime') as int), 'Spring Summer', 'Spring palette', 'Y', 'ann');
+
+-- The PO task: two purchase orders that ann placed.
+insert into puoh (phmakt, phordn, phsupp, phordd, phrmak, phstyl, phdesc, phquty, phuprc, phsprc, phcurr, phstat, phordu, phtrdd, phremk, phregn, phcate, phbran, phtype, phphas, phfrag, phtoag, ph2sta) values
+    ('CN', 'CN24000001', 'SUP001', '2024-03-01 00:00:00.000', 'CN', 'GT1001001', 'Tee', 120, 18.5, 99, 'RMB', 'A', 'ann', '2024-04-15 00:00:00.000', '', 'CN001', 'TS', 'GIO', 'A', 'PH1', 'CNGIO', 'CNGIO', 0),
+    ('CN', 'CN24000002', 'SUP001', '2024-03-02 00:00:00.000', 'CN', 'GT1002001', 'Polo', 80, 25, 149, 'RMB', 'N', 'ann', '2024-05-01 00:00:00.000', '', 'CN001', 'TS', 'GIO', 'A', 'PH1', 'CNGIO', 'CNGIO', 0);

@@ -285,6 +285,7 @@ create table podlvd (
     ddsqty int,
     ddrqty int,
     ddindx int
+);
 
 -- Colour boards and original colours (issue 9, ColorMaintain).
 -- Colour boards (ColorBoardDB): brand, year, season text, remark, active "Y"/"N", owner.
