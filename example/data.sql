@@ -58,6 +58,76 @@ insert into symakt (smmakt) values ('HK');
 insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE', 'BUYER', 'ControlBrand', 'GIO');
 insert into mfcbrd (cbiden, cbbran, cbyear, cbseas, cbremk, cbactv, cbuser) values
     (1, 'GIO', cast(strftime('%Y', 'now', 'localtime') as int), 'Spring Summer', 'Spring palette', 'Y', 'ann');
+-- Weather, weekly sales, IIS report and collections (issue 6): ann's default control region; its
+-- cities with today's weather; tops sold in the last four weeks; pages browsed in 2024; the 2024
+-- collections of GIO.
+insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'DefaultCtlRegn', 'HKALL');
+insert into mfcity (cicity, ciname, cinnam, cimakt, ciloca, ciprov, cizipc, citreg, cisequ, cicanx, ciregn) values
+    (1, 'Hong Kong Island', 'Hong Kong Island', 'HK', '', 1, '', '', 1, 'N', 'HKALL'),
+    (2, 'Kowloon', 'Kowloon', 'HK', '', 1, '', '', 2, 'N', 'HKALL');
+insert into mfwcod (wcwtid, wcdesc) values (1, 'Sunny'), (2, 'Cloudy'), (3, 'Rain');
+insert into mfweat (wtcity, wtdate, wtmaxt, wtmint, wtavgt, wtmaxh, wtminh, wtavgh, wtwtid, wttime) values
+    (1, date('now', 'localtime') || ' 00:00:00.000', 28, 22, 25, 85, 65, 75, 2, date('now', 'localtime') || ' 08:00:00.000'),
+    (2, date('now', 'localtime') || ' 00:00:00.000', 30, 23, 27, 80, 60, 70, 1, date('now', 'localtime') || ' 08:30:00.000');
+insert into wsstyl (wsstyl, wsbran, wsdesc, wscate, wsinpr, wscrpr, wscost) values
+    ('G1A0001', 'GIO', 'Linen shirt', 'TS', 399, 299, 120),
+    ('L1B0002', 'LIN', 'Knit top', 'TS', 259, 259, 90);
+insert into wscolr (wcstyl, wccolr, wcdesc) values ('G1A0001', '01', 'White'), ('G1A0001', '05', 'Navy'), ('L1B0002', '03', 'Grey');
+insert into wssale (wlregn, wlmakt, wlstyl, wlcolr, wldate, wlqtys, wlamnt) values
+    ('HKALL', 'CN', 'G1A0001', '01', date('now', 'localtime', '-1 days') || ' 00:00:00.000', 6, 1794),
+    ('HKALL', 'CN', 'G1A0001', '01', date('now', 'localtime', '-9 days') || ' 00:00:00.000', 4, 1596),
+    ('HKALL', 'CN', 'G1A0001', '05', date('now', 'localtime', '-16 days') || ' 00:00:00.000', 3, 1197),
+    ('HKALL', 'CN', 'L1B0002', '03', date('now', 'localtime', '-2 days') || ' 00:00:00.000', 8, 2072),
+    ('HKALL', 'CN', 'L1B0002', '03', date('now', 'localtime', '-24 days') || ' 00:00:00.000', 2, 518);
+insert into wsstck (wkregn, wkstyl, wkcolr, wktype, wkqtys) values
+    ('HKALL', 'G1A0001', '01', 'S', 12), ('HKALL', 'G1A0001', '01', 'W', 40), ('HKALL', 'L1B0002', '03', 'S', 7);
+insert into iisbrow (bwdate, bwpage, bwhits) values
+    ('2024-01-15 00:00:00.000', '/style/list.aspx', 120), ('2024-02-03 00:00:00.000', '/report/weekly.aspx', 95),
+    ('2024-03-04 00:00:00.000', '/style/list.aspx', 60), ('2024-03-04 00:00:00.000', '/weather/region.aspx', 30);
+insert into mfcoll (clcoll, clbrnd, clyear, clsean, cldesc, clremk, clactv) values
+    (1, 'GIO', '2024', 1, 'Spring 2024', '', 'Y'), (2, 'GIO', '2024', 3, 'Autumn 2024', '', 'Y');
+insert into mfmodu (mdcoll, mdmodu, mddesc, mdremk) values (1, 1, 'Linen tops', ''), (1, 2, 'Denim', ''), (2, 1, 'Knitwear', '');
+-- Line-plan regions (task BuyerRegionTree): buyer regions under Hong Kong.
+insert into mfregn (rgregn, rggrad, rgedes, rgldes, rgenam, rglnam) values
+    ('HKE', 2, '', '', 'Hong Kong East', 'Hong Kong East'),
+    ('HKW', 2, '', '', 'Hong Kong West', 'Hong Kong West');
+insert into mfbyrg (bgregn, bgpare, bglevl) values
+    ('HKE', 'HKALL', 2),
+    ('HKW', 'HKALL', 2);
+-- Styles (StyleMaintain): brand GIO and LIN styles applied for or approved in the last days, one
+-- pending application; the brands the buyer controls, a line and a category.
+insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE', 'BUYER', 'ControlBrand', 'GIO;LIN');
+insert into mfline (lnline, lnedes, lnldes) values ('G01', 'Ladies', 'Ladies');
+insert into mfcate (cacate, caline, caedes, caldes) values ('TS', 'G01', 'T-shirts', 'T-shirts');
+insert into mfstyl (smstyl, smcode, smbran, smcate, smline, smseas, smsprc, smcore, smyear, smcanx, smaply, smdsgn) values
+    ('G1TS4001', 'G1TS4001', 'GIO', 'TS', 'G01', '3', 199, 'N', strftime('%Y-01-01 00:00:00.000', 'now'), 'N', 'N', 'AL'),
+    ('L1TS4001', 'L1TS4001', 'LIN', 'TS', 'G01', '4', 159, 'N', strftime('%Y-01-01 00:00:00.000', 'now'), 'N', 'N', 'AL');
+insert into mfstya (smstyl, smcode, smbran, smcate, smline, smseas, smsprc, smcore, smyear, smcanx, smaply, smdsgn) values
+    ('G1TS4CN0001', 'G1TS4CN0', 'GIO', 'TS', 'G01', '1', 0, 'N', strftime('%Y-01-01 00:00:00.000', 'now'), '', 'N', 'AL');
+insert into mfstys (stcode, ststyl, stapus, stgvus, stapdt, stgvdt, ststat, strmrk, stmodi, starmk, stread) values
+    ('G1TS4001', 'G1TS4001', 'ann', 'ann', strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime', '-1 day'), strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime', '-1 day'), 'A', '', 0, '', 1),
+    ('L1TS4001', 'L1TS4001', 'ann', 'ann', strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime'), strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime'), 'A', '', 0, '', 1),
+    ('G1TS4CN0001', '', 'ann', '', strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime'), '1900-01-01 00:00:00.000', 'S', '', 0, 'new tee', 0);
+-- Online sales (task Online): the region tree, shops and their brand counters, a day's sales lines,
+-- targets and upload times, the rate from HK dollars to the report currency.
+insert into mfrelt (rlpare, rlchid) values ('ASIA', 'HKALL'), ('ASIA', 'CNSTH'), ('HKALL', 'HK001'), ('HKALL', 'HK002');
+insert into mfregn (rgregn, rggrad, rgedes, rgldes, rgenam, rglnam) values ('HK002', 1, '', '', 'Harbour shop', 'Harbour shop');
+insert into mfshop (shshop, shmakt, shedes, shldes, shtype, shwbcm, shwurl, shwccn, shcanc, shenam, shlnam, shrunc, shcity, shtreg, shstyp, shcent, shware, shdday) values
+    ('HK001', 'HK', 'Central shop', 'Central shop', 'ST', 'N', '', 0, 'N', 'Central', 'Central', 'Example Garments (HK) Ltd', '', '', '', '', '', 1),
+    ('HK002', 'HK', 'Harbour shop', 'Harbour shop', 'ML', 'N', '', 0, 'N', 'Harbour', 'Harbour', 'Example Garments (HK) Ltd', '', '', '', '', '', 1);
+insert into mfsshp (sssshp, ssshop, ssbrnd, sssqur, ssrent, sscanc) values
+    ('HK001G', 'HK001', 'GIO', 80, 50000, 'N'), ('HK001L', 'HK001', 'LIN', 40, 20000, 'N'), ('HK002G', 'HK002', 'GIO', 60, 40000, 'N');
+insert into mfexrt (exfrom, exto, exrate) values ('HK', 'CN', 0.92);
+insert into olstyl (osstyl, osbrnd, oscate, osdesc, ostype, osdsgn, osgend, ostpbt, osgarm, osyear, osseas, osrecv) values
+    ('G1000001', 'GIO', 'TS', 'Crew tee', 'L', 'RC', 'M', 'T', 'TS', 2024, '1', '2024-01-15 00:00:00.000');
+insert into olsale (slsshp, sltxdt, slstyl, slskun, slquty, slsamt, sleamt, slcost, slinvo, slcard, slnwws) values
+    ('HK001G', '2024-03-05 11:20:00.000', 'G1000001', 'G100000101M', 2, 398, 398, 160, 'HK001-1', '', 'N'),
+    ('HK001L', '2024-03-05 15:05:00.000', 'L1000007', 'L100000702S', 1, 259, 259, 90, 'HK001-2', 'W88', 'Y'),
+    ('HK002G', '2024-03-05 13:45:00.000', 'G1000001', 'G100000101L', 3, 597, 597, 240, 'HK002-1', '', 'N');
+insert into oltarg (tgsshp, tgdate, tgsamt, tggp) values ('HK001G', '2024-03-05 00:00:00.000', 500, 300);
+insert into olupld (ulshop, ultxdt, ultime) values ('HK001', '2024-03-05 00:00:00.000', '2024-03-05 15:10:00.000'),
+    ('HK002', '2024-03-05 00:00:00.000', '2024-03-05 14:00:00.000');
+insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'DefaultRgnLevl', '1');
 
 -- The PO task: two purchase orders that ann placed.
 insert into puoh (phmakt, phordn, phsupp, phordd, phrmak, phstyl, phdesc, phquty, phuprc, phsprc, phcurr, phstat, phordu, phtrdd, phremk, phregn, phcate, phbran, phtype, phphas, phfrag, phtoag, ph2sta) values

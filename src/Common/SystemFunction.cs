@@ -3,7 +3,9 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using System.Globalization;
+using System.Net.Mail;
 using System.Text;
+using System.Web;
 
 namespace Ixdenex.Common
 {
@@ -63,9 +65,35 @@ namespace Ixdenex.Common
             return IsInteger(o);
         }
 
+        /// <summary>
+        /// True when the value's text is "true" or "false" in any case, as bool.Parse reads it next.
+        /// </summary>
+        public static bool IsBoolean(object o)
+        {
+            bool b;
+            return o != null && bool.TryParse(o.ToString(), out b);
+        }
+
+        /// <summary>
+        /// The GlobalWeb app setting: true when it reads as a true boolean.
+        /// </summary>
+        public static bool IsGlobalWeb()
+        {
+            string s = System.Configuration.ConfigurationManager.AppSettings["GlobalWeb"];
+            return IsBoolean(s) && bool.Parse(s);
+        }
+
         public static int HexToDecimal(string hex)
         {
             return Convert.ToInt32(hex, 16);
+        }
+
+        /// <summary>
+        /// The inverse of HexToDecimal, in capitals: 12 gives "C".
+        /// </summary>
+        public static string DecimalToHex(int value)
+        {
+            return value.ToString("X");
         }
 
         #endregion
@@ -189,6 +217,56 @@ namespace Ixdenex.Common
             if (v is IFormattable)
                 return ((IFormattable)v).ToString(null, CultureInfo.InvariantCulture);
             return v.ToString();
+        }
+
+        #endregion
+
+        #region Mail and web
+
+        /// <summary>
+        /// Sends an HTML mail through the SMTP server of the standard system.net/mailSettings;
+        /// to and cc are ";"-separated lists.
+        /// </summary>
+        public static void SendMail(string from, string to, string cc, string subject, string body)
+        {
+            SendMail(from, to, cc, string.Empty, subject, body);
+        }
+
+        /// <summary>
+        /// As above, with copyTo (";"-separated) added to the recipients.
+        /// </summary>
+        public static void SendMail(string from, string to, string cc, string copyTo, string subject, string body)
+        {
+            using (MailMessage mail = new MailMessage())
+            {
+                mail.From = new MailAddress(from);
+                AddAddresses(mail.To, to);
+                AddAddresses(mail.To, copyTo);
+                AddAddresses(mail.CC, cc);
+                mail.Subject = subject;
+                mail.Body = body;
+                mail.IsBodyHtml = true;
+                new SmtpClient().Send(mail);
+            }
+        }
+
+        private static void AddAddresses(MailAddressCollection list, string addresses)
+        {
+            foreach (string a in (addresses ?? string.Empty).Split(';'))
+                if (a.Trim().Length > 0)
+                    list.Add(a.Trim());
+        }
+
+        /// <summary>
+        /// The base URL of the current web request, ending in "/"; empty outside a request.
+        /// </summary>
+        public static string RequestHeader()
+        {
+            HttpContext context = HttpContext.Current;
+            if (context == null)
+                return string.Empty;
+            HttpRequest request = context.Request;
+            return request.Url.GetLeftPart(UriPartial.Authority) + request.ApplicationPath.TrimEnd('/') + "/";
         }
 
         #endregion

@@ -233,21 +233,14 @@ namespace Ixdenex.Report
             string stylg = searchItem.ToSqlString();
             string detail = string.Empty;
 
-            switch (this._level)
-            {
-                case ProductLevel.ByBrand:
-                    detail = "bybrand";
-                    break;
-                case ProductLevel.ByCategory:
-                    detail = "bycate";
-                    break;
-                case ProductLevel.ByStyle:
-                    detail = "bystyl";
-                    break;
-                default:
-                    detail = "bystyl";
-                    break;
-            }
+            if (this._level.Equals(ProductLevel.ByBrand))
+                detail = "bybrand";
+            else if (this._level.Equals(ProductLevel.ByCategory))
+                detail = "bycate";
+            else if (this._level.Equals(ProductLevel.ByStyle))
+                detail = "bystyl";
+            else
+                detail = "bystyl";
 
             // Style-to-style and survey modes always fetch by style. MergeByProductLevel then
             // builds the brand or category rows itself, so any other detail level would be rolled
@@ -1650,13 +1643,13 @@ namespace Ixdenex.Report
             string productId = string.Empty;
 
 
-            switch (this._level)
+            if (this._level.Equals(ProductLevel.ByBrand))
             {
-                case ProductLevel.ByBrand:
                     productId = row.Brand;
                     desc = EntityBase<BrandRef, BrandDB, BrandHome>.Home.GetBrand(row.Brand).Description.English;
-                    break;
-                case ProductLevel.ByCategory:
+            }
+            else if (this._level.Equals(ProductLevel.ByCategory))
+            {
                     productId = row.Category;
                     // When no category is found, the category code itself is used as its
                     // description.
@@ -1669,15 +1662,16 @@ namespace Ixdenex.Report
                     {
                         desc = row.Category;
                     }
-                    break;
-                case ProductLevel.ByStyle:
+            }
+            else if (this._level.Equals(ProductLevel.ByStyle))
+            {
                     productId = row.Style;
                     desc = row.StyleDesc;
-                    break;
-                default:
+            }
+            else
+            {
                     productId = row.Style;
                     desc = row.StyleDesc;
-                    break;
             }
 
             return productId;
@@ -2285,7 +2279,8 @@ namespace Ixdenex.Report
                 row.Onhand = row.Onhand + dr.Onhand;
                 row.Transit = row.Transit + dr.Transit;
                 row.Last7DaysSalesQty = row.Last7DaysSalesQty + dr.Last7DaysSalesQty;
-
+                row.POUnCompleteQty = row.POUnCompleteQty + dr.POUnCompleteQty;
+                row.POCompleteQty = row.POCompleteQty + dr.POCompleteQty;
 
                 if (WithWWSData)
                 {
@@ -2312,6 +2307,8 @@ namespace Ixdenex.Report
                     row.COnhand = row.COnhand + dr.COnhand;
                     row.CTransit = row.CTransit + dr.CTransit;
                     row.CLast7DaysSalesQty = row.CLast7DaysSalesQty + dr.CLast7DaysSalesQty;
+                    row.CPOUnCompleteQty = row.CPOUnCompleteQty + dr.CPOUnCompleteQty;
+                    row.CPOCompleteQty = row.CPOCompleteQty + dr.CPOCompleteQty;
 
                     if (WithWWSData)
                     {
@@ -2394,6 +2391,8 @@ namespace Ixdenex.Report
                 rowDsgn.COnhand = rowDsgn.COnhand + dr.COnhand;
                 rowDsgn.CTransit = rowDsgn.CTransit + dr.CTransit;
                 rowDsgn.CLast7DaysSalesQty = rowDsgn.CLast7DaysSalesQty + dr.CLast7DaysSalesQty;
+                rowDsgn.CPOUnCompleteQty = rowDsgn.CPOUnCompleteQty + dr.CPOUnCompleteQty;
+                rowDsgn.CPOCompleteQty = rowDsgn.CPOCompleteQty + dr.CPOCompleteQty;
 
                 if (WithWWSData)
                 {
@@ -2604,6 +2603,8 @@ namespace Ixdenex.Report
                 rowGmnt.COnhand = rowGmnt.COnhand + dr.COnhand;
                 rowGmnt.CTransit = rowGmnt.CTransit + dr.CTransit;
                 rowGmnt.CLast7DaysSalesQty = rowGmnt.CLast7DaysSalesQty + dr.CLast7DaysSalesQty;
+                rowGmnt.CPOUnCompleteQty = rowGmnt.CPOUnCompleteQty + dr.CPOUnCompleteQty;
+                rowGmnt.CPOCompleteQty = rowGmnt.CPOCompleteQty + dr.CPOCompleteQty;
 
                 if (WithWWSData)
                 {
@@ -2674,6 +2675,8 @@ namespace Ixdenex.Report
                 rowTopButtom.COnhand = rowTopButtom.COnhand + dr.COnhand;
                 rowTopButtom.CTransit = rowTopButtom.CTransit + dr.CTransit;
                 rowTopButtom.CLast7DaysSalesQty = rowTopButtom.CLast7DaysSalesQty + dr.CLast7DaysSalesQty;
+                rowTopButtom.CPOUnCompleteQty = rowTopButtom.CPOUnCompleteQty + dr.CPOUnCompleteQty;
+                rowTopButtom.CPOCompleteQty = rowTopButtom.CPOCompleteQty + dr.CPOCompleteQty;
 
                 if (WithWWSData)
                 {
@@ -2744,6 +2747,8 @@ namespace Ixdenex.Report
                 rowGender.COnhand = rowGender.COnhand + dr.COnhand;
                 rowGender.CTransit = rowGender.CTransit + dr.CTransit;
                 rowGender.CLast7DaysSalesQty = rowGender.CLast7DaysSalesQty + dr.CLast7DaysSalesQty;
+                rowGender.CPOUnCompleteQty = rowGender.CPOUnCompleteQty + dr.CPOUnCompleteQty;
+                rowGender.CPOCompleteQty = rowGender.CPOCompleteQty + dr.CPOCompleteQty;
 
                 if (WithWWSData)
                 {

@@ -184,6 +184,447 @@ create table mffabc (
     fcbrnd char(3) collate nocase
 );
 
+-- Colour boards and original colours (issue 9, ColorMaintain).
+-- Colour boards (ColorBoardDB): brand, year, season text, remark, active "Y"/"N", owner.
+create table mfcbrd (
+    cbiden int primary key,
+    cbbran char(3) collate nocase,
+    cbyear int,
+    cbseas varchar(50) collate nocase,
+    cbremk nvarchar(50) collate nocase,
+    cbactv char(1) collate nocase,
+    cbuser varchar(40) collate nocase
+);
+
+-- The colours of a board (TalmetraBaseColorDB): main original colour, row, column, description,
+-- reference code. (The same table as style maintenance's.)
+create table mfstdc (
+    sciden int, sccolr char(2) collate nocase, scstdc varchar(11) collate nocase, sccrow int, scccol int,
+    scdesc nvarchar(100) collate nocase, scrfcd varchar(20) collate nocase
+);
+
+-- The original colours of each board colour, in their order.
+create table mfstdd (
+    sdiden int,
+    sdcolr char(2) collate nocase,
+    sdstdc varchar(11) collate nocase,
+    sdlcol int
+);
+create index mfstdd_colr on mfstdd (sdiden, sdcolr);
+
+-- Original (Pantone) colours (TalmetraOrginalColorDB): description, brand, active "Y"/"N",
+-- season, series, and the user who saved it. (The same table as style maintenance's, and ptuser.)
+create table mfpton (
+    ptpton varchar(11) collate nocase primary key, ptdesc nvarchar(50) collate nocase, ptbran char(3) collate nocase,
+    ptactv char(1) collate nocase, ptsean int, ptseri int, ptuser nvarchar(40) collate nocase
+);
+
+-- Images uploaded under an upload-cache id (ColorState).
+create table mfupim (
+    uicach int,
+    uiguid char(36) collate nocase
+);
+
+-- Entity jobs that no module reaches (issue 17).
+-- Web-service tickets (ServiceTicketDB): the forms ticket, its user and login time.
+create table sytick (
+    tkticket varchar(2000) collate nocase primary key,
+    tkuser varchar(40) collate nocase,
+    tklogt datetime
+);
+
+-- Report subscriptions (RSsubscriptionDB) and the properties of reports per language (ListItem value, text).
+create table rssubs (
+    rsiden int primary key,
+    rsname varchar(100) collate nocase,
+    rsuser varchar(40) collate nocase,
+    rscusr varchar(40) collate nocase,
+    rsbcur varchar(40) collate nocase,
+    rsausr varchar(40) collate nocase,
+    rstitl nvarchar(40) collate nocase,
+    rsremk nvarchar(40) collate nocase,
+    rspara varchar(100) collate nocase
+);
+create table rsprop (
+    rpname varchar(100) collate nocase,
+    rpprop varchar(20) collate nocase,
+    rplang int,
+    rpvalu varchar(100) collate nocase,
+    rptext nvarchar(100) collate nocase
+);
+
+-- Categories (CategoryDB): line and texts; then (issue 17) the brand that CategoryHome.FindAll reads.
+create table mfcate (cacate char(2) collate nocase primary key, caline char(3) collate nocase, caedes nvarchar(50) collate nocase, caldes nvarchar(50) collate nocase,
+    cabran char(3) collate nocase);
+
+-- Style properties (gender, composition, ..., sub-category) as name/value rows per type and id:
+-- DESC, DDES (and LINE, CATE, PLACE ...); ppcanx "Y" cancels.
+create table mfstpp (
+    pptype char(10) collate nocase, ppiden varchar(5) collate nocase, ppname varchar(10) collate nocase,
+    ppvalu nvarchar(100) collate nocase, ppcanx char(1) collate nocase
+);
+
+-- Region relations (RegionDB): each region or shop under its parent region.
+create table mfrelt (
+    rlpare char(5) collate nocase,
+    rlchid char(5) collate nocase
+);
+
+-- Regions checked in a region tree, under the id the page gives.
+create table syselr (
+    sriden varchar(40) collate nocase,
+    srregn varchar(4000) collate nocase
+);
+
+-- Shops (ShopDB): market, names, shop type, webcam, state; then (issue 17) the rest that
+-- Aspx_SaveShop writes: short names, address, company, contacts, city, transfer region, sub-category,
+-- centre, warehouse type, delivery day.
+create table mfshop (
+    shshop char(5) collate nocase primary key,
+    shmakt char(2) collate nocase,
+    shedes nvarchar(80) collate nocase,
+    shldes nvarchar(80) collate nocase,
+    shtype char(2) collate nocase,
+    shwbcm char(1) collate nocase,
+    shwurl varchar(200) collate nocase,
+    shwccn int,
+    shcanc char(1) collate nocase,
+    shenam nvarchar(20) collate nocase,
+    shlnam nvarchar(20) collate nocase,
+    shaddr nvarchar(400) collate nocase,
+    shrunc nvarchar(80) collate nocase,
+    shfaxn char(20) collate nocase,
+    shmail char(50) collate nocase,
+    shtele char(20) collate nocase,
+    shpost char(10) collate nocase,
+    shcity varchar(4) collate nocase,
+    shtreg varchar(5) collate nocase,
+    shstyp char(1) collate nocase,
+    shcent char(1) collate nocase,
+    shware char(1) collate nocase,
+    shdday smallint
+);
+-- Sub-shops (SubShopDB): one brand's counter in a shop; the code is the shop code and the brand's
+-- shop postfix.
+create table mfsshp (
+    sssshp char(6) collate nocase primary key,
+    ssshop char(5) collate nocase,
+    ssbrnd char(3) collate nocase,
+    sssqur decimal(12,2),
+    ssrent decimal(12,2),
+    sscanc char(1) collate nocase
+);
+
+-- Management regions (MgmRegionDB).
+create table mfalrn (
+    alalrn char(1) collate nocase primary key,
+    alname nchar(10) collate nocase,
+    altype char(1) collate nocase,
+    alregn char(5) collate nocase
+);
+
+-- Weather, weekly sales, IIS report and collections (issue 6).
+-- Cities (CityDB), numeric ids (as issue 17 defines it), with the region a city lies in.
+create table mfcity (
+    cicity int primary key,
+    ciname varchar(40) collate nocase,
+    cinnam nvarchar(40) collate nocase,
+    cimakt char(2) collate nocase,
+    ciloca varchar(20) collate nocase,
+    ciprov int,
+    cizipc varchar(10) collate nocase,
+    citreg varchar(10) collate nocase,
+    cisequ int,
+    cicanx char(1) collate nocase,
+    ciregn char(5) collate nocase
+);
+
+-- Weather types, and one day's weather of a city (temperatures, humidities, type, time entered).
+create table mfwcod (
+    wcwtid int primary key,
+    wcdesc nvarchar(50) collate nocase
+);
+create table mfweat (
+    wtcity int,
+    wtdate datetime,
+    wtmaxt float,
+    wtmint float,
+    wtavgt float,
+    wtmaxh float,
+    wtminh float,
+    wtavgh float,
+    wtwtid int,
+    wttime datetime,
+    primary key (wtcity, wtdate)
+);
+
+-- Weekly sales: styles under a brand (a style shared by two brands has a row, prices and cost for
+-- each), their colours, sales per region, market and day, stock per region in shops (S) and in the
+-- warehouse (W).
+create table wsstyl (
+    wsstyl char(11) collate nocase,
+    wsbran char(3) collate nocase,
+    wsdesc nvarchar(100) collate nocase,
+    wscate char(2) collate nocase,
+    wsinpr money,
+    wscrpr money,
+    wscost money,
+    primary key (wsstyl, wsbran)
+);
+create table wscolr (
+    wcstyl char(11) collate nocase,
+    wccolr char(2) collate nocase,
+    wcdesc nvarchar(40) collate nocase,
+    primary key (wcstyl, wccolr)
+);
+create table wssale (
+    wlregn char(5) collate nocase,
+    wlmakt char(2) collate nocase,
+    wlstyl char(11) collate nocase,
+    wlcolr char(2) collate nocase,
+    wldate datetime,
+    wlqtys int,
+    wlamnt money
+);
+create table wsstck (
+    wkregn char(5) collate nocase,
+    wkstyl char(11) collate nocase,
+    wkcolr char(2) collate nocase,
+    wktype char(1) collate nocase,
+    wkqtys int
+);
+
+-- Web site browsing (IIS report): hits of a page on a day.
+create table iisbrow (
+    bwdate datetime,
+    bwpage nvarchar(200) collate nocase,
+    bwhits int
+);
+
+-- Collections (CollectionDB), their modules (ModuleDB), and the fabrics and materials of a
+-- collection; material types (StuffTypeDB) with the record as xml.
+create table mfcoll (
+    clcoll int primary key,
+    clbrnd char(3) collate nocase,
+    clyear char(4) collate nocase,
+    clsean int,
+    cldesc nvarchar(100) collate nocase,
+    clremk nvarchar(100) collate nocase,
+    clactv char(1) collate nocase
+);
+create table mfmodu (
+    mdcoll int,
+    mdmodu int,
+    mddesc nvarchar(100) collate nocase,
+    mdremk nvarchar(100) collate nocase,
+    primary key (mdcoll, mdmodu)
+);
+create table mfclfb (
+    cfcoll int,
+    cffabc int,
+    primary key (cfcoll, cffabc)
+);
+create table mfclst (
+    cscoll int,
+    csstuf int,
+    primary key (cscoll, csstuf)
+);
+create table mfstuf (
+    stiden int primary key,
+    stcode char(20) collate nocase,
+    sttype char(1) collate nocase,
+    stattr xml
+);
+
+-- Colours of a style (ColorDB): standard colour code, colour board, English and Chinese texts.
+create table mfcolr (
+    clstyl varchar(11) collate nocase, clcolr char(2) collate nocase, clstdc varchar(11) collate nocase, cliden int,
+    cledes nvarchar(50) collate nocase, clcdes nvarchar(50) collate nocase, claydt datetime, claymk char(2) collate nocase,
+    clayur varchar(40) collate nocase, clapur varchar(40) collate nocase, clapdt datetime, clstat char(1) collate nocase,
+    primary key (clstyl, clcolr)
+);
+
+-- SKUs (SkuDB): style, colour, size.
+create table mfskun (
+    skskun varchar(15) collate nocase primary key, skstyl varchar(11) collate nocase, skcolr char(2) collate nocase,
+    sksize char(2) collate nocase
+);
+
+-- SKU merges per market (MergeToSkuDB): the SKU and the SKU it is merged into.
+create table mfmksk (
+    mkmakt char(2) collate nocase,
+    mkskun char(15) collate nocase,
+    mknsku char(15) collate nocase,
+    primary key (mkmakt, mkskun)
+);
+
+-- Colour series (ColorSeriesDB).
+create table mfcser (
+    csiden int primary key,
+    csdesc nvarchar(50) collate nocase
+);
+
+-- Style maintenance, style selection and style groups (issue 10).
+-- Styles: maintenance, selection and groups (issue 10).
+-- Lines and categories.
+create table mfline (lnline char(3) collate nocase primary key, lnedes nvarchar(50) collate nocase, lnldes nvarchar(50) collate nocase);
+-- Style master (approved styles) and the pending application of a style (same columns, keyed by
+-- the apply code or, for a change, by the style id).
+create table mfstyl (
+    smstyl varchar(11) collate nocase primary key, smcode char(8) collate nocase, smbran char(3) collate nocase,
+    smcate char(2) collate nocase, smline char(3) collate nocase, smseas char(1) collate nocase, smsprc money,
+    smcore char(1) collate nocase, smyear datetime, smcanx char(1) collate nocase, smaply char(1) collate nocase,
+    smdsgn char(2) collate nocase
+);
+create table mfstya (
+    smstyl varchar(11) collate nocase primary key, smcode char(8) collate nocase, smbran char(3) collate nocase,
+    smcate char(2) collate nocase, smline char(3) collate nocase, smseas char(1) collate nocase, smsprc money,
+    smcore char(1) collate nocase, smyear datetime, smcanx char(1) collate nocase, smaply char(1) collate nocase,
+    smdsgn char(2) collate nocase
+);
+-- Style attitudes (sub-category and attribute ids, features), saved and pending.
+create table mfstyk (
+    knstyl varchar(11) collate nocase primary key, knfeat nvarchar(200) collate nocase, knadva nvarchar(200) collate nocase,
+    knbnft nvarchar(200) collate nocase, kncaid char(5) collate nocase, kngdid char(5) collate nocase, kncpid char(5) collate nocase,
+    kncsid char(5) collate nocase, knnlid char(5) collate nocase, knslid char(5) collate nocase, knftid char(5) collate nocase,
+    kndtid char(5) collate nocase, knwsid char(5) collate nocase, kntbid char(5) collate nocase, kngaid char(5) collate nocase,
+    kntime datetime
+);
+create table mfstka (
+    knstyl varchar(11) collate nocase primary key, knfeat nvarchar(200) collate nocase, knadva nvarchar(200) collate nocase,
+    knbnft nvarchar(200) collate nocase, kncaid char(5) collate nocase, kngdid char(5) collate nocase, kncpid char(5) collate nocase,
+    kncsid char(5) collate nocase, knnlid char(5) collate nocase, knslid char(5) collate nocase, knftid char(5) collate nocase,
+    kndtid char(5) collate nocase, knwsid char(5) collate nocase, kntbid char(5) collate nocase, kngaid char(5) collate nocase,
+    kntime datetime
+);
+-- Application status of a style, by apply code; ststyl is the style once it exists.
+create table mfstys (
+    stcode varchar(11) collate nocase primary key, ststyl varchar(11) collate nocase, stapus varchar(40) collate nocase,
+    stgvus varchar(40) collate nocase, stapdt datetime, stgvdt datetime, ststat char(1) collate nocase,
+    strmrk nvarchar(300) collate nocase, stmodi int, starmk nvarchar(300) collate nocase, stread int
+);
+create table mfcolt (
+    clstyl varchar(11) collate nocase, clcolr char(2) collate nocase, clstdc varchar(11) collate nocase, cliden int,
+    cledes nvarchar(50) collate nocase, clcdes nvarchar(50) collate nocase, claydt datetime, claymk char(2) collate nocase,
+    clayur varchar(40) collate nocase, clapur varchar(40) collate nocase, clapdt datetime, clstat char(1) collate nocase,
+    primary key (clstyl, clcolr)
+);
+create table mfsize (
+    szstyl varchar(11) collate nocase, szsize char(2) collate nocase, szmsiz nvarchar(20) collate nocase, szaydt datetime,
+    szaymk char(2) collate nocase, szayur varchar(40) collate nocase, szapur varchar(40) collate nocase, szapdt datetime,
+    szstat char(1) collate nocase, primary key (szstyl, szsize)
+);
+create table mfsizt (
+    szstyl varchar(11) collate nocase, szsize char(2) collate nocase, szmsiz nvarchar(20) collate nocase, szaydt datetime,
+    szaymk char(2) collate nocase, szayur varchar(40) collate nocase, szapur varchar(40) collate nocase, szapdt datetime,
+    szstat char(1) collate nocase, primary key (szstyl, szsize)
+);
+-- Images of a style (id "<style>_<index>").
+create table mfstim (
+    sistyl varchar(11) collate nocase, siiden varchar(20) collate nocase primary key, siindx int,
+    siimag varchar(40) collate nocase, sidesc nvarchar(100) collate nocase
+);
+-- Sizes of a sub-category per brand.
+create table mfcsiz (csbran char(3) collate nocase, cscate char(5) collate nocase, cssize char(2) collate nocase, cssmiz nvarchar(20) collate nocase);
+-- Approver mail address per brand and category.
+create table mfstau (aubran char(3) collate nocase, aucate char(2) collate nocase, aumail varchar(100) collate nocase);
+-- A style in a market: duty, price and names; the log of its price changes.
+create table mfstmk (
+    ymstyl varchar(11) collate nocase, ymmakt char(2) collate nocase, ymduty decimal(12,2), ympric money,
+    ymenam nvarchar(50) collate nocase, ymlnam nvarchar(50) collate nocase, primary key (ymstyl, ymmakt)
+);
+create table mfprlg (plstyl varchar(11) collate nocase, plmakt char(2) collate nocase, plpric money, pluser varchar(40) collate nocase, pldate datetime);
+-- Style groups, their styles and the regions they are linked to.
+create table mfstgp (
+    gpiden varchar(11) collate nocase primary key, gpname nvarchar(50) collate nocase, gpstdt datetime, gpctdt datetime,
+    gpuser char(40) collate nocase
+);
+create table mfstgs (gsgrup varchar(11) collate nocase, gsstyl varchar(11) collate nocase);
+create table mfstyg (sggrup varchar(11) collate nocase, sgregn varchar(5) collate nocase);
+
+-- Online reports: shops, shop groups, sales, targets, stock, POs, upload times, votes (issue 7).
+-- Shop groups (aspx_getshopgroup): codes that stand for a group of brands of a shop.
+create table mfshgp (
+    sgcode varchar(10) collate nocase,
+    sgbrnd char(3) collate nocase
+);
+-- Exchange rates from a shop's market currency to a report market.
+create table mfexrt (
+    exfrom char(2) collate nocase,
+    exto char(2) collate nocase,
+    exrate decimal(12,6)
+);
+-- Styles as the online reports read them: brand, category, description, type, design, gender,
+-- top/bottom, garment, first receive date; the styles of each style group (StyleGroupDB).
+create table olstyl (
+    osstyl char(8) collate nocase primary key,
+    osbrnd char(3) collate nocase,
+    oscate char(2) collate nocase,
+    osdesc nvarchar(100) collate nocase,
+    ostype char(1) collate nocase,
+    osdsgn char(2) collate nocase,
+    osgend char(1) collate nocase,
+    ostpbt char(1) collate nocase,
+    osgarm char(2) collate nocase,
+    osyear int,
+    osseas char(1) collate nocase,
+    osrecv datetime
+);
+-- POS sales lines: sub-shop, time, SKU (style, colour, size), quantity, amounts in the shop's
+-- currency, invoice, loyalty (WWS) card and whether the card is new.
+create table olsale (
+    slsshp char(6) collate nocase,
+    sltxdt datetime,
+    slstyl char(8) collate nocase,
+    slskun varchar(20) collate nocase,
+    slquty int,
+    slsamt money,
+    sleamt money,
+    slcost money,
+    slinvo varchar(20) collate nocase,
+    slcard varchar(20) collate nocase,
+    slnwws char(1) collate nocase
+);
+create index olsale_date on olsale (sltxdt);
+-- Daily sales and GP targets of a sub-shop, stock and in-transit of a style in a sub-shop, open
+-- PO quantities of a style, and the upload times of a shop's sales for a day.
+create table oltarg (
+    tgsshp char(6) collate nocase,
+    tgdate datetime,
+    tgsamt money,
+    tggp money
+);
+create table olinvy (
+    ivsshp char(6) collate nocase,
+    ivstyl char(8) collate nocase,
+    ivonhd int,
+    ivintr int
+);
+create table olpord (
+    poregn char(5) collate nocase,
+    postyl char(8) collate nocase,
+    poquty int,
+    posent int
+);
+create table olupld (
+    ulshop char(5) collate nocase,
+    ultxdt datetime,
+    ultime datetime
+);
+-- Survey votes per shop and style, and last year's compare day of a region (default: 52 weeks back).
+create table olvote (
+    vtshop char(5) collate nocase,
+    vtdate datetime,
+    vtstyl char(8) collate nocase,
+    vtscor int
+);
+create table olcmpd (
+    cdregn char(5) collate nocase,
+    cddate datetime,
+    cdlydt datetime,
+    cddesc nvarchar(40) collate nocase
+);
+
 -- Purchase orders and PO budgets (issue 14: POController, POBudgetController).
 -- PO headers (puoh), with the second-approval state and the region, category and brand of the order.
 create table puoh (
@@ -223,8 +664,6 @@ create table mfdelg (
     dlfrdt datetime,
     dltodt datetime
 );
--- Categories (as issue 10 defines them).
-create table mfcate (cacate char(2) collate nocase primary key, caline char(3) collate nocase, caedes nvarchar(50) collate nocase, caldes nvarchar(50) collate nocase);
 -- Monthly purchase budget per brand, region and category (aspx_POBudget_*).
 create table pobudg (
     bgbran char(3) collate nocase,
@@ -285,45 +724,4 @@ create table podlvd (
     ddsqty int,
     ddrqty int,
     ddindx int
-);
-
--- Colour boards and original colours (issue 9, ColorMaintain).
--- Colour boards (ColorBoardDB): brand, year, season text, remark, active "Y"/"N", owner.
-create table mfcbrd (
-    cbiden int primary key,
-    cbbran char(3) collate nocase,
-    cbyear int,
-    cbseas varchar(50) collate nocase,
-    cbremk nvarchar(50) collate nocase,
-    cbactv char(1) collate nocase,
-    cbuser varchar(40) collate nocase
-);
-
--- The colours of a board (TalmetraBaseColorDB): main original colour, row, column, description,
--- reference code. (The same table as style maintenance's.)
-create table mfstdc (
-    sciden int, sccolr char(2) collate nocase, scstdc varchar(11) collate nocase, sccrow int, scccol int,
-    scdesc nvarchar(100) collate nocase, scrfcd varchar(20) collate nocase
-);
-
--- The original colours of each board colour, in their order.
-create table mfstdd (
-    sdiden int,
-    sdcolr char(2) collate nocase,
-    sdstdc varchar(11) collate nocase,
-    sdlcol int
-);
-create index mfstdd_colr on mfstdd (sdiden, sdcolr);
-
--- Original (Pantone) colours (TalmetraOrginalColorDB): description, brand, active "Y"/"N",
--- season, series, and the user who saved it. (The same table as style maintenance's, and ptuser.)
-create table mfpton (
-    ptpton varchar(11) collate nocase primary key, ptdesc nvarchar(50) collate nocase, ptbran char(3) collate nocase,
-    ptactv char(1) collate nocase, ptsean int, ptseri int, ptuser nvarchar(40) collate nocase
-);
-
--- Images uploaded under an upload-cache id (ColorState).
-create table mfupim (
-    uicach int,
-    uiguid char(36) collate nocase
 );
