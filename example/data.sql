@@ -132,3 +132,8 @@ insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'Def
 insert into crvouc (vcseqn, vcparv, vcpric, vcexpr, vcshop) values
     (2024000001, 100, 80, '2024-12-31 00:00:00.000', 'HK001'), (2024000010, 100, 80, '2024-12-31 00:00:00.000', 'HK001'),
     (2024000011, 50, 40, '2024-12-31 00:00:00.000', ''), (2024000020, 50, 40, '2024-12-31 00:00:00.000', '');
+
+-- The PO task: two purchase orders that ann placed.
+insert into puoh (phmakt, phordn, phsupp, phordd, phrmak, phstyl, phdesc, phquty, phuprc, phsprc, phcurr, phstat, phordu, phtrdd, phremk, phregn, phcate, phbran, phtype, phphas, phfrag, phtoag, ph2sta) values
+    ('CN', 'CN24000001', 'SUP001', '2024-03-01 00:00:00.000', 'CN', 'GT1001001', 'Tee', 120, 18.5, 99, 'RMB', 'A', 'ann', '2024-04-15 00:00:00.000', '', 'CN001', 'TS', 'GIO', 'A', 'PH1', 'CNGIO', 'CNGIO', 0),
+    ('CN', 'CN24000002', 'SUP001', '2024-03-02 00:00:00.000', 'CN', 'GT1002001', 'Polo', 80, 25, 149, 'RMB', 'N', 'ann', '2024-05-01 00:00:00.000', '', 'CN001', 'TS', 'GIO', 'A', 'PH1', 'CNGIO', 'CNGIO', 0);
