@@ -606,7 +606,7 @@ namespace Ixdenex.LinePlanMainTain
                     DataRow sz = lpsize.NewRow();
                     sz[0] = r.Details[i].LinePlanID;
                     sz[1] = r.Details[i].StyleID;
-                    sz[2] = r.Details[i].Sizes[j];
+                    sz[2] = r.Details[i].Sizes[j].Code;
                     lpsize.Rows.Add(sz);
                 }
             }
