@@ -842,3 +842,52 @@ create table podlvd (
     ddrqty int,
     ddindx int
 );
+
+-- Line plans: reports, the PocketPC MD board and maintenance (issue 15).
+-- Line plans, phases, board documents and items, plan colours, styles and sizes (as issue 17 defines them).
+create table mflnpl (
+    lpguid uniqueidentifier primary key, lpmakt char(2) collate nocase, lpsean int, lptype char(1) collate nocase,
+    lpregn char(5) collate nocase, lpedes varchar(100) collate nocase, lpldes nvarchar(100) collate nocase,
+    lpcrdt datetime, lpmddt datetime, lpuser char(40) collate nocase, lpactv char(1) collate nocase
+);
+create table mfphas (phphid char(10) collate nocase primary key, phmakt char(2) collate nocase, phmodu int, phdesc nvarchar(50) collate nocase);
+create table lpdoch (
+    thguid uniqueidentifier primary key, thname nvarchar(50) collate nocase, thdesc nvarchar(200) collate nocase,
+    thpgid uniqueidentifier, thphas char(10) collate nocase, thcoll nvarchar(50) collate nocase, thfrdt datetime, thtodt datetime
+);
+create table lpdocd (
+    tddcid uniqueidentifier, tdrows int, tdcell int, tdstyl int, tdremk nvarchar(200) collate nocase,
+    tdshpt varchar(10) collate nocase, primary key (tddcid, tdrows, tdcell)
+);
+create table lpcolr (
+    tcpgid uniqueidentifier, tcstyl int, tccolr char(2) collate nocase, tcphid char(10) collate nocase, tcfrdt datetime,
+    tcweek int, tcoqty int, tcindx int, tcdocd uniqueidentifier
+);
+create table lpstyl (tspgid uniqueidentifier, tsstyl int, tspric money, primary key (tspgid, tsstyl));
+create table lpsize (tzpgid uniqueidentifier, tzstyl int, tzsize char(2) collate nocase);
+-- Stored images (as issue 17 defines them).
+create table mfimag (
+    imguid uniqueidentifier primary key, imtype int, imname varchar(50) collate nocase, impath varchar(50) collate nocase,
+    imextd varchar(5) collate nocase, imdata image
+);
+-- Style attribute documents, fabrics of style colours, market groups and second FOBs (as issue 12 defines them).
+create table pdstyl (
+    psiden int primary key, psstyl char(8) collate nocase, pststy varchar(20) collate nocase, psbrnd char(3) collate nocase,
+    psattr xml, psactv char(1) collate nocase, pssean int, pscate char(2) collate nocase, psdesn char(2) collate nocase
+);
+create table pdstfb (sfiden int, sfcolr char(2) collate nocase, sffabr char(10) collate nocase);
+create table mfmkfb (
+    mfiden int primary key, mfmakt char(2) collate nocase, mfdesc nvarchar(50) collate nocase, mfcurr char(3) collate nocase,
+    mftype varchar(10) collate nocase, mftaxr decimal(9,4), mfdeft char(1) collate nocase
+);
+create table pdqfob (
+    pqagnt char(5) collate nocase, pqstyl int, pqsupp char(8) collate nocase, pqcolr char(2) collate nocase, pqmkid int,
+    pqefdt datetime, pqsfob char(1) collate nocase, pqsecf float
+);
+-- Languages (aspx_GetSyLang): id, code, name.
+create table sylang (lglang int primary key, lgcode char(5) collate nocase, lgdesc nvarchar(50) collate nocase);
+-- Ordered-quantity limit of a region's line plans per season, type and phase (aspx_LinePlan_ChkStyleLimit).
+create table lpqlmt (
+    qlregn char(5) collate nocase, qlsean int, qltype char(1) collate nocase, qlphid char(10) collate nocase, qllimt int,
+    primary key (qlregn, qlsean, qltype, qlphid)
+);
