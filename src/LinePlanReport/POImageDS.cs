@@ -26,7 +26,7 @@ namespace Ixdenex.LinePlanReport {
                 this.TableName = "POIMG";
                 this.Columns.Add("Style", typeof(string));
                 this.Columns.Add("ImageID", typeof(string));
-                this.Columns.Add("Image", typeof(byte[]));
+                this.Columns.Add("Image", typeof(string));
             }
 
             public global::System.Data.DataColumn StyleColumn { get { return this.Columns["Style"]; } }
@@ -73,8 +73,8 @@ namespace Ixdenex.LinePlanReport {
                 set { this[this.tablePOIMG.ImageIDColumn] = value; }
             }
 
-            public byte[] Image {
-                get { return ((byte[])(this[this.tablePOIMG.ImageColumn])); }
+            public string Image {
+                get { return ((string)(this[this.tablePOIMG.ImageColumn])); }
                 set { this[this.tablePOIMG.ImageColumn] = value; }
             }
         }

@@ -822,6 +822,9 @@ create table postat (
     psfqty int,
     pssqty int,
     psrqty int,
+    psdips nvarchar(50) collate nocase, psembd nvarchar(50) collate nocase, psdyed nvarchar(50) collate nocase,
+    psyarn nvarchar(50) collate nocase, pstrim nvarchar(50) collate nocase, psfitt nvarchar(50) collate nocase,
+    pscmd nvarchar(50) collate nocase, pscmfd datetime, psbcdt datetime, pssdcm char(1) collate nocase,
     primary key (psmakt, psordn)
 );
 create table podlvh (
@@ -842,3 +845,13 @@ create table podlvd (
     ddrqty int,
     ddindx int
 );
+-- PO lines (aspx_getpopuod, aspx_savepo), assorted packs and their SKUs, deliveries per SKU, the
+-- agent chain of a PO, and the EAN code of a SKU (the PO document).
+create table puod (
+    pdmakt char(2) collate nocase, pdordn char(10) collate nocase, pdstyl char(11) collate nocase, pdcolr char(2) collate nocase,
+    pdsize char(2) collate nocase, pdoqty int, pdrqty int, pdcomp char(2) collate nocase, pdcost decimal(12,2)
+);
+create table poapkh (pamakt char(2) collate nocase, paordn char(10) collate nocase, patype char(3) collate nocase, paquty int);
+create table poapkd (pamakt char(2) collate nocase, paordn char(10) collate nocase, patype char(3) collate nocase, paskun char(15) collate nocase, paquty int);
+create table podely (pemakt char(2) collate nocase, peordn char(10) collate nocase, pedate datetime, peskun char(15) collate nocase, pequty int);
+create table mfsean (easkun char(15) collate nocase primary key, eaeanc varchar(13) collate nocase);

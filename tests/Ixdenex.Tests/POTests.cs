@@ -197,5 +197,74 @@ namespace Ixdenex.Tests
             Assert.Equal("Y", ds.Budget[2].IsLock);
             Assert.Equal(6000m, c.GetSalesTarget("P6", "PR6", new DateTime(2031, 8, 1), true).Tables[0].Rows[0]["rtbugt"]);
         }
+
+        [Fact]
+        public void PODocumentAndImagesLeaveCostsOutOnRequest()
+        {
+            PO("PJ", "PJ10000001", "PSUP8", "PST700001", 12, 15m, "A", "p.doc", "2031-09-01", "PR7", "P7", "P7");
+            Exec("insert into mfsupp (spsupp, spcoun, spenam, spcnam, sptele, spmail, spcanx) values ('PSUP8','CN','P Knit Co','','','','N')");
+            Exec("insert into puod (pdmakt, pdordn, pdstyl, pdcolr, pdsize, pdoqty, pdrqty, pdcomp, pdcost) values ('PJ','PJ10000001','PST700001','01','M',12,0,'',15)");
+            Exec("insert into mfskun (skskun, skstyl, skcolr, sksize) values ('PST70000101M','PST700001','01','M')");
+            Exec("insert into mfsean (easkun, eaeanc) values ('PST70000101M','4890000000017')");
+            Exec("insert into poapkh (pamakt, paordn, patype, paquty) values ('PJ','PJ10000001','A01',2)");
+            Exec("insert into poapkd (pamakt, paordn, patype, paskun, paquty) values ('PJ','PJ10000001','A01','PST70000101M',6)");
+            Exec("insert into mfstim (sistyl, siiden, siindx, siimag, sidesc) values ('PST700001','PST700001_1',1,'pst700001.jpg','front')");
+            POController c = new POController("p.doc");
+
+            DSPOReportData withCost = c.GetPOContent("PJ", "PJ10000001", true, "");
+            DSPOReportData noCost = c.GetPOContent("PJ", "PJ10000001", false, "");
+            POImageDS img = GetPOReportData.GetPOImage("PJ", "PJ10000001");
+
+            Assert.Equal("P Knit Co", withCost.POHeader[0].SupplierName);
+            Assert.Equal(15m, withCost.PODetail[0].Cost);
+            Assert.True(noCost.POHeader[0].IsNull("Cost") && noCost.PODetail[0].IsNull("Cost"));
+            Assert.Equal("M", withCost.AssortedPack[0].Size.Trim());
+            Assert.Equal("4890000000017", withCost.POEAN[0].EAN);
+            Assert.Equal("pst700001.jpg", img.POIMG[0].Image);
+        }
+
+        [Fact]
+        public void AgentListAndReceiveNotes()
+        {
+            PO("PK", "PK10000001", "PSUP9", "PST800001", 8, 10m, "A", "p.agent", "2031-10-01", "PR8", "P8", "P8");
+            PO("PK", "PK10000002", "PSUP9", "PST800001", 8, 10m, "A", "p.agent", "2031-10-02", "PR8", "P8", "P8");
+            Exec("update puoh set phtoag = 'PAG2' where phordn = 'PK10000002'");
+            Exec("insert into podlvh (dhmakt, dhordn, dhguid, dhdate, dhremk, dhstat) values ('PK','PK10000001','00000000-0000-0000-0000-00000000f101','2031-10-20 00:00:00.000','note 1','Y')");
+            Exec("insert into podlvd (ddguid, dddate, ddmakt, ddordn, ddskun, ddsqty, ddrqty, ddindx) values ('00000000-0000-0000-0000-00000000f101','2031-10-20 00:00:00.000','PK','PK10000001','PST80000101M',8,6,1)");
+            POController c = new POController("p.agent");
+
+            DataTable agent = c.GetAgentPOList(new DateTime(2031, 10, 1), new DateTime(2031, 10, 31), "PK10000001-PK10000002", "", "PAG2", "").Tables[0];
+            DataTable notes = c.GetPOReceiveNote("PK", "PK10000001").Tables[0];
+            DataTable lines = c.GetPORecevieDetail("PK", "PK10000001", "00000000-0000-0000-0000-00000000f101").Tables[0];
+
+            Assert.Equal("PK10000002", agent.Rows[0]["phordn"].ToString().Trim());
+            Assert.Equal(1, agent.Rows.Count);
+            Assert.Equal(6, notes.Rows[0]["rqty"]);
+            Assert.Equal(6, lines.Rows[0]["ddrqty"]);
+        }
+
+        [Fact]
+        public void SupplierAndBuyerSaveTheStateAndTheDeliveries()
+        {
+            PO("PL", "PL10000001", "PSUP9", "PST900001", 40, 10m, "A", "p.state", "2031-11-01", "PR9", "P9", "P9");
+            Exec("insert into postat (psmakt, psordn) values ('PL','PL10000001')");
+            POController c = new POController("p.state");
+
+            POStateRef s = c.GetPOState("PL", "PL10000001");
+            s.FactoryPO = "F-1"; s.DipsAppStatus = "ok"; s.FinishQty = 30; s.SendQty = 20; s.POStatus = "P";
+            s.ConfirmDate = new DateTime(2031, 10, 20); s.SupplierDelyDate = new DateTime(2031, 11, 5);
+            c.UpdatePOState(s);
+            s.BuyerConfirmDate = new DateTime(2031, 10, 21); s.BuyerRemark = "fine"; s.IsBuyerRead = true; s.SendReason = "Y";
+            c.UpdatePOStatebyBuyer(s);
+            c.UpdateSupplierReadState("PL", "PL10000001");
+            DataTable dt = Ixdenex.Common.SystemFunction.MakeCacheTable(6);
+            dt.Rows.Add("00000000-0000-0000-0000-00000000f201", "2031-11-05 00:00:00.000", "PL", "PL10000001", "PST90000101M", "25");
+            c.UpdatePODeliveryDate(Ixdenex.Common.SystemFunction.SaveCacheTable(dt), "p.state");
+
+            POStateRef back = c.GetPOState("PL", "PL10000001");
+            Assert.Equal(new object[] { "F-1", "ok", 30, 20, "P", new DateTime(2031, 11, 5), "fine", true, true },
+                new object[] { back.FactoryPO.Trim(), back.DipsAppStatus, back.FinishQty, back.SendQty, back.POStatus.Trim(), back.SupplierDelyDate, back.BuyerRemark, back.IsBuyerRead, back.IsSupplierRead });
+            Assert.Equal("25", Scalar("select ddsqty from podlvd where ddordn = 'PL10000001'"));
+        }
     }
 }
