@@ -771,6 +771,9 @@ create table puoh (
     ph2usr nvarchar(500) collate nocase,
     ph2dat datetime,
     ph2rmk nvarchar(1000) collate nocase,
+    phwhrs char(2) collate nocase, phexrt decimal(12,4), phcost varchar(10) collate nocase, phcomd datetime, phvatx decimal(12,4),
+    phcanx char(1) collate nocase, phaudu char(40) collate nocase, phaudd datetime, phrson nvarchar(100) collate nocase, phlang int,
+    phnosz char(1) collate nocase, phquot nvarchar(50) collate nocase, phwquo char(10) collate nocase, phrean nvarchar(200) collate nocase,
     primary key (phmakt, phordn)
 );
 -- Approval delegation (asp_pom12_*).
@@ -855,3 +858,40 @@ create table poapkh (pamakt char(2) collate nocase, paordn char(10) collate noca
 create table poapkd (pamakt char(2) collate nocase, paordn char(10) collate nocase, patype char(3) collate nocase, paskun char(15) collate nocase, paquty int);
 create table podely (pemakt char(2) collate nocase, peordn char(10) collate nocase, pedate datetime, peskun char(15) collate nocase, pequty int);
 create table mfsean (easkun char(15) collate nocase primary key, eaeanc varchar(13) collate nocase);
+-- The PO form's terms (PoRef px*), the agent chain of a PO (from agent, to agent, cost, state)
+-- and its lines, the fabric POs a PO uses, and the style-attributes documents (xml) with their style.
+create table puox (
+    pxmakt char(2) collate nocase, pxordn char(10) collate nocase, pxbpod nvarchar(20) collate nocase, pxhtds nvarchar(50) collate nocase,
+    pxfact nvarchar(20) collate nocase, pxcmpt nvarchar(512) collate nocase, pxpytr nvarchar(40) collate nocase, pxcoun char(2) collate nocase,
+    pxyarn nvarchar(30) collate nocase, pxpymt nvarchar(40) collate nocase, pxspmd nvarchar(40) collate nocase, pxcntr nvarchar(30) collate nocase,
+    pxmnlb nvarchar(30) collate nocase, pxsppt nvarchar(40) collate nocase, pxspfi nvarchar(50) collate nocase, pxotlb nvarchar(30) collate nocase,
+    pxlcds char(1) collate nocase, pxsppf nvarchar(50) collate nocase, pxcrlb nvarchar(30) collate nocase, pxptsp char(1) collate nocase,
+    pxfit nvarchar(30) collate nocase, pxadtg nvarchar(30) collate nocase, pxpkut nvarchar(40) collate nocase, pxszrt nvarchar(50) collate nocase,
+    pxstck nvarchar(30) collate nocase, pxpkmt nvarchar(40) collate nocase, pxmail nvarchar(1024) collate nocase, pxsadd datetime,
+    pxremk nvarchar(1024) collate nocase, primary key (pxmakt, pxordn)
+);
+create table poagph (
+    ahmakt char(2) collate nocase, ahordn char(10) collate nocase, ahfrag char(5) collate nocase, ahtoag char(5) collate nocase,
+    ahstyl char(11) collate nocase, ahcost decimal(12,2), ahcurr char(3) collate nocase, ahindx int, ahstat char(1) collate nocase
+);
+create table poagpd (
+    admakt char(2) collate nocase, adordn char(10) collate nocase, adfrag char(5) collate nocase, adtoag char(5) collate nocase,
+    adstyl char(11) collate nocase, adcolr char(2) collate nocase, adsize char(2) collate nocase, adcost decimal(12,2)
+);
+create table pofarf (
+    fpmakt char(2) collate nocase, fpordn char(10) collate nocase, fpfmkt char(2) collate nocase, fpfpid char(10) collate nocase,
+    fpoqty real, fpyypc decimal(12,4), fppton varchar(20) collate nocase, fpcolr char(2) collate nocase, fpfabr char(1) collate nocase
+);
+create table mfsatd (
+    saiden int primary key, sacode varchar(11) collate nocase, satemp varchar(20) collate nocase, saxml xml, saactv char(1) collate nocase
+);
+-- The price changes of a PO (aspx_savepoprice): old and new price and currency, reason, changed line costs.
+create table pocslg (
+    clmakt char(2) collate nocase, clordn char(10) collate nocase, clstyl char(11) collate nocase, cldate datetime, cloprc money,
+    clocur char(3) collate nocase, cluprc money, clcurr char(3) collate nocase, clrson nvarchar(100) collate nocase, clcost nvarchar(4000) collate nocase
+);
+-- FOB quotes of a style-attributes document by supplier and agent (aspx_GetStyleFobbyAgent).
+create table mfqfob (
+    qfstid int, qfsupp char(8) collate nocase, qfagnt char(5) collate nocase, qfcolr char(2) collate nocase, qffmkt int, qffob money,
+    qfconf char(1) collate nocase, qfisfb char(1) collate nocase
+);

@@ -1,0 +1,2 @@
+-- params: @code char(20)
+select saiden, sacode, satemp, satemp, saxml, saactv from mfsatd where sacode = @code and saxml is not null;

@@ -1,0 +1,2 @@
+-- params: @pcmakt char(2), @pcOrdn char(10), @pcFrAgent char(5), @pcToAgent char(5), @pcuser char(40)
+update poagph set ahstat = 'P' where ahmakt = @pcmakt and ahordn = @pcOrdn and ahfrag = @pcFrAgent and ahtoag = @pcToAgent;

@@ -1,0 +1,2 @@
+-- params: @id int
+select saiden, sacode, satemp, saxml, saactv from mfsatd where saiden = @id;
