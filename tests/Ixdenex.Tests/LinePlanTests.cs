@@ -41,7 +41,7 @@ namespace Ixdenex.Tests
         /// <summary>A style of a plan (attribute document, plan price) with its sizes.</summary>
         private static void Style(string plan, int id, decimal price, params string[] sizes)
         {
-            Exec("insert or ignore into pdstyl (psiden, psstyl, pststy, psbrnd, psactv, pssean) values (" + id + ",'L" + id + "','T" + id + "','LBR','Y',15001)");
+            Exec("insert into pdstyl (psiden, psstyl, pststy, psbrnd, psactv, pssean) select " + id + ",'L" + id + "','T" + id + "','LBR','Y',15001 where not exists (select 1 from pdstyl where psiden = " + id + ")");
             Exec("insert into lpstyl (tspgid, tsstyl, tspric) values ('" + plan + "'," + id + "," + price.ToString(CultureInfo.InvariantCulture) + ")");
             foreach (string s in sizes)
                 Exec("insert into lpsize (tzpgid, tzstyl, tzsize) values ('" + plan + "'," + id + ",'" + s + "')");
@@ -62,7 +62,7 @@ namespace Ixdenex.Tests
         private static void Phases(string suffix, int season, string makt)
         {
             Exec("insert into mfmodu (mdcoll, mdmodu, mddesc, mdremk) values (" + season + ",1501,'Module A" + suffix + "',''), (" + season + ",1502,'Module B" + suffix + "','')");
-            Exec("insert or ignore into mfphas (phphid, phmakt, phmodu, phdesc) values ('LPH01" + suffix + "','" + makt + "',1501,'Phase one'), ('LPH02" + suffix + "','" + makt + "',1502,'Phase two')");
+            Exec("insert into mfphas (phphid, phmakt, phmodu, phdesc) values ('LPH01" + suffix + "','" + makt + "',1501,'Phase one'), ('LPH02" + suffix + "','" + makt + "',1502,'Phase two')");
         }
 
         private const string P1 = "15150000-0000-0000-0000-000000000001", P2 = "15150000-0000-0000-0000-000000000002";
@@ -179,9 +179,12 @@ namespace Ixdenex.Tests
             PocketPCMDBoardController b = new PocketPCMDBoardController();
 
             DataSet doc = new DataSet();
-            doc.Tables.Add(SystemFunction.MakeCacheTable(8));
-            doc.Tables.Add(SystemFunction.MakeCacheTable(7));
-            doc.Tables.Add(SystemFunction.MakeCacheTable(9));
+            foreach (int n in new[] { 8, 7, 9 })
+            {
+                DataTable t = SystemFunction.MakeCacheTable(n);
+                t.TableName = "t" + n;
+                doc.Tables.Add(t);
+            }
             doc.Tables[0].Rows.Add(D, "Board", "", P, "LPH01Y", "L", "2031-01-01", "2031-02-01");
             doc.Tables[1].Rows.Add(D, "1", "1", "1500004", "front", "", "U");
             doc.Tables[2].Rows.Add(P, "1500004", "LA", "LPH01Y", "2031-01-01", "4", "20", "1", D);
@@ -216,6 +219,7 @@ namespace Ixdenex.Tests
             Exec("insert into syrole (rorole, rodesc) values ('l.ann','LP')");
             Exec("insert into syrusr (rurole, ruuser, rudeft) values ('l.ann','l.ann','Y')");
             Exec("insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE','l.ann','Market','LX')");
+            Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('LX','Market LX','HKD','Co','Co')");
             TalmetraUser ann = EntityBase<UserRef, UserDB, UserHome>.Home.GetUser("l.ann");
             const string Src = "15150000-0000-0000-0000-000000000005";
             Exec("insert into mfbyrg (bgregn, bgpare, bglevl) values ('LR5','',1), ('LR6','LR5',2)");
@@ -225,7 +229,7 @@ namespace Ixdenex.Tests
             Guid copy = s.SaveNewLinePlan("LR7", "1", ann, 15004, new Guid(Src));
             Assert.Equal("LX|1|5", Rows("select p.lpmakt || '|' || (select count(*) from lpsize where tzpgid = p.lpguid) || '|' || c.tcoqty from mflnpl p join lpcolr c on c.tcpgid = p.lpguid where p.lpguid = '" + copy + "'").Rows[0][0]);
             s.DeleteLinePlan(copy);
-            Assert.Equal(0L, Rows("select count(*) from lpcolr where tcpgid = '" + copy + "'").Rows[0][0]);
+            Assert.Equal(0, Convert.ToInt32(Rows("select count(*) from lpcolr where tcpgid = '" + copy + "'").Rows[0][0]));
             s.FollowParent("LR6", "1", 15004);
             Assert.Equal(5, Rows("select c.tcoqty from mflnpl p join lpcolr c on c.tcpgid = p.lpguid where p.lpregn = 'LR6'").Rows[0][0]);
         }
