@@ -137,3 +137,17 @@ insert into crvouc (vcseqn, vcparv, vcpric, vcexpr, vcshop) values
 insert into puoh (phmakt, phordn, phsupp, phordd, phrmak, phstyl, phdesc, phquty, phuprc, phsprc, phcurr, phstat, phordu, phtrdd, phremk, phregn, phcate, phbran, phtype, phphas, phfrag, phtoag, ph2sta) values
     ('CN', 'CN24000001', 'SUP001', '2024-03-01 00:00:00.000', 'CN', 'GT1001001', 'Tee', 120, 18.5, 99, 'RMB', 'A', 'ann', '2024-04-15 00:00:00.000', '', 'CN001', 'TS', 'GIO', 'A', 'PH1', 'CNGIO', 'CNGIO', 0),
     ('CN', 'CN24000002', 'SUP001', '2024-03-02 00:00:00.000', 'CN', 'GT1002001', 'Polo', 80, 25, 149, 'RMB', 'N', 'ann', '2024-05-01 00:00:00.000', '', 'CN001', 'TS', 'GIO', 'A', 'PH1', 'CNGIO', 'CNGIO', 0);
+
+-- The LinePlan task: region LPR1's plan of season 2401, type 1, with two styles, their colours, sizes and a FOB quote.
+insert into mfbyrg (bgregn, bgpare, bglevl) values ('LPR1', '', 1);
+insert into mflnpl (lpguid, lpmakt, lpsean, lptype, lpregn, lpedes, lpldes, lpcrdt, lpmddt, lpuser, lpactv) values
+    ('24010000-0000-0000-0000-000000000001', 'CN', 2401, '1', 'LPR1', 'Spring plan', '', '2024-01-02 00:00:00.000', '2024-01-02 00:00:00.000', 'ann', 'Y');
+insert into pdstyl (psiden, psstyl, pststy, psbrnd, psactv, pssean) values (240101, 'GT100100', 'T240101', 'GIO', 'Y', 2401), (240102, 'GT100200', 'T240102', 'GIO', 'Y', 2401);
+insert into lpstyl (tspgid, tsstyl, tspric) values ('24010000-0000-0000-0000-000000000001', 240101, 99), ('24010000-0000-0000-0000-000000000001', 240102, 149);
+insert into lpcolr (tcpgid, tcstyl, tccolr, tcphid, tcfrdt, tcweek, tcoqty, tcindx) values
+    ('24010000-0000-0000-0000-000000000001', 240101, '01', 'SP1', '2024-03-01 00:00:00.000', 6, 120, 1),
+    ('24010000-0000-0000-0000-000000000001', 240101, '02', 'SP1', '2024-03-01 00:00:00.000', 6, 80, 2),
+    ('24010000-0000-0000-0000-000000000001', 240102, '01', 'SP1', '2024-03-15 00:00:00.000', 4, 60, 1);
+insert into lpsize (tzpgid, tzstyl, tzsize) values ('24010000-0000-0000-0000-000000000001', 240101, 'XS'), ('24010000-0000-0000-0000-000000000001', 240101, 'XL');
+insert into mfdesc (dsclas, dsokey, dslang, dsldes, dssdes) values ('PDSTYL', '240101', 3, 'Cotton tee', ''), ('PDSTYL', '240102', 3, 'Polo', '');
+insert into pdqfob (pqagnt, pqstyl, pqsupp, pqcolr, pqmkid, pqefdt, pqsfob, pqsecf) values ('CNGIO', 240101, 'SUP001', '01', 2401, '2024-01-01 00:00:00.000', 'Y', 35);
