@@ -229,18 +229,18 @@ namespace Ixdenex.Tests
             PO("PK", "PK10000001", "PSUP9", "PST800001", 8, 10m, "A", "p.agent", "2031-10-01", "PR8", "P8", "P8");
             PO("PK", "PK10000002", "PSUP9", "PST800001", 8, 10m, "A", "p.agent", "2031-10-02", "PR8", "P8", "P8");
             Exec("update puoh set phtoag = 'PAG2' where phordn = 'PK10000002'");
-            Exec("insert into podlvh (dhmakt, dhordn, dhguid, dhdate, dhremk, dhstat) values ('PK','PK10000001','00000000-0000-0000-0000-00000000f101','2031-10-20 00:00:00.000','note 1','Y')");
-            Exec("insert into podlvd (ddguid, dddate, ddmakt, ddordn, ddskun, ddsqty, ddrqty, ddindx) values ('00000000-0000-0000-0000-00000000f101','2031-10-20 00:00:00.000','PK','PK10000001','PST80000101M',8,6,1)");
+            Exec("insert into poplnh (dhmakt, dhordn, dhdlyn, dhdlyd, dhrcvd, dhrstr) values ('PK','PK10000001','PN1','2031-10-20 00:00:00.000','2031-10-21 00:00:00.000','PK001')");
+            Exec("insert into poplnd (ddmakt, ddordn, dddlyn, ddskun, ddquty) values ('PK','PK10000001','PN1','PST80000101M',6)");
             POController c = new POController("p.agent");
 
             DataTable agent = c.GetAgentPOList(new DateTime(2031, 10, 1), new DateTime(2031, 10, 31), "PK10000001-PK10000002", "", "PAG2", "").Tables[0];
             DataTable notes = c.GetPOReceiveNote("PK", "PK10000001").Tables[0];
-            DataTable lines = c.GetPORecevieDetail("PK", "PK10000001", "00000000-0000-0000-0000-00000000f101").Tables[0];
+            DataTable lines = c.GetPORecevieDetail("PK", "PK10000001", "PN1").Tables[0];
 
             Assert.Equal("PK10000002", agent.Rows[0]["phordn"].ToString().Trim());
             Assert.Equal(1, agent.Rows.Count);
-            Assert.Equal(6, notes.Rows[0]["rqty"]);
-            Assert.Equal(6, lines.Rows[0]["ddrqty"]);
+            Assert.Equal(6, notes.Rows[0]["quty"]);
+            Assert.Equal(6, lines.Rows[0]["ddquty"]);
         }
 
         [Fact]
