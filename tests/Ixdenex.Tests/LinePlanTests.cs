@@ -227,7 +227,7 @@ namespace Ixdenex.Tests
             Style(Src, 1500005, 9m, "L1");
             Color(Src, 1500005, "LA", "LPH01Z", "2031-01-01", 2, 5, 1);
             Guid copy = s.SaveNewLinePlan("LR7", "1", ann, 15004, new Guid(Src));
-            Assert.Equal("LX|1|5", Rows("select p.lpmakt || '|' || (select count(*) from lpsize where tzpgid = p.lpguid) || '|' || c.tcoqty from mflnpl p join lpcolr c on c.tcpgid = p.lpguid where p.lpguid = '" + copy + "'").Rows[0][0]);
+            Assert.Equal(ann.GetDefaultMarket().Id + "|1|5", Rows("select p.lpmakt || '|' || (select count(*) from lpsize where tzpgid = p.lpguid) || '|' || c.tcoqty from mflnpl p join lpcolr c on c.tcpgid = p.lpguid where p.lpguid = '" + copy + "'").Rows[0][0]);
             s.DeleteLinePlan(copy);
             Assert.Equal(0, Convert.ToInt32(Rows("select count(*) from lpcolr where tcpgid = '" + copy + "'").Rows[0][0]));
             s.FollowParent("LR6", "1", 15004);
