@@ -851,6 +851,9 @@ create table puoh (
     ph2usr nvarchar(500) collate nocase,
     ph2dat datetime,
     ph2rmk nvarchar(1000) collate nocase,
+    phwhrs char(2) collate nocase, phexrt decimal(12,4), phcost varchar(10) collate nocase, phcomd datetime, phvatx decimal(12,4),
+    phcanx char(1) collate nocase, phaudu char(40) collate nocase, phaudd datetime, phrson nvarchar(100) collate nocase, phlang int,
+    phnosz char(1) collate nocase, phquot nvarchar(50) collate nocase, phwquo char(10) collate nocase, phrean nvarchar(200) collate nocase,
     primary key (phmakt, phordn)
 );
 create table poplnh (
@@ -1016,5 +1019,123 @@ create table pkloca (plloca varchar(8) collate nocase primary key);
 create table pkinst (
     pipcnm char(5) collate nocase, piindx int, pistyl char(8) collate nocase, picolr char(2) collate nocase,
     piloca varchar(8) collate nocase, piquty int
+);
+
+-- Line plans (issue 15) and purchase orders (issue 14, in progress).
+-- Purchase orders and PO budgets (issue 14: POController, POBudgetController); PO headers (puoh)
+-- and budgets (pobudg) are above, with the entity tables.
+-- Approval delegation (asp_pom12_*).
+create table mfdelg (
+    dliden char(5) collate nocase primary key,
+    dluser char(40) collate nocase,
+    dldelg char(40) collate nocase,
+    dlfrdt datetime,
+    dltodt datetime
+);
+-- Monthly sales target per brand and region.
+create table posltg (
+    rtbran char(3) collate nocase,
+    rtregn char(5) collate nocase,
+    rtdate datetime,
+    rtbugt money,
+    rtgptg decimal(9,2),
+    rtcost money,
+    rtcurr char(3) collate nocase,
+    rtlock char(1) collate nocase,
+    rtuser char(40) collate nocase,
+    primary key (rtbran, rtregn, rtdate)
+);
+-- Supplier's PO state (aspx_GetPOState) and delivery confirmations (aspx_GetDeliveryDetail).
+create table postat (
+    psmakt char(2) collate nocase,
+    psordn char(10) collate nocase,
+    psdldt datetime,
+    pssend datetime,
+    psread char(1) collate nocase,
+    psrpdt datetime,
+    psbred char(1) collate nocase,
+    psfcpo varchar(20) collate nocase,
+    psremk nvarchar(500) collate nocase,
+    psbycm nvarchar(500) collate nocase,
+    psstat char(1) collate nocase,
+    psfqty int,
+    pssqty int,
+    psrqty int,
+    psdips nvarchar(50) collate nocase, psembd nvarchar(50) collate nocase, psdyed nvarchar(50) collate nocase,
+    psyarn nvarchar(50) collate nocase, pstrim nvarchar(50) collate nocase, psfitt nvarchar(50) collate nocase,
+    pscmd nvarchar(50) collate nocase, pscmfd datetime, psbcdt datetime, pssdcm char(1) collate nocase,
+    primary key (psmakt, psordn)
+);
+create table podlvh (
+    dhmakt char(2) collate nocase,
+    dhordn char(10) collate nocase,
+    dhguid uniqueidentifier,
+    dhdate datetime,
+    dhremk nvarchar(200) collate nocase,
+    dhstat char(1) collate nocase
+);
+create table podlvd (
+    ddguid uniqueidentifier,
+    dddate datetime,
+    ddmakt char(2) collate nocase,
+    ddordn char(10) collate nocase,
+    ddskun char(20) collate nocase,
+    ddsqty int,
+    ddrqty int,
+    ddindx int
+);
+-- PO lines (aspx_getpopuod, aspx_savepo), assorted packs and their SKUs, deliveries per SKU, the
+-- agent chain of a PO, and the EAN code of a SKU (the PO document).
+create table puod (
+    pdmakt char(2) collate nocase, pdordn char(10) collate nocase, pdstyl char(11) collate nocase, pdcolr char(2) collate nocase,
+    pdsize char(2) collate nocase, pdoqty int, pdrqty int, pdcomp char(2) collate nocase, pdcost decimal(12,2)
+);
+create table poapkh (pamakt char(2) collate nocase, paordn char(10) collate nocase, patype char(3) collate nocase, paquty int);
+create table poapkd (pamakt char(2) collate nocase, paordn char(10) collate nocase, patype char(3) collate nocase, paskun char(15) collate nocase, paquty int);
+create table podely (pemakt char(2) collate nocase, peordn char(10) collate nocase, pedate datetime, peskun char(15) collate nocase, pequty int);
+create table mfsean (easkun char(15) collate nocase primary key, eaeanc varchar(13) collate nocase);
+-- The PO form's terms (PoRef px*), the agent chain of a PO (from agent, to agent, cost, state)
+-- and its lines, the fabric POs a PO uses, and the style-attributes documents (xml) with their style.
+create table puox (
+    pxmakt char(2) collate nocase, pxordn char(10) collate nocase, pxbpod nvarchar(20) collate nocase, pxhtds nvarchar(50) collate nocase,
+    pxfact nvarchar(20) collate nocase, pxcmpt nvarchar(512) collate nocase, pxpytr nvarchar(40) collate nocase, pxcoun char(2) collate nocase,
+    pxyarn nvarchar(30) collate nocase, pxpymt nvarchar(40) collate nocase, pxspmd nvarchar(40) collate nocase, pxcntr nvarchar(30) collate nocase,
+    pxmnlb nvarchar(30) collate nocase, pxsppt nvarchar(40) collate nocase, pxspfi nvarchar(50) collate nocase, pxotlb nvarchar(30) collate nocase,
+    pxlcds char(1) collate nocase, pxsppf nvarchar(50) collate nocase, pxcrlb nvarchar(30) collate nocase, pxptsp char(1) collate nocase,
+    pxfit nvarchar(30) collate nocase, pxadtg nvarchar(30) collate nocase, pxpkut nvarchar(40) collate nocase, pxszrt nvarchar(50) collate nocase,
+    pxstck nvarchar(30) collate nocase, pxpkmt nvarchar(40) collate nocase, pxmail nvarchar(1024) collate nocase, pxsadd datetime,
+    pxremk nvarchar(1024) collate nocase, primary key (pxmakt, pxordn)
+);
+create table poagph (
+    ahmakt char(2) collate nocase, ahordn char(10) collate nocase, ahfrag char(5) collate nocase, ahtoag char(5) collate nocase,
+    ahstyl char(11) collate nocase, ahcost decimal(12,2), ahcurr char(3) collate nocase, ahindx int, ahstat char(1) collate nocase
+);
+create table poagpd (
+    admakt char(2) collate nocase, adordn char(10) collate nocase, adfrag char(5) collate nocase, adtoag char(5) collate nocase,
+    adstyl char(11) collate nocase, adcolr char(2) collate nocase, adsize char(2) collate nocase, adcost decimal(12,2)
+);
+create table pofarf (
+    fpmakt char(2) collate nocase, fpordn char(10) collate nocase, fpfmkt char(2) collate nocase, fpfpid char(10) collate nocase,
+    fpoqty real, fpyypc decimal(12,4), fppton varchar(20) collate nocase, fpcolr char(2) collate nocase, fpfabr char(1) collate nocase
+);
+create table mfsatd (
+    saiden int primary key, sacode varchar(11) collate nocase, satemp varchar(20) collate nocase, saxml xml, saactv char(1) collate nocase
+);
+-- The price changes of a PO (aspx_savepoprice): old and new price and currency, reason, changed line costs.
+create table pocslg (
+    clmakt char(2) collate nocase, clordn char(10) collate nocase, clstyl char(11) collate nocase, cldate datetime, cloprc money,
+    clocur char(3) collate nocase, cluprc money, clcurr char(3) collate nocase, clrson nvarchar(100) collate nocase, clcost nvarchar(4000) collate nocase
+);
+-- FOB quotes of a style-attributes document by supplier and agent (aspx_GetStyleFobbyAgent).
+create table mfqfob (
+    qfstid int, qfsupp char(8) collate nocase, qfagnt char(5) collate nocase, qfcolr char(2) collate nocase, qffmkt int, qffob money,
+    qfconf char(1) collate nocase, qfisfb char(1) collate nocase
+);
+-- Languages (aspx_GetSyLang): id, code, name.
+create table sylang (lglang int primary key, lgcode char(5) collate nocase, lgdesc nvarchar(50) collate nocase);
+-- Ordered-quantity limit of a region's line plans per season, type and phase (aspx_LinePlan_ChkStyleLimit).
+create table lpqlmt (
+    qlregn char(5) collate nocase, qlsean int, qltype char(1) collate nocase, qlphid char(10) collate nocase, qllimt int,
+    primary key (qlregn, qlsean, qltype, qlphid)
 );
 
