@@ -266,5 +266,59 @@ namespace Ixdenex.Tests
                 new object[] { back.FactoryPO.Trim(), back.DipsAppStatus, back.FinishQty, back.SendQty, back.POStatus.Trim(), back.SupplierDelyDate, back.BuyerRemark, back.IsBuyerRead, back.IsSupplierRead });
             Assert.Equal("25", Scalar("select ddsqty from podlvd where ddordn = 'PL10000001'"));
         }
+
+        /// <summary>A style with one colour and one size, a supplier with its default terms in the market, and the market.</summary>
+        private static void StyleAndSupplier(string style, string supp, string makt)
+        {
+            Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('" + makt + "','Market " + makt + "','HKD','Co','Co')");
+            Exec("insert into mfstyl (smstyl, smcode, smbran, smcate, smline, smseas, smsprc, smcore, smyear, smcanx, smaply, smdsgn) values ('" + style + "','" + style.Substring(0, 8) + "','P1','P1','P01','1',199,'N','2031-01-01 00:00:00.000','N','N','AL')");
+            Exec("insert into mfcolr (clstyl, clcolr, clstdc, cliden, cledes, clcdes, claydt, claymk, clayur, clapur, clapdt, clstat) values ('" + style + "','01','',1,'White','','2031-01-01 00:00:00.000','" + makt + "','p.po','p.po','2031-01-01 00:00:00.000','A')");
+            Exec("insert into mfsize (szstyl, szsize, szmsiz, szaydt, szaymk, szayur, szapur, szapdt, szstat) values ('" + style + "','M','M','2031-01-01 00:00:00.000','" + makt + "','p.po','p.po','2031-01-01 00:00:00.000','A')");
+            Exec("insert into mfskun (skskun, skstyl, skcolr, sksize) values ('" + style + "01M','" + style + "','01','M')");
+            Exec("insert into mfsupp (spsupp, spcoun, spenam, spcnam, sptele, spmail, spcanx) values ('" + supp + "','" + makt + "','P Supplier','','','p@supp.example','N')");
+            Exec("insert into mfspin (pssupp, psmakt, pscmpt, pspytr, pscoun, pspymt, psspmd, pssppt, psmail, psremk) values ('" + supp + "','" + makt + "','Cotton','30 days','" + makt + "','TT','Sea','HK','','')");
+        }
+
+        [Fact]
+        public void APOIsCreatedFilledSavedRepricedAndApproved()
+        {
+            StyleAndSupplier("PSTA00001", "PSP01", "PM");
+            Exec("insert into sysdat (sddate) select '2024-03-05 00:00:00.000' where not exists (select 1 from sysdat)");
+            POController c = new POController("p.po");
+
+            string ordn = c.AddNewPO("PSTA00001", "PM", "PM", "PSP01", "PAG", "PAG", "PM").Trim();
+            PoRef r = c.LoadNewPORef("99001", "PM", ordn);
+            Assert.Equal(new[] { "Cotton", "30 days", "TT", "p.po" }, new[] { r.pxcmpt, r.pxpytr, r.pxpymt, r.phordu.Trim() });
+            PoItem line = new PoItem("PSTA00001", "01", "M");
+            line.OrderQuanity = 100; line.Cost = 12.5m;
+            r.Detail.AddItem(line);
+            r.phuprc = 12.5m;
+            r.AddDelivery(new PoDelivery(new DateTime(2031, 12, 1), "PSTA0000101M", 100));
+            c.SavePO(r);
+
+            PoRef saved = c.LoadModifyPORef("PM", ordn);
+            Assert.Equal(new object[] { 100, 12.5m, "Cotton", 1 }, new object[] { saved.phquty, saved.Detail.Items[0].Cost, saved.pxcmpt.Trim(), saved.Deliveries.Length });
+            r.phuprc = 11m;
+            r.Detail.Items[0].Cost = 11m;
+            Assert.Equal(2, c.SavePrice(r, 99m));
+            Assert.Equal(12.5m, c.LoadModifyPORef("PM", ordn).phuprc);
+            Assert.Equal(0, c.SavePrice(r, 12.5m));
+            Assert.Equal(11m, c.LoadModifyPORef("PM", ordn).Detail.Items[0].Cost);
+
+            c.Apply(saved, "PM", ordn);
+            Assert.Equal(" ", Scalar("select phstat from puoh where phordn = '" + ordn + "'"));
+            c.Approve(saved, "PM", ordn);
+            Assert.Equal("S", Scalar("select phstat from puoh where phordn = '" + ordn + "'"));
+        }
+
+        [Fact]
+        public void AddNewPOThrowsWithoutAUserOrAStyle()
+        {
+            StyleAndSupplier("PSTB00001", "PSP02", "PN");
+            Assert.Throws<Exception>(() => new POController().AddNewPO("PSTB00001", "PN", "PN", "PSP02", "PAG", "PAG", "PN"));
+            Assert.Throws<Exception>(() => new POController("p.po2").AddNewPO("PNOSTYLE1", "PN", "PN", "PSP02", "PAG", "PAG", "PN"));
+            Assert.Throws<Exception>(() => new POController("p.po2").AddNewPO("98765", "PN", "PN", "PSP02", "PAG", "PAG", "PN"));
+            Assert.Equal("0", Scalar("select count(*) from puoh where phmakt = 'PN'"));
+        }
     }
 }
