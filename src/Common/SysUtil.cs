@@ -1,3 +1,6 @@
+using System.Data;
+using System.IO;
+
 namespace Ixdenex.Common
 {
     public static class SysUtil
@@ -15,6 +18,17 @@ namespace Ixdenex.Common
             if (a.GetType() != b.GetType())
                 return 0;
             return 2;
+        }
+
+        /// <summary>
+        /// A typed DataSet read back from the bytes of its XML (DataSet.WriteXml).
+        /// </summary>
+        public static T DeserializeDataSet<T>(byte[] data) where T : DataSet, new()
+        {
+            T ds = new T();
+            using (MemoryStream ms = new MemoryStream(data))
+                ds.ReadXml(ms);
+            return ds;
         }
     }
 }

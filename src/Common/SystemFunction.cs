@@ -171,7 +171,7 @@ namespace Ixdenex.Common
             string connString = Ixdenex.Entity.EntityDB.GetConnString(dsConfig);
             int id = Convert.ToInt32(DBClient.GetScalar("ASP_getcacheId", connString));
 
-            // Columns go by position: 1 to cdstrg, 2 to cdnstr, 3..12 to cdcl03..cdcl12.
+            // Columns go by position: 1 to cdstrg, 2 to cdnstr, 3..13 to cdcl03..cdcl13.
             int n = dt.Columns.Count;
             StringBuilder names = new StringBuilder("insert into sycacd (cdiden,cdseqn");
             StringBuilder values = new StringBuilder(") values (@iden,@seqn");
@@ -204,7 +204,7 @@ namespace Ixdenex.Common
 
         private static readonly string[] CacheColumns = {
             "cdstrg", "cdnstr", "cdcl03", "cdcl04", "cdcl05", "cdcl06",
-            "cdcl07", "cdcl08", "cdcl09", "cdcl10", "cdcl11", "cdcl12" };
+            "cdcl07", "cdcl08", "cdcl09", "cdcl10", "cdcl11", "cdcl12", "cdcl13" };
 
         private static object CacheText(object v)
         {

@@ -191,9 +191,10 @@ public class Consolidation
         }
         set
         {
+            _sortby = value;
             _sortstring = "";
-            // The sort string is rebuilt from the current _sortby entries, each as "field
-            // direction" separated by commas.
+            // The sort string is rebuilt from the given entries, each as "field direction"
+            // separated by commas.
             for (int i = 0; i < 4; i++)
             {
                 _sortstring = _sortstring + _sortby[i].SortString + " " + _sortby[i].Direction;
@@ -777,7 +778,7 @@ public class Consolidation
             ConsolidationDS.ActionRow actionrow = (ConsolidationDS.ActionRow)row;
             ConsolidationDS.StockRow toRow;
             ConsolidationDS.StockRow fromRow = _cds.Stock.FindByShopSKU(actionrow.FromShop, actionrow.SKU);
-            fromRow.ConOnhand = fromRow.Onhand + actionrow.Qty;
+            fromRow.ConOnhand = fromRow.ConOnhand - actionrow.Qty;
 
             toRow = _cds.Stock.FindByShopSKU(actionrow.ToShop, actionrow.SKU);
 
@@ -928,8 +929,9 @@ public class Consolidation
                 bill = con[k].SKUStock.Values[kk].Proposal;
                 // A shortfall against sales counts ten times as much as an excess. For example,
                 // onhand 2 against sales 5 adds 30, while onhand 8 adds 3. SKUs with no sales are
-                // measured against the proposal instead. tmp1 and tmp2 keep their values from one
-                // SKU to the next within a unit.
+                // measured against the proposal instead.
+                tmp1 = 0;
+                tmp2 = 0;
                 if (sales != 0) tmp1 = onhand - sales;
                 else  tmp2 = onhand - bill;
 
@@ -1421,9 +1423,7 @@ public class Consolidation
         }
         if (_conShopsPercent != -1)
         {
-            // The product is divided as integers before rounding, so rounding changes nothing. For
-            // example, 7 units at 50 percent give 350/100 = 3.
-            boundary = Convert.ToInt32(Math.Round(Convert.ToDecimal(conunits.Length * _conShopsPercent / 100), MidpointRounding.AwayFromZero));
+            boundary = Convert.ToInt32(Math.Round(Convert.ToDecimal(conunits.Length * _conShopsPercent) / 100, MidpointRounding.AwayFromZero));
             return boundary;
         }
 
@@ -1557,7 +1557,7 @@ public class Consolidation
             // 精华部分 转出、转入品数相加得到最大且小于原品数，否则不合格
 
             // checkto 转出单位的店次， location 转入单位的店次，
-            if (checkto != location && !conunits[checkto].Empty && checkto>=0)
+            if (checkto >= 0 && checkto != location && !conunits[checkto].Empty)
             {                
                 // 原转出、转入单位的品数和
                 if (outtype == TransferOutType.ZeroOut)
@@ -1598,7 +1598,7 @@ public class Consolidation
             {
                 checkto = fromBounary; 
             }
-        } while (checkto != to);
+        } while (checkto != to && checkto >= 0);
         return resultlocation;
     }
 
@@ -1724,7 +1724,7 @@ public class Consolidation
             {
                 fromShops1[i] = arows[i].FromShop;
                 fromsTo[i] = arows[i].Qty;
-                tmp = arows[i].Qty;
+                tmp += arows[i].Qty;
             }
 
 
@@ -1742,18 +1742,18 @@ public class Consolidation
             }
 
 
-            tmp = 0;
             qty_t1 = 0;
             int count = 0;
             for (int j = 0; j < toShops.Length; j++)
             {
                 count = 0;
-                while (tmp > 0)
+                while (tmp > 0 && tos[j] > 0)
                 {
                     if (fromsTo[count] >= tmp)
                         qty_t1 = tmp;
                     else
                         qty_t1 = fromsTo[count];
+                    if (qty_t1 > tos[j]) qty_t1 = tos[j];
 
                     tmp -= qty_t1;
                     fromsTo[count] -= qty_t1;
@@ -1874,6 +1874,7 @@ public class Consolidation
         {
             this._sortby[i] = new SortItem(arr[i]);
         }
+        this.SortBy = this._sortby;
         DataTable dtstyle = para.Tables[1];
         if (dtstyle.Rows.Count > 0)
         {

@@ -25,7 +25,8 @@ namespace Ixdenex.Stock
         Keepsame,
         InOnly,
         Free,
-        FixIn
+        FixIn,
+        None
     }
 
     /// <summary>

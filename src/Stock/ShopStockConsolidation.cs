@@ -5,7 +5,6 @@ using Ixdenex.Common;
 using Ixdenex.Entity;
 using System.Collections;
 using Ixdenex.Report;
-using Ixdenex.Garment;
 
 namespace Ixdenex.Stock
 {

@@ -2,7 +2,7 @@
 -- the columns that some procedure or query uses.
 
 -- Cache tables: SystemFunction.SaveCacheTable stages the rows of a DataTable under one id
--- (ASP_getcacheId), row number cdseqn from 1, columns 1..12 as text; procedures read them by cdiden.
+-- (ASP_getcacheId), row number cdseqn from 1, columns 1..13 as text; procedures read them by cdiden.
 create table sycacd (
     cdiden int,
     cdseqn int,
@@ -17,7 +17,8 @@ create table sycacd (
     cdcl09 nvarchar(4000) collate nocase,
     cdcl10 nvarchar(4000) collate nocase,
     cdcl11 nvarchar(4000) collate nocase,
-    cdcl12 nvarchar(4000) collate nocase
+    cdcl12 nvarchar(4000) collate nocase,
+    cdcl13 nvarchar(4000) collate nocase
 );
 create index sycacd_iden on sycacd (cdiden, cdseqn);
 
