@@ -154,7 +154,9 @@ namespace Ixdenex.StockConfig
 
         public void DeleteShopConfig(string shop)
         {
-            StockShopConfig.DB.Delete(GetShopConfig(shop).Soul);
+            StockShopConfig c = GetShopConfig(shop);
+            StockShopConfig.DB.Delete(c.Soul);
+            c.Cancel();
         }
 
         public void CopyFrom(string fromShop, string toShop)

@@ -743,3 +743,120 @@ create table mfmkms (
     mmdate datetime
 );
 
+
+-- Stock consolidation, stock configuration and AD orders (issue 16).
+-- Stock per shop and SKU, with its sales (quantity over days), the replenishment proposal and the
+-- amounts that weigh the item in the shop.
+create table whstck (
+    wkshop char(5) collate nocase,
+    wkstyl varchar(11) collate nocase,
+    wkcolr varchar(2) collate nocase,
+    wksize varchar(3) collate nocase,
+    wkskun varchar(16) collate nocase,
+    wksale int,
+    wksday int,
+    wkonhd int,
+    wkprop int,
+    wkiamt money,
+    wktamt money
+);
+-- Consolidation runs (Aspx_SaveConParameter): the header, then per item the by-item parameters.
+create table whconh (
+    chtxnt char(12) collate nocase primary key,
+    chalrn char(1) collate nocase,
+    chregn char(5) collate nocase,
+    chbran char(3) collate nocase,
+    chlevl char(1) collate nocase,
+    chsort varchar(80) collate nocase,
+    chunit char(1) collate nocase,
+    chmaxt int,
+    chitoc int,
+    chminf decimal(9,2),
+    chovrf int,
+    chshrf int,
+    chcqty int,
+    chblnf decimal(9,2),
+    chuser char(40) collate nocase,
+    chconf char(1) collate nocase
+);
+create table whconi (
+    citxnt char(12) collate nocase,
+    ciunit char(1) collate nocase,
+    ciitem char(15) collate nocase,
+    ciitoc int,
+    ciminf decimal(9,2),
+    cibouf decimal(9,2)
+);
+-- The run's shops with their action type 1-4, and its styles (colour blank) and colours; the code
+-- writes both by position.
+create table whcshp (
+    cptxnt char(12) collate nocase,
+    cpseqn int,
+    cpshop char(5) collate nocase,
+    cptype char(1) collate nocase
+);
+create table whcsty (
+    cttxnt char(12) collate nocase,
+    ctstyl varchar(11) collate nocase,
+    ctcolr char(2) collate nocase
+);
+-- A run's proposed transfers, its shop ranking per item, and (by item) the stock after the transfers.
+create table whcona (
+    catxnt char(12) collate nocase,
+    cafrom char(5) collate nocase,
+    cato char(5) collate nocase,
+    caskun varchar(16) collate nocase,
+    caqty int
+);
+create table whcond (
+    cdtxnt char(12) collate nocase,
+    cdshop char(5) collate nocase,
+    cdskun varchar(16) collate nocase,
+    cdindx int
+);
+create table whcons (
+    cstxnt char(12) collate nocase,
+    csitem char(15) collate nocase,
+    csshop char(5) collate nocase,
+    csskun varchar(16) collate nocase,
+    csonhd int,
+    cscond int
+);
+-- Confirmed transfers (Aspx_ConfirmConsolidation).
+create table whtrsf (
+    tftxnt char(12) collate nocase,
+    tffrom char(5) collate nocase,
+    tfto char(5) collate nocase,
+    tfskun varchar(16) collate nocase,
+    tfqty int
+);
+-- Per-shop replenishment config, one value (as text) per key.
+create table mfshcf (
+    cfshop char(5) collate nocase,
+    cfkey varchar(20) collate nocase,
+    cfvalu varchar(50) collate nocase
+);
+-- Style replenishment adjustments: header, lines (shop, style id, colour id, size code, value), types.
+create table mfrahd (
+    chiden char(10) collate nocase primary key,
+    chcdat datetime,
+    chuser char(40) collate nocase,
+    chfdat datetime,
+    chtdat datetime,
+    chcanx char(1) collate nocase,
+    chtype char(3) collate nocase
+);
+create table mfrasd (
+    sdiden char(10) collate nocase,
+    sdshop char(5) collate nocase,
+    sdstyl varchar(11) collate nocase,
+    sdcolr varchar(2) collate nocase,
+    sdsize varchar(3) collate nocase,
+    sdvalu float
+);
+create table mfratp (
+    cttype char(3) collate nocase primary key,
+    ctedsc nvarchar(40) collate nocase,
+    ctldsc nvarchar(40) collate nocase,
+    ctcanx char(1) collate nocase
+);

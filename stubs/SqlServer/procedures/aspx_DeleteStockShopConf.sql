@@ -1,0 +1,2 @@
+-- params: @pcShop char(5)
+delete from mfshcf where cfshop = @pcShop;

@@ -1,0 +1,2 @@
+-- params:
+select cttype, ctedsc, ctldsc, ctcanx from mfratp order by cttype;
