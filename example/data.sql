@@ -132,3 +132,7 @@ insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'Def
 insert into crvouc (vcseqn, vcparv, vcpric, vcexpr, vcshop) values
     (2024000001, 100, 80, '2024-12-31 00:00:00.000', 'HK001'), (2024000010, 100, 80, '2024-12-31 00:00:00.000', 'HK001'),
     (2024000011, 50, 40, '2024-12-31 00:00:00.000', ''), (2024000020, 50, 40, '2024-12-31 00:00:00.000', '');
+-- Stock configuration (issue 16): replenishment configs of the shops in ann's control region.
+insert into mfshcf (cfshop, cfkey, cfvalu) values
+    ('HK001', 'SHOPLEVEL', 'A'), ('HK001', 'WHRSDEV', '21'), ('HK001', 'MAXINVAMT', '50000'),
+    ('HK002', 'SHOPLEVEL', 'B'), ('HK002', 'WHRSDEV', '2'), ('HK002', 'MAXINVAMT', '20000');
