@@ -684,7 +684,14 @@ create table mfsupp (
     spcnam nvarchar(100) collate nocase,
     sptele varchar(50) collate nocase,
     spmail varchar(100) collate nocase,
-    spcanx char(1) collate nocase
+    spcanx char(1) collate nocase,
+    speadd nvarchar(200) collate nocase, spead2 nvarchar(200) collate nocase, spead3 nvarchar(200) collate nocase,
+    spladd nvarchar(200) collate nocase, splad2 nvarchar(200) collate nocase, splad3 nvarchar(200) collate nocase,
+    speper nchar(40) collate nocase, splper nchar(40) collate nocase, spfaxi char(15) collate nocase, spbrmp int,
+    spcat1 nchar(50) collate nocase, spcat2 nchar(50) collate nocase, sprelc nchar(50) collate nocase,
+    spmlan char(100) collate nocase, spoldc char(8) collate nocase, spothc nchar(50) collate nocase,
+    sptwnr char(1) collate nocase, spsafr char(1) collate nocase, spfagd char(10) collate nocase, sprisk int,
+    sptran char(10) collate nocase, spbtyp char(50) collate nocase, spbdat datetime
 );
 create table mfspin (
     pssupp char(8) collate nocase,
@@ -743,6 +750,254 @@ create table mfmkms (
     mmdate datetime
 );
 
+-- Entity jobs 9-20 (issue 17).
+-- Entity jobs 9-20 (issue 17): fabric quotes, mill links, orders and mills; suppliers and their terms per
+-- market; agents; line plans, phases, types, merchandise boards and style requests; PO receipts and
+-- budgets; VIP customers, cards, levels and regions; the blacklist; stored images.
+create table mffbqt (fqfabc varchar(10) collate nocase primary key, fqcnpc money, fqhkpc money, fqmdat datetime);
+create table mffbml (mlfabc varchar(10) collate nocase primary key, mlmill varchar(20) collate nocase);
+create table mffbor (
+    foiden int primary key, fofabc varchar(10) collate nocase, fosean int, fotype char(1) collate nocase,
+    fouser varchar(40) collate nocase, fodate datetime, foqty float
+);
+create table mffbsp (
+    fscode varchar(20) collate nocase primary key, fsenam varchar(50) collate nocase, fslnam nvarchar(100) collate nocase,
+    fstele char(15) collate nocase, fsmail char(50) collate nocase, fsuser varchar(40) collate nocase,
+    fseadd nvarchar(200) collate nocase, fsladd nvarchar(200) collate nocase, fsfaxn char(15) collate nocase,
+    fstel2 char(15) collate nocase, fstel3 char(15) collate nocase
+);
+create table mfagnt (
+    agagnt char(5) collate nocase primary key, agauto char(1) collate nocase, aglevl int, agcanx char(1) collate nocase,
+    agcurr char(3) collate nocase, agrmkt char(2) collate nocase, agdmkt char(2) collate nocase
+);
+create table mfagrl (archid char(5) collate nocase, arpare char(5) collate nocase);
+create table mflnpl (
+    lpguid uniqueidentifier primary key, lpmakt char(2) collate nocase, lpsean int, lptype char(1) collate nocase,
+    lpregn char(5) collate nocase, lpedes varchar(100) collate nocase, lpldes nvarchar(100) collate nocase,
+    lpcrdt datetime, lpmddt datetime, lpuser char(40) collate nocase, lpactv char(1) collate nocase
+);
+create table mfphas (phphid char(10) collate nocase primary key, phmakt char(2) collate nocase, phmodu int, phdesc nvarchar(50) collate nocase);
+create table lptype (lttype char(1) collate nocase primary key, ltdesc nvarchar(50) collate nocase, ltbitn int);
+create table lpdoch (
+    thguid uniqueidentifier primary key, thname nvarchar(50) collate nocase, thdesc nvarchar(200) collate nocase,
+    thpgid uniqueidentifier, thphas char(10) collate nocase, thcoll nvarchar(50) collate nocase, thfrdt datetime, thtodt datetime
+);
+create table lpdocd (
+    tddcid uniqueidentifier, tdrows int, tdcell int, tdstyl int, tdremk nvarchar(200) collate nocase,
+    tdshpt varchar(10) collate nocase, primary key (tddcid, tdrows, tdcell)
+);
+create table lpcolr (
+    tcpgid uniqueidentifier, tcstyl int, tccolr char(2) collate nocase, tcphid char(10) collate nocase, tcfrdt datetime,
+    tcweek int, tcoqty int, tcindx int, tcdocd uniqueidentifier
+);
+create table lpstyl (tspgid uniqueidentifier, tsstyl int, tspric money, primary key (tspgid, tsstyl));
+create table lpsize (tzpgid uniqueidentifier, tzstyl int, tzsize char(2) collate nocase);
+create table lpsreq (
+    rqiden int primary key, rqstat char(1) collate nocase, rqsean int, rqtype char(1) collate nocase,
+    rqregn varchar(200) collate nocase
+);
+create table lpsrqs (
+    rsiden int, rsc01 nvarchar(200) collate nocase, rsc02 nvarchar(200) collate nocase, rsc03 nvarchar(200) collate nocase,
+    rsc04 nvarchar(200) collate nocase, rsc05 nvarchar(200) collate nocase, rsc06 nvarchar(200) collate nocase,
+    rsc07 nvarchar(200) collate nocase, rsc08 nvarchar(200) collate nocase, rsc09 nvarchar(200) collate nocase,
+    rsc10 nvarchar(200) collate nocase, rsc11 nvarchar(200) collate nocase, rsc12 nvarchar(200) collate nocase
+);
+create table lpsrqc (
+    rciden int, rcc01 nvarchar(200) collate nocase, rcc02 nvarchar(200) collate nocase, rcc03 nvarchar(200) collate nocase,
+    rcc04 nvarchar(200) collate nocase, rcc05 nvarchar(200) collate nocase, rcc06 nvarchar(200) collate nocase,
+    rcc07 nvarchar(200) collate nocase, rcc08 nvarchar(200) collate nocase
+);
+create table puoh (
+    phmakt char(2) collate nocase,
+    phordn char(10) collate nocase,
+    phsupp char(8) collate nocase,
+    phordd datetime,
+    phrmak char(2) collate nocase,
+    phstyl char(11) collate nocase,
+    phdesc nvarchar(60) collate nocase,
+    phquty int,
+    phuprc money,
+    phsprc money,
+    phcurr char(3) collate nocase,
+    phstat char(1) collate nocase,
+    phordu char(40) collate nocase,
+    phtrdd datetime,
+    phremk nvarchar(200) collate nocase,
+    phregn char(5) collate nocase,
+    phcate char(2) collate nocase,
+    phbran char(3) collate nocase,
+    phtype varchar(10) collate nocase,
+    phphas char(10) collate nocase,
+    phfrag char(5) collate nocase,
+    phtoag char(5) collate nocase,
+    ph2sta int,
+    ph2usr nvarchar(500) collate nocase,
+    ph2dat datetime,
+    ph2rmk nvarchar(1000) collate nocase,
+    phwhrs char(2) collate nocase, phexrt decimal(12,4), phcost varchar(10) collate nocase, phcomd datetime, phvatx decimal(12,4),
+    phcanx char(1) collate nocase, phaudu char(40) collate nocase, phaudd datetime, phrson nvarchar(100) collate nocase, phlang int,
+    phnosz char(1) collate nocase, phquot nvarchar(50) collate nocase, phwquo char(10) collate nocase, phrean nvarchar(200) collate nocase,
+    primary key (phmakt, phordn)
+);
+create table poplnh (
+    dhmakt char(2) collate nocase, dhordn char(10) collate nocase, dhdlyn char(12) collate nocase, dhdlyd datetime,
+    dhrcvd datetime, dhrstr char(5) collate nocase
+);
+create table poplnd (ddmakt char(2) collate nocase, ddordn char(10) collate nocase, dddlyn char(12) collate nocase, ddskun char(15) collate nocase, ddquty int);
+create table pobudg (
+    bgbran char(3) collate nocase,
+    bgregn char(5) collate nocase,
+    bgdate datetime,
+    bgcate char(2) collate nocase,
+    bgbugt money,
+    bgcurr char(3) collate nocase,
+    bglock char(1) collate nocase,
+    bguser char(40) collate nocase,
+    primary key (bgbran, bgregn, bgdate, bgcate)
+);
+create table crcust (
+    cucust char(10) collate nocase primary key, curegn char(3) collate nocase, cusreg char(3) collate nocase,
+    culast nvarchar(40) collate nocase, cufrst nvarchar(40) collate nocase, cudisp nvarchar(80) collate nocase,
+    cusexx char(1) collate nocase, cuadd1 nvarchar(100) collate nocase, cuadd2 nvarchar(100) collate nocase,
+    cuadd3 nvarchar(100) collate nocase, cumail varchar(100) collate nocase, cuzipc varchar(10) collate nocase,
+    cutelz varchar(5) collate nocase, cutele varchar(20) collate nocase, cumobi varchar(20) collate nocase,
+    cuidno varchar(20) collate nocase, cuborn datetime, cuincm varchar(10) collate nocase, cusndm char(1) collate nocase,
+    cujoin datetime, curefr varchar(10) collate nocase, cumary char(1) collate nocase, cunati varchar(10) collate nocase
+);
+create table crctcd (ctcust char(10) collate nocase, ctcard char(10) collate nocase);
+create table crcard (
+    wccard char(10) collate nocase primary key, wcdsct decimal(5,2), wcshop char(5) collate nocase,
+    wcsusr varchar(40) collate nocase, wcopen datetime, wctype char(1) collate nocase, wcregn char(3) collate nocase,
+    wclevl char(3) collate nocase, wccanx char(1) collate nocase
+);
+create table crlevl (
+    lvregn char(3) collate nocase, lvlevl char(3) collate nocase, lvdesc nvarchar(50) collate nocase,
+    lvdsct decimal(5,2), lvamnt money, lvbdsc decimal(5,2), lvocop decimal(5,2), primary key (lvregn, lvlevl)
+);
+create table crvreg (
+    vrregn char(3) collate nocase primary key, vrdesc nvarchar(50) collate nocase, vrauto char(1) collate nocase,
+    vrsend char(1) collate nocase, vrefdy int, vrlocl char(1) collate nocase, vrbran varchar(50) collate nocase, vrmode int
+);
+create table evblst (
+    blcust char(10) collate nocase, bltype int, blstyp int, bluser varchar(40) collate nocase, bldate datetime,
+    blmsge nvarchar(100) collate nocase, blcanx char(1) collate nocase, blrusr varchar(40) collate nocase,
+    blrmsg nvarchar(100) collate nocase
+);
+create table evblrs (rstype int, rsstyp int, rsresc int);
+create table mfimag (
+    imguid uniqueidentifier primary key, imtype int, imname varchar(50) collate nocase, impath varchar(50) collate nocase,
+    imextd varchar(5) collate nocase, imdata image
+);
+
+-- Purchase orders and PO budgets (issue 14: POController, POBudgetController); PO headers (puoh)
+-- and budgets (pobudg) are above, with the entity tables.
+-- Approval delegation (asp_pom12_*).
+create table mfdelg (
+    dliden char(5) collate nocase primary key,
+    dluser char(40) collate nocase,
+    dldelg char(40) collate nocase,
+    dlfrdt datetime,
+    dltodt datetime
+);
+-- Monthly sales target per brand and region.
+create table posltg (
+    rtbran char(3) collate nocase,
+    rtregn char(5) collate nocase,
+    rtdate datetime,
+    rtbugt money,
+    rtgptg decimal(9,2),
+    rtcost money,
+    rtcurr char(3) collate nocase,
+    rtlock char(1) collate nocase,
+    rtuser char(40) collate nocase,
+    primary key (rtbran, rtregn, rtdate)
+);
+-- Supplier's PO state (aspx_GetPOState) and delivery confirmations (aspx_GetDeliveryDetail).
+create table postat (
+    psmakt char(2) collate nocase,
+    psordn char(10) collate nocase,
+    psdldt datetime,
+    pssend datetime,
+    psread char(1) collate nocase,
+    psrpdt datetime,
+    psbred char(1) collate nocase,
+    psfcpo varchar(20) collate nocase,
+    psremk nvarchar(500) collate nocase,
+    psbycm nvarchar(500) collate nocase,
+    psstat char(1) collate nocase,
+    psfqty int,
+    pssqty int,
+    psrqty int,
+    psdips nvarchar(50) collate nocase, psembd nvarchar(50) collate nocase, psdyed nvarchar(50) collate nocase,
+    psyarn nvarchar(50) collate nocase, pstrim nvarchar(50) collate nocase, psfitt nvarchar(50) collate nocase,
+    pscmd nvarchar(50) collate nocase, pscmfd datetime, psbcdt datetime, pssdcm char(1) collate nocase,
+    primary key (psmakt, psordn)
+);
+create table podlvh (
+    dhmakt char(2) collate nocase,
+    dhordn char(10) collate nocase,
+    dhguid uniqueidentifier,
+    dhdate datetime,
+    dhremk nvarchar(200) collate nocase,
+    dhstat char(1) collate nocase
+);
+create table podlvd (
+    ddguid uniqueidentifier,
+    dddate datetime,
+    ddmakt char(2) collate nocase,
+    ddordn char(10) collate nocase,
+    ddskun char(20) collate nocase,
+    ddsqty int,
+    ddrqty int,
+    ddindx int
+);
+-- PO lines (aspx_getpopuod, aspx_savepo), assorted packs and their SKUs, deliveries per SKU, the
+-- agent chain of a PO, and the EAN code of a SKU (the PO document).
+create table puod (
+    pdmakt char(2) collate nocase, pdordn char(10) collate nocase, pdstyl char(11) collate nocase, pdcolr char(2) collate nocase,
+    pdsize char(2) collate nocase, pdoqty int, pdrqty int, pdcomp char(2) collate nocase, pdcost decimal(12,2)
+);
+create table poapkh (pamakt char(2) collate nocase, paordn char(10) collate nocase, patype char(3) collate nocase, paquty int);
+create table poapkd (pamakt char(2) collate nocase, paordn char(10) collate nocase, patype char(3) collate nocase, paskun char(15) collate nocase, paquty int);
+create table podely (pemakt char(2) collate nocase, peordn char(10) collate nocase, pedate datetime, peskun char(15) collate nocase, pequty int);
+create table mfsean (easkun char(15) collate nocase primary key, eaeanc varchar(13) collate nocase);
+-- The PO form's terms (PoRef px*), the agent chain of a PO (from agent, to agent, cost, state)
+-- and its lines, the fabric POs a PO uses, and the style-attributes documents (xml) with their style.
+create table puox (
+    pxmakt char(2) collate nocase, pxordn char(10) collate nocase, pxbpod nvarchar(20) collate nocase, pxhtds nvarchar(50) collate nocase,
+    pxfact nvarchar(20) collate nocase, pxcmpt nvarchar(512) collate nocase, pxpytr nvarchar(40) collate nocase, pxcoun char(2) collate nocase,
+    pxyarn nvarchar(30) collate nocase, pxpymt nvarchar(40) collate nocase, pxspmd nvarchar(40) collate nocase, pxcntr nvarchar(30) collate nocase,
+    pxmnlb nvarchar(30) collate nocase, pxsppt nvarchar(40) collate nocase, pxspfi nvarchar(50) collate nocase, pxotlb nvarchar(30) collate nocase,
+    pxlcds char(1) collate nocase, pxsppf nvarchar(50) collate nocase, pxcrlb nvarchar(30) collate nocase, pxptsp char(1) collate nocase,
+    pxfit nvarchar(30) collate nocase, pxadtg nvarchar(30) collate nocase, pxpkut nvarchar(40) collate nocase, pxszrt nvarchar(50) collate nocase,
+    pxstck nvarchar(30) collate nocase, pxpkmt nvarchar(40) collate nocase, pxmail nvarchar(1024) collate nocase, pxsadd datetime,
+    pxremk nvarchar(1024) collate nocase, primary key (pxmakt, pxordn)
+);
+create table poagph (
+    ahmakt char(2) collate nocase, ahordn char(10) collate nocase, ahfrag char(5) collate nocase, ahtoag char(5) collate nocase,
+    ahstyl char(11) collate nocase, ahcost decimal(12,2), ahcurr char(3) collate nocase, ahindx int, ahstat char(1) collate nocase
+);
+create table poagpd (
+    admakt char(2) collate nocase, adordn char(10) collate nocase, adfrag char(5) collate nocase, adtoag char(5) collate nocase,
+    adstyl char(11) collate nocase, adcolr char(2) collate nocase, adsize char(2) collate nocase, adcost decimal(12,2)
+);
+create table pofarf (
+    fpmakt char(2) collate nocase, fpordn char(10) collate nocase, fpfmkt char(2) collate nocase, fpfpid char(10) collate nocase,
+    fpoqty real, fpyypc decimal(12,4), fppton varchar(20) collate nocase, fpcolr char(2) collate nocase, fpfabr char(1) collate nocase
+);
+create table mfsatd (
+    saiden int primary key, sacode varchar(11) collate nocase, satemp varchar(20) collate nocase, saxml xml, saactv char(1) collate nocase
+);
+-- The price changes of a PO (aspx_savepoprice): old and new price and currency, reason, changed line costs.
+create table pocslg (
+    clmakt char(2) collate nocase, clordn char(10) collate nocase, clstyl char(11) collate nocase, cldate datetime, cloprc money,
+    clocur char(3) collate nocase, cluprc money, clcurr char(3) collate nocase, clrson nvarchar(100) collate nocase, clcost nvarchar(4000) collate nocase
+);
+-- FOB quotes of a style-attributes document by supplier and agent (aspx_GetStyleFobbyAgent).
+create table mfqfob (
+    qfstid int, qfsupp char(8) collate nocase, qfagnt char(5) collate nocase, qfcolr char(2) collate nocase, qffmkt int, qffob money,
+    qfconf char(1) collate nocase, qfisfb char(1) collate nocase
+);
 
 -- Stock consolidation, stock configuration and AD orders (issue 16).
 -- Stock per shop and SKU, with its sales (quantity over days), the replenishment proposal and the
