@@ -1115,3 +1115,51 @@ create table mfratp (
     ctldsc nvarchar(40) collate nocase,
     ctcanx char(1) collate nocase
 );
+-- AD orders: a user's order shops (ratio -1) or shop ratios, colour and size ratios of a style,
+-- orders per phase, style, shop, colour and size, the order shared over colours, and the POs of a
+-- line-plan style in a phase.
+create table adshop (
+    astxnt varchar(12) collate nocase,
+    asuser varchar(40) collate nocase,
+    asshop char(5) collate nocase,
+    asratio varchar(20) collate nocase
+);
+create table adcolr (
+    actxnt varchar(12) collate nocase,
+    acuser varchar(40) collate nocase,
+    acstyl int,
+    accolr varchar(2) collate nocase,
+    acratio decimal(9,4)
+);
+create table adsize (
+    aztxnt varchar(12) collate nocase,
+    azuser varchar(40) collate nocase,
+    azstyl int,
+    azsize varchar(3) collate nocase,
+    azratio decimal(9,4)
+);
+create table adordr (
+    aotxnt varchar(12) collate nocase,
+    aouser varchar(40) collate nocase,
+    aophas varchar(10) collate nocase,
+    aostyl int,
+    aoshop char(5) collate nocase,
+    aocolr varchar(2) collate nocase,
+    aosize varchar(3) collate nocase,
+    aoqty int
+);
+create table adosum (
+    ostxnt varchar(12) collate nocase,
+    osuser varchar(40) collate nocase,
+    osphas varchar(10) collate nocase,
+    osstyl int,
+    oscolr varchar(2) collate nocase,
+    osqty int
+);
+create table adpolk (
+    pllpid uniqueidentifier,
+    plstyl int,
+    plphas varchar(10) collate nocase,
+    plmakt char(2) collate nocase,
+    plordn char(10) collate nocase
+);
