@@ -140,6 +140,10 @@ insert into evdctr (ettype, etstyp, etedes, etddes, etrole) values (0, 0, 'VIP c
 insert into pdstyl (psiden, psstyl, pststy, psbrnd, psattr, psactv, pssean, pscate, psdesn) values
     (1, 'G1TS5001', 'GT-1', 'GIO', null, 'Y', 1, 'TS', 'RC'),
     (2, 'G1TS5002', 'GT-2', 'GIO', null, 'Y', 1, 'TS', 'GC');
+-- Stock configuration (issue 16): replenishment configs of the shops in ann's control region.
+insert into mfshcf (cfshop, cfkey, cfvalu) values
+    ('HK001', 'SHOPLEVEL', 'A'), ('HK001', 'WHRSDEV', '21'), ('HK001', 'MAXINVAMT', '50000'),
+    ('HK002', 'SHOPLEVEL', 'B'), ('HK002', 'WHRSDEV', '2'), ('HK002', 'MAXINVAMT', '20000');
 
 -- The PO task: two purchase orders that ann placed.
 insert into puoh (phmakt, phordn, phsupp, phordd, phrmak, phstyl, phdesc, phquty, phuprc, phsprc, phcurr, phstat, phordu, phtrdd, phremk, phregn, phcate, phbran, phtype, phphas, phfrag, phtoag, ph2sta) values

@@ -17,7 +17,8 @@ create table sycacd (
     cdcl09 nvarchar(4000) collate nocase,
     cdcl10 nvarchar(4000) collate nocase,
     cdcl11 nvarchar(4000) collate nocase,
-    cdcl12 nvarchar(4000) collate nocase
+    cdcl12 nvarchar(4000) collate nocase,
+    cdcl13 nvarchar(4000) collate nocase
 );
 create index sycacd_iden on sycacd (cdiden, cdseqn);
 
@@ -1137,5 +1138,171 @@ create table sylang (lglang int primary key, lgcode char(5) collate nocase, lgde
 create table lpqlmt (
     qlregn char(5) collate nocase, qlsean int, qltype char(1) collate nocase, qlphid char(10) collate nocase, qllimt int,
     primary key (qlregn, qlsean, qltype, qlphid)
+);
+
+-- Stock consolidation, stock configuration and AD orders (issue 16).
+-- Stock consolidation, stock configuration and AD orders (issue 16).
+-- Stock per shop and SKU, with its sales (quantity over days), the replenishment proposal and the
+-- amounts that weigh the item in the shop.
+create table whstck (
+    wkshop char(5) collate nocase,
+    wkstyl varchar(11) collate nocase,
+    wkcolr varchar(2) collate nocase,
+    wksize varchar(3) collate nocase,
+    wkskun varchar(16) collate nocase,
+    wksale int,
+    wksday int,
+    wkonhd int,
+    wkprop int,
+    wkiamt money,
+    wktamt money
+);
+-- Consolidation runs (Aspx_SaveConParameter): the header, then per item the by-item parameters.
+create table whconh (
+    chtxnt char(12) collate nocase primary key,
+    chalrn char(1) collate nocase,
+    chregn char(5) collate nocase,
+    chbran char(3) collate nocase,
+    chlevl char(1) collate nocase,
+    chsort varchar(80) collate nocase,
+    chunit char(1) collate nocase,
+    chmaxt int,
+    chitoc int,
+    chminf decimal(9,2),
+    chovrf int,
+    chshrf int,
+    chcqty int,
+    chblnf decimal(9,2),
+    chuser char(40) collate nocase,
+    chconf char(1) collate nocase
+);
+create table whconi (
+    citxnt char(12) collate nocase,
+    ciunit char(1) collate nocase,
+    ciitem char(15) collate nocase,
+    ciitoc int,
+    ciminf decimal(9,2),
+    cibouf decimal(9,2)
+);
+-- The run's shops with their action type 1-4, and its styles (colour blank) and colours; the code
+-- writes both by position.
+create table whcshp (
+    cptxnt char(12) collate nocase,
+    cpseqn int,
+    cpshop char(5) collate nocase,
+    cptype char(1) collate nocase
+);
+create table whcsty (
+    cttxnt char(12) collate nocase,
+    ctstyl varchar(11) collate nocase,
+    ctcolr char(2) collate nocase
+);
+-- A run's proposed transfers, its shop ranking per item, and (by item) the stock after the transfers.
+create table whcona (
+    catxnt char(12) collate nocase,
+    cafrom char(5) collate nocase,
+    cato char(5) collate nocase,
+    caskun varchar(16) collate nocase,
+    caqty int
+);
+create table whcond (
+    cdtxnt char(12) collate nocase,
+    cdshop char(5) collate nocase,
+    cdskun varchar(16) collate nocase,
+    cdindx int
+);
+create table whcons (
+    cstxnt char(12) collate nocase,
+    csitem char(15) collate nocase,
+    csshop char(5) collate nocase,
+    csskun varchar(16) collate nocase,
+    csonhd int,
+    cscond int
+);
+-- Confirmed transfers (Aspx_ConfirmConsolidation).
+create table whtrsf (
+    tftxnt char(12) collate nocase,
+    tffrom char(5) collate nocase,
+    tfto char(5) collate nocase,
+    tfskun varchar(16) collate nocase,
+    tfqty int
+);
+-- Per-shop replenishment config, one value (as text) per key.
+create table mfshcf (
+    cfshop char(5) collate nocase,
+    cfkey varchar(20) collate nocase,
+    cfvalu varchar(50) collate nocase
+);
+-- Style replenishment adjustments: header, lines (shop, style id, colour id, size code, value), types.
+create table mfrahd (
+    chiden char(10) collate nocase primary key,
+    chcdat datetime,
+    chuser char(40) collate nocase,
+    chfdat datetime,
+    chtdat datetime,
+    chcanx char(1) collate nocase,
+    chtype char(3) collate nocase
+);
+create table mfrasd (
+    sdiden char(10) collate nocase,
+    sdshop char(5) collate nocase,
+    sdstyl varchar(11) collate nocase,
+    sdcolr varchar(2) collate nocase,
+    sdsize varchar(3) collate nocase,
+    sdvalu float
+);
+create table mfratp (
+    cttype char(3) collate nocase primary key,
+    ctedsc nvarchar(40) collate nocase,
+    ctldsc nvarchar(40) collate nocase,
+    ctcanx char(1) collate nocase
+);
+-- AD orders: a user's order shops (ratio -1) or shop ratios, colour and size ratios of a style,
+-- orders per phase, style, shop, colour and size, the order shared over colours, and the POs of a
+-- line-plan style in a phase.
+create table adshop (
+    astxnt varchar(12) collate nocase,
+    asuser varchar(40) collate nocase,
+    asshop char(5) collate nocase,
+    asratio varchar(20) collate nocase
+);
+create table adcolr (
+    actxnt varchar(12) collate nocase,
+    acuser varchar(40) collate nocase,
+    acstyl int,
+    accolr varchar(2) collate nocase,
+    acratio decimal(9,4)
+);
+create table adsize (
+    aztxnt varchar(12) collate nocase,
+    azuser varchar(40) collate nocase,
+    azstyl int,
+    azsize varchar(3) collate nocase,
+    azratio decimal(9,4)
+);
+create table adordr (
+    aotxnt varchar(12) collate nocase,
+    aouser varchar(40) collate nocase,
+    aophas varchar(10) collate nocase,
+    aostyl int,
+    aoshop char(5) collate nocase,
+    aocolr varchar(2) collate nocase,
+    aosize varchar(3) collate nocase,
+    aoqty int
+);
+create table adosum (
+    ostxnt varchar(12) collate nocase,
+    osuser varchar(40) collate nocase,
+    osphas varchar(10) collate nocase,
+    osstyl int,
+    oscolr varchar(2) collate nocase,
+    osqty int
+);
+create table adpolk (
+    pllpid uniqueidentifier,
+    plstyl int,
+    plphas varchar(10) collate nocase,
+    plmakt char(2) collate nocase,
+    plordn char(10) collate nocase
 );
 
