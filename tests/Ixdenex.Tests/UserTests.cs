@@ -147,6 +147,8 @@ namespace Ixdenex.Tests
             Assert.Equal("U3", user.GetDefaultMarket().Id);
             Exec("insert into symakt (smmakt) values ('U4')");
             Assert.Equal("U4", user.GetDefaultMarket().Id);
+            // No system market for the other tests' users.
+            Exec("delete from symakt");
         }
 
         [Fact]
@@ -218,6 +220,7 @@ namespace Ixdenex.Tests
             TalmetraMarket[] markets = SystemConfig.Home.GetSymakt();
             Assert.Equal("U7", markets[0].Id);
             Assert.Single(markets);
+            Exec("delete from symakt");
         }
 
         [Fact]
