@@ -163,7 +163,7 @@ namespace Ixdenex.Tests
             Assert.Equal("approve", a.StyleColor[0].ApplyStatus.Status);
             Assert.Equal("reject", a.StyleColor[1].ApplyStatus.Status);
             Assert.All(a.StyleColor, s => Assert.Equal("a.boss/AA/" + DateTime.Today, s.ApplyStatus.Info[0].ApproveUser + "/" + s.ApplyStatus.Info[0].ApproveMarket + "/" + s.ApplyStatus.Info[0].ApproveDate));
-            Exec("insert into pdqute values (9150,'A0009150','AF000001','AG1','<StyleQuotation><Color>01</Color></StyleQuotation>')");
+            Exec("insert into pdqute values (9150,'A0009150','AF000001','AG1','<StyleQuotation xmlns=\"http://schema.retailer.example/XMLSchema/Ixdenex\"><Details><Color>01</Color></Details></StyleQuotation>')");
             Assert.False(StyleAttributesController.EnableDeleteColor("9150", "01"));
             Assert.True(StyleAttributesController.EnableDeleteColor("9150", "02"));
         }

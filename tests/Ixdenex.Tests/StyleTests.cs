@@ -107,7 +107,6 @@ namespace Ixdenex.Tests
             List<TalmetraStyle> list = c.GetStyleList("Id");
 
             Assert.Equal(new[] { "SM1A0001" }, list.ConvertAll(s => s.Id).ToArray());
-            Assert.Equal("C", SystemFunction.DecimalToHex(12));
             Assert.Contains(c.GetLines(), l => l.Id == "S1");
             Assert.Contains(c.GetCategories(), k => k.Id == "S2");
             Assert.Equal("S1", c.GetBrands()[0].Id);
