@@ -110,7 +110,7 @@ namespace Ixdenex.Tests
         }
 
         [Fact]
-        public void TranPOSavesThePOFromTheADOrdersAndApprovesItForAUserWithDeleteRight()
+        public void TranPOSavesThePOFromTheADOrdersAndApprovesOrAppliesItByTheUsersRight()
         {
             Exec("insert into mfstyl (smstyl, smcode, smbran, smcate, smline, smseas, smsprc, smcore, smyear, smcanx, smaply, smdsgn) values ('KSB00000001','KSB00000','K1','K1','K01','1',199,'N','2031-01-01 00:00:00.000','N','N','KL')");
             Exec("insert into mfcolr (clstyl, clcolr, clstdc, cliden, cledes, clcdes, claydt, claymk, clayur, clapur, clapdt, clstat) values ('KSB00000001','01','',1,'White','','2031-01-01 00:00:00.000','KA','k.po','k.po','2031-01-01 00:00:00.000','A')");
@@ -119,25 +119,30 @@ namespace Ixdenex.Tests
             Exec("insert into mfsupp (spsupp, spcoun, spenam, spcnam, sptele, spmail, spcanx) values ('KSP01','KA','K Supplier','','','k@supp.example','N')");
             Exec("insert into mfspin (pssupp, psmakt, pscmpt, pspytr, pscoun, pspymt, psspmd, pssppt, psmail, psremk) values ('KSP01','KA','Cotton','30 days','KA','TT','Sea','HK','','')");
             Exec("insert into syuser (ususer, uscode, usname, usmail, usdsct, uslang, usposp, usmanb, ustype) values ('k.po','KA','PO K','k.po@shop.example',5,1,'pw','',2)");
+            Exec("insert into syuser (ususer, uscode, usname, usmail, usdsct, uslang, usposp, usmanb, ustype) values ('k.clerk','KA','Clerk K','k.clerk@shop.example',5,1,'pw','',2)");
             Exec("insert into syrole (rorole, rodesc) values ('K.PO','PO K')");
             Exec("insert into syrusr (rurole, ruuser, rudeft) values ('K.PO','k.po','Y')");
             Exec("insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE','K.PO','Right.POPUOH','8')");
-            string approved = "KA00000011", unknown = "KA00000012";
-            foreach (string ordn in new[] { approved, unknown })
+            string approved = "KA00000011", unknown = "KA00000012", applied = "KA00000013";
+            foreach (string ordn in new[] { approved, unknown, applied })
                 Exec("insert into puoh (phmakt, phordn, phsupp, phordd, phrmak, phstyl, phdesc, phquty, phuprc, phsprc, phcurr, phstat, phordu, phtrdd, phremk, phregn, phcate, phbran, phtype, phphas, phfrag, phtoag, ph2sta) values ('KA','"
                     + ordn + "','KSP01','2031-10-01 00:00:00.000','KA','KSB00000001','Tee',0,10,99,'HKD','N','k.po','2031-12-01 00:00:00.000','','KR1','K1','K1','A','PH1','KAG','KAG',0)");
             StylePODataDS ds = new StylePODataDS();
             ds.POOrder.Rows.Add(approved, "KSB00000001", "01", "M", 30);
             ds.POOrder.Rows.Add(unknown, "KSB00000001", "01", "M", 12);
+            ds.POOrder.Rows.Add(applied, "KSB00000001", "01", "M", 6);
 
             _c.TranPO("KSB00000001", "KA", approved, new DateTime(2031, 12, 1), "KR1", "P1", ds, "k.po", "from AD");
             _c.TranPO("KSB00000001", "KA", unknown, new DateTime(2031, 12, 1), "KR1", "P1", ds, "k.nobody", "from AD");
+            _c.TranPO("KSB00000001", "KA", applied, new DateTime(2031, 12, 1), "KR1", "P1", ds, "k.clerk", "from AD");
 
             Assert.Equal(new[] { "30", "P1", "S" }, new[] { Scalar("select sum(pdoqty) from puod where pdordn = '" + approved + "'"),
                 Scalar("select phphas from puoh where phordn = '" + approved + "'"), Scalar("select phstat from puoh where phordn = '" + approved + "'") });
             // An unknown user's PO is saved, neither applied nor approved.
             Assert.Equal("12", Scalar("select sum(pdoqty) from puod where pdordn = '" + unknown + "'"));
             Assert.Equal(Scalar("select phstat from puoh where phordn = '" + unknown + "'"), "N");
+            // A user without delete right on POPUOH only applies for approval.
+            Assert.Equal(new[] { "6", "" }, new[] { Scalar("select sum(pdoqty) from puod where pdordn = '" + applied + "'"), Scalar("select phstat from puoh where phordn = '" + applied + "'") });
         }
     }
 }
