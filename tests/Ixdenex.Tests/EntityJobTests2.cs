@@ -342,19 +342,24 @@ namespace Ixdenex.Tests
         public void LastPosReceiptsAndBudgets()
         {
             Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('E5', 'Market E5', 'HKD', '', '')");
-            Exec("insert into puoh (phmakt, phordn, phstyl, phordd, phstat) values ('E5','E700000001','E0000007001','2024-01-01 00:00:00.000','A'), "
-                + "('E5','E700000002','E0000007001','2024-02-01 00:00:00.000','N'), ('E5','E700000003','E0000007002','2024-03-01 00:00:00.000','A')");
+            Exec("insert into puoh (phmakt, phordn, phsupp, phordd, phrmak, phstyl, phdesc, phquty, phuprc, phsprc, phcurr, phstat, phordu, phtrdd) values "
+                + "('E5','E700000001','E7001','2024-01-01 00:00:00.000','E5','E0000007001','Tee E',20,5,99,'HKD','A','e.po','2024-01-10 00:00:00.000')");
+            Exec("insert into puoh (phmakt, phordn, phstyl, phordd, phstat) values ('E5','E700000002','E0000007001','2024-02-01 00:00:00.000','N'), ('E5','E700000003','E0000007002','2024-03-01 00:00:00.000','A')");
             TalmetraMarket market = TalmetraMarket.Home.GetMarket("E5");
             TalmetraStyle style = new TalmetraStyle("E0000007001");
             Assert.Equal("E700000002", TalmetraPo.Home.FindLast(market, style).Id);
             Assert.Equal("E700000001", TalmetraPo.Home.FindLastApproved(market, style).Id);
             Assert.Null(TalmetraPo.Home.FindLastApproved(market, new TalmetraStyle("E0000007009")));
 
-            Exec("insert into poplnh (dhmakt, dhordn, dhdlyn, dhdlyd, dhrcvd, dhrstr) values ('E5','E700000001','E70000000101','2024-01-10 00:00:00.000','2024-01-12 00:00:00.000','E501')");
+            Exec("insert into poplnh (dhmakt, dhordn, dhdlyn, dhdlyd, dhrcvd, dhrstr) values ('E5','E700000001','E70000000101','2024-01-10 00:00:00.000','2024-01-12 00:00:00.000','E501'), "
+                + "('E5','E700000003','E70000000301','2024-03-10 00:00:00.000','2024-03-12 00:00:00.000','E501')");
             Exec("insert into poplnd (ddmakt, ddordn, dddlyn, ddskun, ddquty) values ('E5','E700000001','E70000000101','E00000070011',12), ('E5','E700000001','E70000000101','E00000070012',8)");
             TalmetraPoReceipt receipt = (TalmetraPoReceipt)TalmetraPoReceipt.Home.GetReceipt(new TalmetraPo(market, "E700000001"), "E70000000101").GetData();
             Assert.Equal(new DateTime(2024, 1, 12), receipt.ReceiveDate);
             Assert.Equal(new[] { "E00000070011:12", "E00000070012:8" }, receipt.Detail.Items.Select(x => x.ddskun + ":" + x.ddrecq));
+            // The receipts of a PO, each built over the PO that its key loads.
+            TalmetraPoReceipt found = TalmetraPoReceipt.Home.FindByPo(TalmetraPo.Home.GetPo(market, "E700000001")).Cast<TalmetraPoReceipt>().Single();
+            Assert.Equal(new object[] { "E70000000101", "Tee E", new DateTime(2024, 1, 12) }, new object[] { found.Id, ((TalmetraPo)found.Master).Soul.phdesc, ((TalmetraPoReceipt)found.GetData()).ReceiveDate });
 
             Exec("insert into pobudg (bgbran, bgregn, bgdate, bgcate, bgbugt) values ('E71','E7','2024-01-01 00:00:00.000','E1',1000), "
                 + "('E71','E7','2024-02-01 00:00:00.000','E1',2000), ('E71','E7','2023-01-01 00:00:00.000','E1',500)");
