@@ -14,7 +14,8 @@ namespace Ixdenex.Tests
     /// The Online task's item, style detail, last 7 days, stock, vote, PO and mobile pages, and the
     /// reports a page calls on OnlineSales itself (WWS, staff, upload time) and OnlineStyleProperties.
     /// GBALL (grade 40) holds O1ALL, buyer region too, which holds O1NTH with shops O0011 (sub-shops
-    /// O0011O brand OBA, O0011P brand OBB) and O0012 (O0012O); 5 March is the day.
+    /// O0011O brand OBA, O0011P brand OBB) and O0012 (O0012O); GBALL also holds shop O0021 (O0021O,
+    /// stock only) outside O1ALL; 5 March is the day.
     /// </summary>
     [Collection("Database")]
     public class OnlineTests2
@@ -31,13 +32,13 @@ namespace Ixdenex.Tests
             Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('OH', 'Market OH', 'HKD', '', '')");
             Exec("insert into mfbrnd (brbran, brshop, brbitn, brstyl) values ('OBA','O',536870912,'OA'), ('OBB','P',1073741824,'OB')");
             Exec("insert into mfregn (rgregn, rggrad, rgedes, rgldes, rgenam, rglnam) values ('GBALL',40,'','','Global','G'), ('O1ALL',3,'','','All','A'), "
-                + "('O1NTH',2,'','','North','N'), ('O0011',1,'','','Shop 11','S11'), ('O0012',1,'','','Shop 12','S12')");
-            Exec("insert into mfrelt (rlpare, rlchid) values ('GBALL','O1ALL'), ('O1ALL','O1NTH'), ('O1NTH','O0011'), ('O1NTH','O0012')");
+                + "('O1NTH',2,'','','North','N'), ('O0011',1,'','','Shop 11','S11'), ('O0012',1,'','','Shop 12','S12'), ('O0021',1,'','','Shop 21','S21')");
+            Exec("insert into mfrelt (rlpare, rlchid) values ('GBALL','O1ALL'), ('O1ALL','O1NTH'), ('O1NTH','O0011'), ('O1NTH','O0012'), ('GBALL','O0021')");
             Exec("insert into mfbyrg (bgregn, bgpare, bglevl) values ('O1ALL','',1)");
-            foreach (string shop in new string[] { "O0011", "O0012" })
+            foreach (string shop in new string[] { "O0011", "O0012", "O0021" })
                 Exec("insert into mfshop (shshop, shmakt, shedes, shldes, shtype, shwbcm, shwurl, shwccn, shcanc, shenam, shlnam, shrunc, shcity, shtreg, shstyp, shcent, shware, shdday) "
                     + "values ('" + shop + "','OH','Shop " + shop + "','Shop','ST','N','',0,'N','Shop','Shop','Co','','','','','',1)");
-            Exec("insert into mfsshp (sssshp, ssshop, ssbrnd, sssqur, ssrent, sscanc) values ('O0011O','O0011','OBA',0,0,'N'), ('O0011P','O0011','OBB',0,0,'N'), ('O0012O','O0012','OBA',0,0,'N')");
+            Exec("insert into mfsshp (sssshp, ssshop, ssbrnd, sssqur, ssrent, sscanc) values ('O0011O','O0011','OBA',0,0,'N'), ('O0011P','O0011','OBB',0,0,'N'), ('O0012O','O0012','OBA',0,0,'N'), ('O0021O','O0021','OBA',0,0,'N')");
             Exec("insert into mfcate (cacate, caedes, caldes) values ('OT','Tops','T'), ('OU','Coats','C')");
             Exec("insert into olstyl (osstyl, osbrnd, oscate, osdesc, ostype, osdsgn, osgend, ostpbt, osgarm, osyear, osseas, osrecv) values "
                 + "('OA000001','OBA','OT','Tee','L','OC','F','U','TS',2024,'1','2024-01-10 00:00:00.000'), ('OB000001','OBB','OU','Coat','G','OC','M','U','CT',2024,'1','2024-01-10 00:00:00.000')");
@@ -48,7 +49,7 @@ namespace Ixdenex.Tests
             Sale("O0011P", "2024-03-05 12:00", "OB0000010101", 1, 80, 30, "OC02", "OS1");
             Sale("O0012O", "2024-03-03 10:00", "OA0000010101", 3, 150, 60, "OC01", "OS3");
             Exec("insert into olinvy (ivsshp, ivstyl, ivonhd, ivintr, ivskun) values ('O0011O','OA000001',5,1,'OA0000010101'), ('O0011O','OA000001',4,0,'OA0000010202'), "
-                + "('O0012O','OA000001',6,2,'OA0000010101'), ('O0011P','OB000001',7,0,'OB0000010101')");
+                + "('O0012O','OA000001',6,2,'OA0000010101'), ('O0011P','OB000001',7,0,'OB0000010101'), ('O0021O','OA000001',1,0,'OA0000010101')");
             Exec("insert into olstaf (sfstaf, sfname) values ('OS1','Staff One'), ('OS2','Staff Two'), ('OS3','Staff Three')");
             Exec("insert into olupld (ulshop, ultxdt, ultime) values ('O0011','2024-03-05 00:00:00.000','2024-03-05 12:30:00.000'), ('O0012','2024-03-04 00:00:00.000','2024-03-04 20:00:00.000')");
             const string q = "0e000000-0000-0000-0000-000000000001";
@@ -166,7 +167,8 @@ namespace Ixdenex.Tests
             online.GotoByStyleDetail(online.GetSearchItem("OA000001"), OnlineShowStyleDetailType.ALL, OnlineCurrentPage.ITEMSTOCK, true);
             Assert.True(online.TheState.IsGlobalData);
             OnlineByStyleDS ds = online.TheState.Report.GlobalByStyleDetail();
-            Assert.Equal(3, ds.Itmes.Count);
+            Assert.Equal(4, ds.Itmes.Count);
+            Assert.NotNull(ds.Shops.FindByShop("O0021O"));
             Assert.All(ds.Shops.Rows.Cast<OnlineByStyleDS.ShopsRow>(), s => Assert.Equal("GBALL", s.ShopCode));
         }
 
