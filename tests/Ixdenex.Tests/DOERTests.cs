@@ -113,6 +113,11 @@ namespace Ixdenex.Tests
             Assert.Equal(new[] { "D0001-S1", "D0002-S2" }, Column(c.GetDataByType(2, 1, false), "TypeView"));
             Assert.Equal(new[] { 50, 100 }, Column(c.GetDataDetail(2, 1, true, "D000000001-Amy(D0001)"), "Value").Select(int.Parse).OrderBy(v => v));
             Assert.Equal(2, c.GetDataDetail(2, 1, false, "D0002-S2").Count);
+            // Approve is multiplied: Amy's one approved row of two leaves her unapproved, Ben's only row approves him.
+            c.Shop = "";
+            c.Save(2, 1, "D0000000012024050220240502", "seen", '1');
+            c.Save(2, 1, "D0000000022024050220240502", "seen", '1');
+            Assert.Equal(new[] { "0", "1", "0" }, Column(c.GetDataByType(2, 1, true), "Approve"));
             c.CardType = "D0";
             Assert.Equal(new[] { "D000000001-Amy(D0001)", "D000000002-Ben(D0002)" }, Column(c.GetDataByType(2, 1, true), "TypeView"));
         }
@@ -157,6 +162,27 @@ namespace Ixdenex.Tests
             stockIn.ToDate = To;
             stockIn.TypeView = "D0001";
             Assert.Equal("6535:T0001", stockIn.ReturnComments2().Rows[0][0]);
+
+            c.Shop = "D0001";
+            c.tDate = new DateTime(2024, 5, 4);
+            c.Save(2, (int)DailyOperationalError.DailyOperationalError.InvRefStyle.Serial, "00100044", "refund seen", '0');
+            c.tDate = new DateTime(2024, 5, 2);
+            c.Save(2, (int)DailyOperationalError.DailyOperationalError.InvRefStyle.ShopAdj, "AJTDA0000001K0002", "count again", '0');
+            Assert.Equal("refund seen", After(c, DailyOperationalError.DailyOperationalError.InvRefStyle.Serial, ":00044"));
+            Assert.Equal("count again", After(c, DailyOperationalError.DailyOperationalError.InvRefStyle.ShopAdj, ":K0002"));
+        }
+
+        /// <summary>The history row after the header that ends with key, of a return subtype in shop D0001.</summary>
+        private static string After(DailyOERController c, DailyOperationalError.DailyOperationalError.InvRefStyle styp, string key)
+        {
+            DOERhistory history = new DOERhistory(2, (int)styp, false);
+            history.Region = c.Region;
+            history.FromDate = From;
+            history.ToDate = To;
+            history.TypeView = "D0001";
+            history.Mark = "R";
+            string[] rows = history.ReturnComments2().Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+            return rows[Array.FindIndex(rows, s => s.EndsWith(key)) + 1];
         }
 
         [Fact]
