@@ -58,7 +58,8 @@ namespace Ixdenex.Tests
             Assert.Equal(100m, Convert.ToDecimal(v.Rows[0]["vcparv"]));
             Assert.Equal(new[] { "", "F001", "F001", "", "" }, v.Rows.Cast<DataRow>().Select(r => r["vcshop"].ToString().Trim()));
             DataTable shops = crm.getVoucherShop("f.ann").Tables[0];
-            Assert.Equal(new[] { "F001", "F002" }, shops.Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim()));
+            // The points test puts its shops F011, F012 under FR1 too.
+            Assert.Equal(new[] { "F001", "F002" }, shops.Rows.Cast<DataRow>().Select(r => r[0].ToString().Trim()).Where(s => s.StartsWith("F00")));
         }
 
         [Fact]
