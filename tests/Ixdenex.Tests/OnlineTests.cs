@@ -38,6 +38,11 @@ namespace Ixdenex.Tests
             Exec("insert into mfsshp (sssshp, ssshop, ssbrnd, sssqur, ssrent, sscanc) values ('R0011A','R0011','RBA',0,0,'N'), ('R0011B','R0011','RBB',0,0,'N'), "
                 + "('R0012A','R0012','RBA',0,0,'N'), ('R0013A','R0013','RBA',0,0,'N')");
             Exec("insert into mfshgp (sgcode, sgbrnd) values ('R0011X','RBA'), ('R0011X','RBB')");
+            Exec("insert into mfstyl values ('RA000001','RA000001','RBA','RT','R1','1',10,'N','2024-01-01','N','N','RC')");
+            Exec("insert into mfcolr (clstyl, clcolr, clstdc, cliden, cledes, clcdes) values ('RA000001','01','',9701,'Red','Red')");
+            Exec("insert into mfdesc (dsclas, dsokey, dslang, dsldes, dssdes) values ('STYLE','RA000001',3,'Tee','')");
+            Exec("insert into olpord (poregn, postyl, poquty, posent, pobrnd, pomakt, poordn, pocolr, poordu, posupp, posdes, poiscm, pocurr, pouprc, pocost, podely, poordd, postat) "
+                + "values ('R1ALL','RA000001',10,3,'RBA','RH','RP001','01','buyer','RSUP','Supplier','Y','HKD',5,4,'2024-03-20 00:00:00.000','2024-02-01 00:00:00.000',1)");
             Exec("insert into olstyl (osstyl, osbrnd, oscate, osdesc, ostype, osdsgn, osgend, ostpbt, osgarm, osyear, osseas, osrecv) values "
                 + "('RA000001','RBA','RT','Tee','L','RC','F','U','TS',2024,'1','2024-01-10 00:00:00.000'), ('RB000001','RBB','RU','Coat','G','OT','M','U','CT',2024,'1','2024-01-10 00:00:00.000')");
             Sale("R0011A", "2024-03-05 10:15", "RA000001", 2, 100, 40);
@@ -216,10 +221,21 @@ namespace Ixdenex.Tests
             }
             OnlineEventArgs e = Args(online, OnlineAction.Option, Day);
             e.ShowSurvey = true;
+            e.ShowUnComplete = true;
             online.LoadParameter(e);
-            Assert.Equal(330m, r.Top50("Amount").Style.FindByProduct("RA000001").Amount);
+            OnlineTop50DS survey = r.Top50("Amount");
+            Assert.Equal(330m, survey.Style.FindByProduct("RA000001").Amount);
+            Assert.Equal(7, survey.Total.FindByRank("Top50").POUnCompleteQty);
             online.SetTop50StyleTypeFilter("G", OnlineTop50View.Location);
             Assert.Equal("[StyleType] = 'G'", online.Top50Filter);
+
+            online.GotoTop50();
+            Assert.False(online.Top50SearchStyle("RA999999"));
+            Assert.True(online.Top50SearchStyle("RA000001"));
+            Assert.Equal("ITEMSTOCK", online.State.CurrentView);
+            online.GotoBack();
+            Assert.Equal("TOP50", online.State.CurrentView);
+            Assert.False(online.NeedBackToUp);
         }
 
         [Fact]
@@ -243,6 +259,13 @@ namespace Ixdenex.Tests
             online.RestoreHourlyParameter();
             Assert.Equal("R1STH", online.TheState.Report.CompareRegion[1].Id);
             Assert.Equal(Day, online.TheState.Report.CompareDate[1]);
+
+            online.TheState.Report.HourlyShopToShop = true;
+            online.SaveHourlyCompare("R1NTH", Day.AddDays(-1), 3);
+            ds = online.TheState.Report.ByHour();
+            Assert.Equal("R0011", Assert.Single(ds.ShopAmt.Select())["Shop"]);
+            Assert.Equal(80m, ds.Hourly.FindBySortHour(10).Amount4);
+            Assert.Empty(ds.Hourly.Select("SortHour = 12"));
         }
 
         [Fact]
@@ -258,6 +281,14 @@ namespace Ixdenex.Tests
             Assert.False(online.IsValidRegion("R9999"));
             online.SetSelectBrandList(new TalmetraBrand[] { TalmetraBrand.Home.GetBrand("RBA") });
             Assert.Single(online.TheState.Report.SelectedBrand);
+            string style = "RA000001";
+            Assert.True(online.IsValidStyle(ref style));
+            style = "RA999999";
+            Assert.False(online.IsValidStyle(ref style));
+            online.SetSelectStyle("RA00000101");
+            Assert.Equal("RA00000101", online.TheState.Report.SelectedStyle.Item);
+            online.SetSearchItem("RA000001");
+            Assert.Equal("ITEM: RA000001 - Tee", online.GetItemDescription(online.TheState.Report.SearchItems));
             online.SetSearchItem("");
             Assert.Equal("", online.GetItemDescription(online.TheState.Report.SearchItems));
         }
@@ -274,6 +305,11 @@ namespace Ixdenex.Tests
             Assert.Equal(70m, Amount(online.TheState.Report.ByShop(), "R1STH"));
             Sale("R0013A", "2024-03-06 09:30", "RA000001", 1, 30, 10);
             Assert.Equal(70m, Amount(online.TheState.Report.ByShop(), "R1STH"));
+            e.Region = TalmetraRegion.Home.GetRegion("R1ALL");
+            online.LoadParameter(e);
+            Assert.Equal(100m, Amount(online.TheState.Report.ByShop(), "R1STH"));
+            e.Region = online.TheState.Report.SelectedRegion;
+            online.LoadParameter(e);
             online.LoadParameter(Args(online, OnlineAction.Date, Day));
             Assert.Equal(200m, Amount(online.TheState.Report.ByShop(), "R1STH"));
             online.LoadParameter(Args(online, OnlineAction.Date, Day.AddDays(1)));
