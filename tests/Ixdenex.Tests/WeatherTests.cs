@@ -107,6 +107,9 @@ namespace Ixdenex.Tests
             Assert.Contains(c.GetWeatherType().Select("wcwtid = 6002"), r => (string)r["wcdesc"] == "Rain W");
             Assert.True(c.IsVaildCity("6104"));
             Assert.False(c.IsVaildCity("6999"));
+            // Text compares without regard to case, as under SQL Server's default collation.
+            Assert.True(TalmetraUser.Home.GetUser("W.ANN").Established);
+            Assert.Equal(4, c.GetContainCitis(TalmetraRegion.Home.GetRegion("w1")).Count);
         }
 
         [Fact]
