@@ -1119,18 +1119,10 @@ create table pofarf (
     fpmakt char(2) collate nocase, fpordn char(10) collate nocase, fpfmkt char(2) collate nocase, fpfpid char(10) collate nocase,
     fpoqty real, fpyypc decimal(12,4), fppton varchar(20) collate nocase, fpcolr char(2) collate nocase, fpfabr char(1) collate nocase
 );
-create table mfsatd (
-    saiden int primary key, sacode varchar(11) collate nocase, satemp varchar(20) collate nocase, saxml xml, saactv char(1) collate nocase
-);
 -- The price changes of a PO (aspx_savepoprice): old and new price and currency, reason, changed line costs.
 create table pocslg (
     clmakt char(2) collate nocase, clordn char(10) collate nocase, clstyl char(11) collate nocase, cldate datetime, cloprc money,
     clocur char(3) collate nocase, cluprc money, clcurr char(3) collate nocase, clrson nvarchar(100) collate nocase, clcost nvarchar(4000) collate nocase
-);
--- FOB quotes of a style-attributes document by supplier and agent (aspx_GetStyleFobbyAgent).
-create table mfqfob (
-    qfstid int, qfsupp char(8) collate nocase, qfagnt char(5) collate nocase, qfcolr char(2) collate nocase, qffmkt int, qffob money,
-    qfconf char(1) collate nocase, qfisfb char(1) collate nocase
 );
 -- Languages (aspx_GetSyLang): id, code, name.
 create table sylang (lglang int primary key, lgcode char(5) collate nocase, lgdesc nvarchar(50) collate nocase);

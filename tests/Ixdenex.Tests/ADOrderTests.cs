@@ -26,7 +26,7 @@ namespace Ixdenex.Tests
             _loaded = true;
             Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('KA','AD market','HKD','Co','Co')");
             Exec("insert into mfshop (shshop, shmakt, shldes, shcanc) values ('K0011','KA','AD shop 1',''), ('K0012','KA','AD shop 2',''), ('K0013','KA','AD shop 3','Y')");
-            Exec("insert into mfsatd (saiden, sacode, satemp, saxml, saactv) values (99161, 'KSA000001', 'T', '<a/>', 'Y')");
+            Exec("insert into pdstyl (psiden, psstyl, pststy, psattr, psactv) values (99161, 'KSA000001', 'T', '<a/>', 'Y')");
         }
 
         private static void Exec(string sql)

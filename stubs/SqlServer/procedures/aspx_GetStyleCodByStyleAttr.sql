@@ -1,2 +1,2 @@
 -- params: @styleID int
-select ifnull(max(sacode), '') as "code:varchar" from mfsatd where saiden = @styleID;
+select ifnull(max(psstyl), '') as "code:varchar" from pdstyl where psiden = @styleID;

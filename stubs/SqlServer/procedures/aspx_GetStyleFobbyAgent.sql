@@ -1,3 +1,4 @@
 -- params: @pnstyleId int, @pcSupp char(8), @pcAgent char(5)
--- The FOB quotes of a style by a supplier (an empty agent: any agent): colour, FOB market, agent, FOB, confirmed, FOB flag.
-select qfcolr, qffmkt, qfagnt, qffob, qfconf, qfisfb from mfqfob where qfstid = @pnstyleId and qfsupp = @pcSupp and (ifnull(@pcAgent, '') = '' or qfagnt = @pcAgent) order by qffmkt, qfcolr;
+-- The fixed FOB quotes of a style-attributes document by a supplier (an empty agent: any agent): colour, FOB market,
+-- agent, FOB, confirmed and FOB flag (both the quote's fixed flag).
+select pqcolr, pqmkid, pqagnt, pqsecf, pqsfob, pqsfob from pdqfob where pqstyl = @pnstyleId and pqsupp = @pcSupp and (ifnull(@pcAgent, '') = '' or pqagnt = @pcAgent) order by pqmkid, pqcolr;
