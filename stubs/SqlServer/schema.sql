@@ -1096,7 +1096,7 @@ create table poapkd (pamakt char(2) collate nocase, paordn char(10) collate noca
 create table podely (pemakt char(2) collate nocase, peordn char(10) collate nocase, pedate datetime, peskun char(15) collate nocase, pequty int);
 create table mfsean (easkun char(15) collate nocase primary key, eaeanc varchar(13) collate nocase);
 -- The PO form's terms (PoRef px*), the agent chain of a PO (from agent, to agent, cost, state)
--- and its lines, the fabric POs a PO uses, and the style-attributes documents (xml) with their style.
+-- and its lines, the fabric POs a PO uses.
 create table puox (
     pxmakt char(2) collate nocase, pxordn char(10) collate nocase, pxbpod nvarchar(20) collate nocase, pxhtds nvarchar(50) collate nocase,
     pxfact nvarchar(20) collate nocase, pxcmpt nvarchar(512) collate nocase, pxpytr nvarchar(40) collate nocase, pxcoun char(2) collate nocase,
@@ -1298,3 +1298,15 @@ create table adpolk (
     plordn char(10) collate nocase
 );
 
+
+-- Purchase orders (issue 14): the PO form's lookups.
+-- Payment terms (in their level order), compositions, shipment modes, shipping ports and payment methods: id, English, local.
+create table popytr (ptpytr varchar(40) collate nocase, ptedes nvarchar(100) collate nocase, ptldes nvarchar(100) collate nocase, ptlevl int);
+create table pocmpt (cmcmpt varchar(40) collate nocase, cmedes nvarchar(100) collate nocase, cmldes nvarchar(100) collate nocase);
+create table pospmd (smspmd varchar(40) collate nocase, smedes nvarchar(100) collate nocase, smldes nvarchar(100) collate nocase);
+create table posppt (sppt varchar(40) collate nocase, spedes nvarchar(100) collate nocase, spldes nvarchar(100) collate nocase);
+create table popymt (pmpymt varchar(40) collate nocase, pmedes nvarchar(100) collate nocase, pmldes nvarchar(100) collate nocase);
+-- Countries, currencies and shop types.
+create table mfcoun (cncoun char(2) collate nocase primary key, cnedes nvarchar(50) collate nocase, cnldes nvarchar(50) collate nocase);
+create table mfcurr (cucurr char(3) collate nocase primary key, cudesc nvarchar(50) collate nocase);
+create table mfshtp (tptype char(2) collate nocase primary key, tpedes nvarchar(50) collate nocase, tpldes nvarchar(50) collate nocase);

@@ -320,5 +320,58 @@ namespace Ixdenex.Tests
             Assert.Throws<Exception>(() => new POController("p.po2").AddNewPO("98765", "PN", "PN", "PSP02", "PAG", "PAG", "PN"));
             Assert.Equal("0", Scalar("select count(*) from puoh where phmakt = 'PN'"));
         }
+
+        /// <summary>A style-attributes document of the style's 8-character code (brand bit 16), its market group in the market, a
+        /// line plan of type P in region PR14 that plans it in phase PPH1, and its fixed FOB quote and agent cost for colour 01.</summary>
+        private static void Planned(int id, string code, string makt, string supp, string agent)
+        {
+            string g = "00000000-0000-0000-0000-0000000" + id;
+            Exec("insert into pdstyl (psiden, psstyl, pststy, psbrnd, psattr, psactv, pssean, pscate, psdesn) values (" + id + ",'" + code + "','T" + id + "','P16','<StyleAttributes><StyleColor><Color><ColorCode>01</ColorCode></Color></StyleColor><StyleColor><Color><ColorCode>02</ColorCode></Color></StyleColor></StyleAttributes>','Y',1401,'P1','PD')");
+            Exec("insert into mfmkfb (mfiden, mfmakt, mfdesc, mfcurr, mftype, mftaxr, mfdeft) values (" + id + ",'" + makt + "','Group " + makt + "','USD','',0.25,'Y')");
+            Exec("insert into pdqfob (pqagnt, pqstyl, pqsupp, pqcolr, pqmkid, pqefdt, pqsfob, pqsecf) values ('" + agent + "'," + id + ",'" + supp + "','01'," + id + ",'2031-01-01 00:00:00.000','Y',12.5)");
+            Exec("insert into pdagct (acagnt, acstyl, acsupp, acmkid, accolr, accost, accurr, acefdt) values ('" + agent + "','" + code + "','" + supp + "'," + id + ",'01',6.2,'USD','2031-01-01 00:00:00.000')");
+            Exec("insert into mflnpl (lpguid, lpmakt, lpsean, lptype, lpregn, lpedes, lpldes, lpcrdt, lpmddt, lpuser, lpactv) values ('" + g + "','" + makt + "',1401,'P','PR14','Plan','Plan','2031-01-01 00:00:00.000','2031-01-01 00:00:00.000','p.plan','Y')");
+            Exec("insert into lpstyl (tspgid, tsstyl, tspric) values ('" + g + "'," + id + ",99)");
+            Exec("insert into lpcolr (tcpgid, tcstyl, tccolr, tcphid, tcfrdt, tcweek, tcoqty, tcindx) values ('" + g + "'," + id + ",'01','PPH1','2031-02-01 00:00:00.000',1,0,1)");
+        }
+
+        [Fact]
+        public void FormLookups()
+        {
+            StyleAndSupplier("PSTC00001", "PSP03", "PQ");
+            Planned(14001, "PSTC0000", "PQ", "PSP03", "PAG9");
+            Exec("insert into mfcolr (clstyl, clcolr, clstdc, cliden, cledes, clcdes, claydt, claymk, clayur, clapur, clapdt, clstat) values ('PSTC00001','02','',1,'Black','','2031-01-01 00:00:00.000','PQ','p.po','p.po','2031-01-01 00:00:00.000','A')");
+            Exec("insert into mfphas (phphid, phmakt, phmodu, phdesc) values ('PPH1','PQ',1401,'P phase')");
+            Exec("insert into lptype (lttype, ltdesc, ltbitn) values ('P','P type',16)");
+            User("p.form", "16");
+            Exec("update sypropt set ptvalu = 'PQ' where ptobjt = 'p.form' and ptprop = 'Market'");
+            Exec("update syuser set uslang = 1401 where ususer = 'p.form'");
+            Exec("insert into sylang (lglang, lgcode, lgdesc) values (1401,'PX','P language')");
+            Exec("insert into mfshop (shshop, shmakt, shldes, shtype) values ('P0001','PQ','P shop','P1')");
+            Exec("insert into mfshtp values ('P1','Outlet','Outlet'), ('P2','Mall','Mall')");
+            Exec("insert into mfagnt (agagnt, agauto, aglevl, agcanx, agcurr, agrmkt, agdmkt) values ('PAG9','N',1,'N','USD','PQ','PQ')");
+            Exec("insert into mfcoun values ('PQ','P land','P land')");
+            Exec("insert into mfcurr values ('PQD','P dollar'), ('HKD','HK dollar')");
+            Exec("insert into popytr values ('60 days','60 days','60 days',2), ('30 days','30 days','30 days',1)");
+            Exec("insert into pocmpt values ('PC1','Cotton','Cotton'); insert into pospmd values ('PS1','Sea','Sea'); insert into posppt values ('PP1','HK','HK'); insert into popymt values ('PM1','TT','TT')");
+            POController c = new POController("p.form");
+
+            Assert.Equal(1401, c.GetLange().Rows[0]["lglang"]);
+            Assert.Equal("P1", c.GetShopType().Rows.Cast<DataRow>().Single()[0].ToString().Trim());
+            Assert.Equal("USD/HKD", string.Join("/", c.GetAgentCurr("PQ", "PAG9").Rows[0].ItemArray.Skip(1).Select(v => v.ToString().Trim())));
+            Assert.Equal(new[] { "PC1", "PS1", "PP1", "PM1" }, new[] { c.GetAllComposition(), c.GetAllShippmentmode(), c.GetAllShippingport(), c.GetAllPaymentmethod() }.Select(a => a.Single(x => x.Id.StartsWith("P")).Id));
+            Assert.Equal("30 days,60 days", string.Join(",", c.GetAllPaymentterms().Select(a => a.Id)));
+            Assert.Contains(c.GetAllCountry().Rows.Cast<DataRow>(), r => r[0].ToString() == "PQ");
+            Assert.Equal(7, c.GetAddFobReson().Rows.Count);
+            Assert.Equal("HKD,PQD", string.Join(",", c.GetCurr("PQ").Rows.Cast<DataRow>().Select(r => r[0].ToString())));
+            Assert.Equal("01,02/M", string.Join(",", c.GetColr("PSTC00001").Select(x => x.Clcolr.Trim())) + "/" + c.GetSize("PSTC00001").Single().Szsize.Trim());
+            Assert.Equal("01", c.GetColrByVendor("PSTC00001", "PQ", "PSP03").Single().Clcolr);
+            Assert.Equal(new[] { 12.5m, 0m }, new[] { c.GetColorFob("PSTC00001", "01", "PSP03", "PQ"), c.GetColorFob("PSTC00001", "02", "PSP03", "PQ") });
+            Assert.Equal("P phase=PPH1/P type=P/PR14", c.GetPhase("PSTC00001", "PQ").Single().Text + "=" + c.GetPhase("PSTC00001", "PQ").Single().Value.Trim() + "/"
+                + c.GetType("PSTC00001", "PQ").Single().Text + "=" + c.GetType("PSTC00001", "PQ").Single().Value + "/" + c.GetLinePlanRegion("PSTC00001", "PQ").Single().Trim());
+            Assert.Equal("PAG9", c.GetAllColorFob("PSTC00001", "PQ").Tables[0].Rows.Cast<DataRow>().Single()["pqagnt"].ToString().Trim());
+            Assert.Equal(6.2m, c.GetAllColorCost("PSTC00001", "PQ").Tables[0].Rows.Cast<DataRow>().Single()["accost"]);
+            Assert.Contains("p.form", c.GetDelegateUser("POPUOH", 16).Select(u => u.Trim()));
+        }
     }
 }

@@ -1,0 +1,2 @@
+-- params:
+select cncoun, cnedes, cnldes from mfcoun order by cncoun;
