@@ -326,7 +326,7 @@ namespace Ixdenex.Tests
         private static void Planned(int id, string code, string makt, string supp, string agent)
         {
             string g = "00000000-0000-0000-0000-0000000" + id;
-            Exec("insert into pdstyl (psiden, psstyl, pststy, psbrnd, psattr, psactv, pssean, pscate, psdesn) values (" + id + ",'" + code + "','T" + id + "','P16','<StyleAttributes><StyleColor><Color><ColorCode>01</ColorCode></Color></StyleColor><StyleColor><Color><ColorCode>02</ColorCode></Color></StyleColor></StyleAttributes>','Y',1401,'P1','PD')");
+            Exec("insert into pdstyl (psiden, psstyl, pststy, psbrnd, psattr, psactv, pssean, pscate, psdesn) values (" + id + ",'" + code + "','T" + id + "','P16','<StyleAttributes xmlns=\"http://schema.ixdenex.example/XMLSchema/Ixdenex\"><StyleColor><Color><ColorCode>01</ColorCode></Color></StyleColor><StyleColor><Color><ColorCode>02</ColorCode></Color></StyleColor></StyleAttributes>','Y',1401,'P1','PD')");
             Exec("insert into mfmkfb (mfiden, mfmakt, mfdesc, mfcurr, mftype, mftaxr, mfdeft) values (" + id + ",'" + makt + "','Group " + makt + "','USD','',0.25,'Y')");
             Exec("insert into pdqfob (pqagnt, pqstyl, pqsupp, pqcolr, pqmkid, pqefdt, pqsfob, pqsecf) values ('" + agent + "'," + id + ",'" + supp + "','01'," + id + ",'2031-01-01 00:00:00.000','Y',12.5)");
             Exec("insert into pdagct (acagnt, acstyl, acsupp, acmkid, accolr, accost, accurr, acefdt) values ('" + agent + "','" + code + "','" + supp + "'," + id + ",'01',6.2,'USD','2031-01-01 00:00:00.000')");
@@ -372,6 +372,36 @@ namespace Ixdenex.Tests
             Assert.Equal("PAG9", c.GetAllColorFob("PSTC00001", "PQ").Tables[0].Rows.Cast<DataRow>().Single()["pqagnt"].ToString().Trim());
             Assert.Equal(6.2m, c.GetAllColorCost("PSTC00001", "PQ").Tables[0].Rows.Cast<DataRow>().Single()["accost"]);
             Assert.Contains("p.form", c.GetDelegateUser("POPUOH", 16).Select(u => u.Trim()));
+        }
+
+        [Fact]
+        public void ADPOsAreListedAndGeneratedWithLinesCarryingTheStyleCode()
+        {
+            Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) select 'CN','China','RMB','Co','Co' where not exists (select 1 from mfmakt where mkmakt = 'CN')");
+            Exec("insert into mfsupp (spsupp, spcoun, spenam, spcnam, sptele, spmail, spcanx) values ('PSP04','CN','P AD Supplier','','','','N')");
+            Planned(14002, "PSTD0000", "CN", "PSP04", "CNGIO");
+            Exec("insert into lpcolr (tcpgid, tcstyl, tccolr, tcphid, tcfrdt, tcweek, tcoqty, tcindx) values ('00000000-0000-0000-0000-000000014002',14002,'02','PPH1','2031-02-01 00:00:00.000',1,0,2)");
+            Exec("insert into mfstyl (smstyl, smcode, smbran, smcate, smline, smseas, smsprc, smcore, smyear, smcanx, smaply, smdsgn) values ('PSTD0000001','PSTD0000','P16','P1','P01','1',199,'N','2031-01-01 00:00:00.000','N','N','PD')");
+            Exec("insert into mfsize (szstyl, szsize, szmsiz, szaydt, szaymk, szayur, szapur, szapdt, szstat) values ('PSTD0000001','32','32','2031-01-01 00:00:00.000','CN','p.ad','p.ad','2031-01-01 00:00:00.000','A')");
+            Exec("insert into mfskun (skskun, skstyl, skcolr, sksize) values ('PSTD00000010132','PSTD0000001','01','32'), ('PSTD00000010232','PSTD0000001','02','32')");
+            Exec("insert into mfshop (shshop, shmakt, shldes, shtype) values ('P0002','CN','P AD shop','P1')");
+            Exec("insert into adordr (aotxnt, aouser, aophas, aostyl, aoshop, aocolr, aosize, aoqty) values ('PT1','p.ad','PPH1',14002,'P0002','01','32',30), ('PT1','p.ad','PPH1',14002,'P0002','02','32',10), ('PT1','p.ad','PPH1',14002,'P0002','03','32',5)");
+            User("p.ad", null);
+            Exec("update sypropt set ptvalu = 'CN' where ptobjt = 'p.ad' and ptprop = 'Market'");
+            Guid plan = new Guid("00000000-0000-0000-0000-000000014002");
+            DateTime day = new DateTime(2031, 2, 1);
+            POController c = new POController("p.ad");
+
+            Assert.Contains(c.GetADLinePlan(TalmetraUser.Home.GetUser("p.ad")).Rows.Cast<DataRow>(), r => (Guid)r["lpguid"] == plan);
+            Assert.Equal("P0002 01 32 30,P0002 02 32 10", string.Join(",", c.GetADPODetail(plan, day, "14002", "PPH1").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(v => v.ToString().Trim())))));
+            c.GenADPO(plan, day, "14002", "PPH1", "PSP04", "p.ad", "from the line plan");
+
+            DataRow listed = c.GetADPOlist(plan, day, "", "PPH1", 1).Tables[0].Rows.Cast<DataRow>().Single();
+            string ordn = listed["ordn"].ToString().Trim();
+            Assert.Equal(40, listed["qty"]);
+            Assert.Equal("PSTD0000001/S/40/10", Scalar("select trim(phstyl) || '/' || phstat || '/' || phquty || '/' || phuprc from puoh where phordn = '" + ordn + "'"));
+            Assert.Equal("PSTD0000001 01 32 30,PSTD0000001 02 32 10", Scalar("select group_concat(trim(pdstyl) || ' ' || pdcolr || ' ' || trim(pdsize) || ' ' || pdoqty, ',') from (select * from puod where pdordn = '" + ordn + "' order by pdcolr)"));
+            Assert.Equal("PSTD00000010132,PSTD00000010232", Scalar("select group_concat(trim(peskun), ',') from (select * from podely where peordn = '" + ordn + "' order by peskun)"));
         }
     }
 }

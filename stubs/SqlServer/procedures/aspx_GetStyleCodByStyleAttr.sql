@@ -1,2 +1,3 @@
 -- params: @styleID int
-select ifnull(max(psstyl), '') as "code:varchar" from pdstyl where psiden = @styleID;
+-- The style of a style-attributes document: the style master of the document's code ('' when none).
+select ifnull(min(smstyl), '') as "code:varchar" from mfstyl join pdstyl on smcode = psstyl where psiden = @styleID;
