@@ -403,5 +403,54 @@ namespace Ixdenex.Tests
             Assert.Equal("PSTD0000001 01 32 30,PSTD0000001 02 32 10", Scalar("select group_concat(trim(pdstyl) || ' ' || pdcolr || ' ' || trim(pdsize) || ' ' || pdoqty, ',') from (select * from puod where pdordn = '" + ordn + "' order by pdcolr)"));
             Assert.Equal("PSTD00000010132,PSTD00000010232", Scalar("select group_concat(trim(peskun), ',') from (select * from podely where peordn = '" + ordn + "' order by peskun)"));
         }
+
+        [Fact]
+        public void ReceiveMarketsAndSuppliersOfAStyleByQuoteOrByPastPOs()
+        {
+            Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('PR','Market PR','HKD','Co','Co')");
+            Exec("insert into mfmkfb (mfiden, mfmakt, mfdesc, mfcurr, mftype, mftaxr, mfdeft) values (14003,'PR','Group PR','USD','',0,'Y')");
+            Exec("insert into pdstyl (psiden, psstyl, pststy, psbrnd, psactv, pssean) values (14003,'PSTE0000','T14003','P32','Y',1401)");
+            Exec("insert into mfsupp (spsupp, spcoun, spenam, spcnam, sptele, spmail, spcanx) values ('PSP05','PR','Quoting Co','Quoting local','','','N'), ('PSP06','PR','Agent Co','Agent local','','','N'), ('PSP07','PR','Past Co','Past local','','','N')");
+            PO("PR", "PR10000001", "PSP07", "PSTF00001", 5, 10m, "A", "p.supp", "2031-03-01", "PR1", "P1", "P32");
+            User("p.supp", null);
+            Exec("update sypropt set ptvalu = 'PR' where ptobjt = 'p.supp' and ptprop = 'Market'");
+            TalmetraUser user = TalmetraUser.Home.GetUser("p.supp");
+            foreach (string[] q in new[] { new[] { "PSP05", "PAG5", "Y" }, new[] { "PSP06", "PAG6", "N" } })
+            {
+                quoteFabric line = new quoteFabric();
+                line.Color = "01"; line.FOBMarketID = 14003; line.Confirmed = "Y"; line.isFOB = q[2]; line.SecondQuote.FOB = 9;
+                styleQuotationType quote = new styleQuotationType();
+                quote.StyleID = "14003"; quote.GarmentFactory = q[0]; quote.Agent = q[1]; quote.YYPC = new[] { new YYPCType() }; quote.Details = new[] { line };
+                TalmetraStyleQuoteDetail.DB.Save(quote, user);
+            }
+            POController c = new POController("p.supp");
+            Func<DataSet, string> codes = ds => string.Join(",", ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["desc"]));
+
+            Assert.Equal("PR", c.GetReceiveMarket().Tables[0].Rows[0][0].ToString());
+            Assert.Equal("PSP05 - Quoting local", codes(c.GetStyleSupplier("14003", "PSTE0000001", "PR", "")));
+            Assert.Equal("PSP06 - Agent local", codes(c.GetStyleSupplier("14003", "PSTE0000001", "PR", "PAG6")));
+            Assert.Equal("PSP07 - Past local", codes(c.GetStyleSupplier("", "PSTF00001", "PR", "")));
+        }
+
+        [Fact]
+        public void POsAreSentApprovedAndRejectedInBulkRejectedClosedAndDeleted()
+        {
+            Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('PS','Market PS','HKD','Co','Co')");
+            for (int i = 1; i <= 6; i++)
+                PO("PS", "PS1000000" + i, "PSP08", "PSTG00001", 5, 10m, "A", "p.wf", "2031-04-01", "PR1", "P1", "P32");
+            Exec("insert into poagph (ahmakt, ahordn, ahfrag, ahtoag, ahstyl, ahcost, ahcurr, ahindx, ahstat) values ('PS','PS10000002','PAG','PAG','PSTG00001',0,'',1,'A')");
+            POController c = new POController("p.wf");
+            Func<string, TalmetraPo> po = o => TalmetraPo.Home.GetPo(new TalmetraMarket("PS"), o);
+
+            c.SendPO(new[] { "PS10000001" }, "PS", "p.wf", "go");
+            c.SubmitAllPO(new[] { "PS_PS10000002" }, "p.wf", "approve");
+            c.SubmitAllPO(new[] { "PS_PS10000003" }, "p.wf", "reject");
+            c.Reject(null, "PS", "PS10000004");
+            c.ClosePO(po("PS10000005"));
+            c.DeletePO(po("PS10000006"));
+
+            Assert.Equal("PS10000001 D go,PS10000002 S ,PS10000003 E ,PS10000004 E ,PS10000005 C ", Scalar("select group_concat(trim(phordn) || ' ' || phstat || ' ' || ifnull(phremk, ''), ',') from (select * from puoh where phmakt = 'PS' order by phordn)"));
+            Assert.Equal("Y/N", c.IsSourcingAgent("PS", "PS10000002", "PAG", "PAG") + "/" + c.IsSourcingAgent("PS", "PS10000001", "PAG", "PAG"));
+        }
     }
 }
