@@ -321,7 +321,7 @@ namespace Ixdenex.Tests
             Assert.Equal("0", Scalar("select count(*) from puoh where phmakt = 'PN'"));
         }
 
-        /// <summary>A style-attributes document of the style's 8-character code (brand bit 16), its market group in the market, a
+        /// <summary>A style-attributes document of the style's 8-character code (brand P16), its market group in the market, a
         /// line plan of type P in region PR14 that plans it in phase PPH1, and its fixed FOB quote and agent cost for colour 01.</summary>
         private static void Planned(int id, string code, string makt, string supp, string agent)
         {
