@@ -320,5 +320,137 @@ namespace Ixdenex.Tests
             Assert.Throws<Exception>(() => new POController("p.po2").AddNewPO("98765", "PN", "PN", "PSP02", "PAG", "PAG", "PN"));
             Assert.Equal("0", Scalar("select count(*) from puoh where phmakt = 'PN'"));
         }
+
+        /// <summary>A style-attributes document of the style's 8-character code (brand P16), its market group in the market, a
+        /// line plan of type P in region PR14 that plans it in phase PPH1, and its fixed FOB quote and agent cost for colour 01.</summary>
+        private static void Planned(int id, string code, string makt, string supp, string agent)
+        {
+            string g = "00000000-0000-0000-0000-0000000" + id;
+            Exec("insert into pdstyl (psiden, psstyl, pststy, psbrnd, psattr, psactv, pssean, pscate, psdesn) values (" + id + ",'" + code + "','T" + id + "','P16','<StyleAttributes xmlns=\"http://schema.ixdenex.example/XMLSchema/Ixdenex\"><StyleColor><Color><ColorCode>01</ColorCode></Color></StyleColor><StyleColor><Color><ColorCode>02</ColorCode></Color></StyleColor></StyleAttributes>','Y',1401,'P1','PD')");
+            Exec("insert into mfmkfb (mfiden, mfmakt, mfdesc, mfcurr, mftype, mftaxr, mfdeft) values (" + id + ",'" + makt + "','Group " + makt + "','USD','',0.25,'Y')");
+            Exec("insert into pdqfob (pqagnt, pqstyl, pqsupp, pqcolr, pqmkid, pqefdt, pqsfob, pqsecf) values ('" + agent + "'," + id + ",'" + supp + "','01'," + id + ",'2031-01-01 00:00:00.000','Y',12.5)");
+            Exec("insert into pdagct (acagnt, acstyl, acsupp, acmkid, accolr, accost, accurr, acefdt) values ('" + agent + "','" + code + "','" + supp + "'," + id + ",'01',6.2,'USD','2031-01-01 00:00:00.000')");
+            Exec("insert into mflnpl (lpguid, lpmakt, lpsean, lptype, lpregn, lpedes, lpldes, lpcrdt, lpmddt, lpuser, lpactv) values ('" + g + "','" + makt + "',1401,'P','PR14','Plan','Plan','2031-01-01 00:00:00.000','2031-01-01 00:00:00.000','p.plan','Y')");
+            Exec("insert into lpstyl (tspgid, tsstyl, tspric) values ('" + g + "'," + id + ",99)");
+            Exec("insert into lpcolr (tcpgid, tcstyl, tccolr, tcphid, tcfrdt, tcweek, tcoqty, tcindx) values ('" + g + "'," + id + ",'01','PPH1','2031-02-01 00:00:00.000',1,0,1)");
+        }
+
+        [Fact]
+        public void FormLookups()
+        {
+            StyleAndSupplier("PSTC00001", "PSP03", "PQ");
+            Planned(14001, "PSTC0000", "PQ", "PSP03", "PAG9");
+            Exec("insert into mfcolr (clstyl, clcolr, clstdc, cliden, cledes, clcdes, claydt, claymk, clayur, clapur, clapdt, clstat) values ('PSTC00001','02','',1,'Black','','2031-01-01 00:00:00.000','PQ','p.po','p.po','2031-01-01 00:00:00.000','A')");
+            Exec("insert into mfphas (phphid, phmakt, phmodu, phdesc) values ('PPH1','PQ',1401,'P phase')");
+            Exec("insert into lptype (lttype, ltdesc, ltbitn) values ('P','P type',16)");
+            User("p.form", "16");
+            Exec("update sypropt set ptvalu = 'PQ' where ptobjt = 'p.form' and ptprop = 'Market'");
+            Exec("update syuser set uslang = 1401 where ususer = 'p.form'");
+            Exec("insert into sylang (lglang, lgcode, lgdesc) values (1401,'PX','P language')");
+            Exec("insert into mfshop (shshop, shmakt, shldes, shtype) values ('P0001','PQ','P shop','P1')");
+            Exec("insert into mfshtp values ('P1','Outlet','Outlet'), ('P2','Mall','Mall')");
+            Exec("insert into mfagnt (agagnt, agauto, aglevl, agcanx, agcurr, agrmkt, agdmkt) values ('PAG9','N',1,'N','USD','PQ','PQ')");
+            Exec("insert into mfcoun values ('PQ','P land','P land')");
+            Exec("insert into mfcurr values ('PQD','P dollar'), ('HKD','HK dollar')");
+            Exec("insert into popytr values ('60 days','60 days','60 days',2), ('30 days','30 days','30 days',1)");
+            Exec("insert into pocmpt values ('PC1','Cotton','Cotton'); insert into pospmd values ('PS1','Sea','Sea'); insert into posppt values ('PP1','HK','HK'); insert into popymt values ('PM1','TT','TT')");
+            POController c = new POController("p.form");
+
+            Assert.Equal(1401, c.GetLange().Rows[0]["lglang"]);
+            Assert.Equal("P1", c.GetShopType().Rows.Cast<DataRow>().Single()[0].ToString().Trim());
+            Assert.Equal("USD/HKD", string.Join("/", c.GetAgentCurr("PQ", "PAG9").Rows[0].ItemArray.Skip(1).Select(v => v.ToString().Trim())));
+            Assert.Equal(new[] { "PC1", "PS1", "PP1", "PM1" }, new[] { c.GetAllComposition(), c.GetAllShippmentmode(), c.GetAllShippingport(), c.GetAllPaymentmethod() }.Select(a => a.Single(x => x.Id.StartsWith("P")).Id));
+            Assert.Equal("30 days,60 days", string.Join(",", c.GetAllPaymentterms().Select(a => a.Id)));
+            Assert.Contains(c.GetAllCountry().Rows.Cast<DataRow>(), r => r[0].ToString() == "PQ");
+            Assert.Equal(7, c.GetAddFobReson().Rows.Count);
+            Assert.Equal("HKD,PQD", string.Join(",", c.GetCurr("PQ").Rows.Cast<DataRow>().Select(r => r[0].ToString())));
+            Assert.Equal("01,02/M", string.Join(",", c.GetColr("PSTC00001").Select(x => x.Clcolr.Trim())) + "/" + c.GetSize("PSTC00001").Single().Szsize.Trim());
+            Assert.Equal("01", c.GetColrByVendor("PSTC00001", "PQ", "PSP03").Single().Clcolr);
+            Assert.Equal(new[] { 12.5m, 0m }, new[] { c.GetColorFob("PSTC00001", "01", "PSP03", "PQ"), c.GetColorFob("PSTC00001", "02", "PSP03", "PQ") });
+            Assert.Equal("P phase=PPH1/P type=P/PR14", c.GetPhase("PSTC00001", "PQ").Single().Text + "=" + c.GetPhase("PSTC00001", "PQ").Single().Value.Trim() + "/"
+                + c.GetType("PSTC00001", "PQ").Single().Text + "=" + c.GetType("PSTC00001", "PQ").Single().Value + "/" + c.GetLinePlanRegion("PSTC00001", "PQ").Single().Trim());
+            Assert.Equal("PAG9", c.GetAllColorFob("PSTC00001", "PQ").Tables[0].Rows.Cast<DataRow>().Single()["pqagnt"].ToString().Trim());
+            Assert.Equal(6.2m, c.GetAllColorCost("PSTC00001", "PQ").Tables[0].Rows.Cast<DataRow>().Single()["accost"]);
+            Assert.Contains("p.form", c.GetDelegateUser("POPUOH", 16).Select(u => u.Trim()));
+        }
+
+        [Fact]
+        public void ADPOsAreListedAndGeneratedWithLinesCarryingTheStyleCode()
+        {
+            Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) select 'CN','China','RMB','Co','Co' where not exists (select 1 from mfmakt where mkmakt = 'CN')");
+            Exec("insert into mfsupp (spsupp, spcoun, spenam, spcnam, sptele, spmail, spcanx) values ('PSP04','CN','P AD Supplier','','','','N')");
+            Planned(14002, "PSTD0000", "CN", "PSP04", "CNGIO");
+            Exec("insert into lpcolr (tcpgid, tcstyl, tccolr, tcphid, tcfrdt, tcweek, tcoqty, tcindx) values ('00000000-0000-0000-0000-000000014002',14002,'02','PPH1','2031-02-01 00:00:00.000',1,0,2)");
+            Exec("insert into mfstyl (smstyl, smcode, smbran, smcate, smline, smseas, smsprc, smcore, smyear, smcanx, smaply, smdsgn) values ('PSTD0000001','PSTD0000','P16','P1','P01','1',199,'N','2031-01-01 00:00:00.000','N','N','PD')");
+            Exec("insert into mfsize (szstyl, szsize, szmsiz, szaydt, szaymk, szayur, szapur, szapdt, szstat) values ('PSTD0000001','32','32','2031-01-01 00:00:00.000','CN','p.ad','p.ad','2031-01-01 00:00:00.000','A')");
+            Exec("insert into mfskun (skskun, skstyl, skcolr, sksize) values ('PSTD00000010132','PSTD0000001','01','32'), ('PSTD00000010232','PSTD0000001','02','32')");
+            Exec("insert into mfshop (shshop, shmakt, shldes, shtype) values ('P0002','CN','P AD shop','P1')");
+            Exec("insert into adordr (aotxnt, aouser, aophas, aostyl, aoshop, aocolr, aosize, aoqty) values ('PT1','p.ad','PPH1',14002,'P0002','01','32',30), ('PT1','p.ad','PPH1',14002,'P0002','02','32',10), ('PT1','p.ad','PPH1',14002,'P0002','03','32',5)");
+            User("p.ad", null);
+            Exec("update sypropt set ptvalu = 'CN' where ptobjt = 'p.ad' and ptprop = 'Market'");
+            Guid plan = new Guid("00000000-0000-0000-0000-000000014002");
+            DateTime day = new DateTime(2031, 2, 1);
+            POController c = new POController("p.ad");
+
+            Assert.Contains(c.GetADLinePlan(TalmetraUser.Home.GetUser("p.ad")).Rows.Cast<DataRow>(), r => (Guid)r["lpguid"] == plan);
+            Assert.Equal("P0002 01 32 30,P0002 02 32 10", string.Join(",", c.GetADPODetail(plan, day, "14002", "PPH1").Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray.Select(v => v.ToString().Trim())))));
+            c.GenADPO(plan, day, "14002", "PPH1", "PSP04", "p.ad", "from the line plan");
+
+            DataRow listed = c.GetADPOlist(plan, day, "", "PPH1", 1).Tables[0].Rows.Cast<DataRow>().Single();
+            string ordn = listed["ordn"].ToString().Trim();
+            Assert.Equal(40, listed["qty"]);
+            Assert.Equal("PSTD0000001/S/40/10", Scalar("select trim(phstyl) || '/' || phstat || '/' || phquty || '/' || phuprc from puoh where phordn = '" + ordn + "'"));
+            Assert.Equal("PSTD0000001 01 32 30,PSTD0000001 02 32 10", Scalar("select group_concat(trim(pdstyl) || ' ' || pdcolr || ' ' || trim(pdsize) || ' ' || pdoqty, ',') from (select * from puod where pdordn = '" + ordn + "' order by pdcolr)"));
+            Assert.Equal("PSTD00000010132,PSTD00000010232", Scalar("select group_concat(trim(peskun), ',') from (select * from podely where peordn = '" + ordn + "' order by peskun)"));
+        }
+
+        [Fact]
+        public void ReceiveMarketsAndSuppliersOfAStyleByQuoteOrByPastPOs()
+        {
+            Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('PR','Market PR','HKD','Co','Co')");
+            Exec("insert into mfmkfb (mfiden, mfmakt, mfdesc, mfcurr, mftype, mftaxr, mfdeft) values (14003,'PR','Group PR','USD','',0,'Y')");
+            Exec("insert into pdstyl (psiden, psstyl, pststy, psbrnd, psactv, pssean) values (14003,'PSTE0000','T14003','P32','Y',1401)");
+            Exec("insert into mfsupp (spsupp, spcoun, spenam, spcnam, sptele, spmail, spcanx) values ('PSP05','PR','Quoting Co','Quoting local','','','N'), ('PSP06','PR','Agent Co','Agent local','','','N'), ('PSP07','PR','Past Co','Past local','','','N')");
+            PO("PR", "PR10000001", "PSP07", "PSTF00001", 5, 10m, "A", "p.supp", "2031-03-01", "PR1", "P1", "P32");
+            User("p.supp", null);
+            Exec("update sypropt set ptvalu = 'PR' where ptobjt = 'p.supp' and ptprop = 'Market'");
+            TalmetraUser user = TalmetraUser.Home.GetUser("p.supp");
+            foreach (string[] q in new[] { new[] { "PSP05", "PAG5", "Y" }, new[] { "PSP06", "PAG6", "N" } })
+            {
+                quoteFabric line = new quoteFabric();
+                line.Color = "01"; line.FOBMarketID = 14003; line.Confirmed = "Y"; line.isFOB = q[2]; line.SecondQuote.FOB = 9;
+                styleQuotationType quote = new styleQuotationType();
+                quote.StyleID = "14003"; quote.GarmentFactory = q[0]; quote.Agent = q[1]; quote.YYPC = new[] { new YYPCType() }; quote.Details = new[] { line };
+                TalmetraStyleQuoteDetail.DB.Save(quote, user);
+            }
+            POController c = new POController("p.supp");
+            Func<DataSet, string> codes = ds => string.Join(",", ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["desc"]));
+
+            Assert.Equal("PR", c.GetReceiveMarket().Tables[0].Rows[0][0].ToString());
+            Assert.Equal("PSP05 - Quoting local", codes(c.GetStyleSupplier("14003", "PSTE0000001", "PR", "")));
+            Assert.Equal("PSP06 - Agent local", codes(c.GetStyleSupplier("14003", "PSTE0000001", "PR", "PAG6")));
+            Assert.Equal("PSP07 - Past local", codes(c.GetStyleSupplier("", "PSTF00001", "PR", "")));
+        }
+
+        [Fact]
+        public void POsAreSentApprovedAndRejectedInBulkRejectedClosedAndDeleted()
+        {
+            Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('PS','Market PS','HKD','Co','Co')");
+            for (int i = 1; i <= 6; i++)
+                PO("PS", "PS1000000" + i, "PSP08", "PSTG00001", 5, 10m, "A", "p.wf", "2031-04-01", "PR1", "P1", "P32");
+            Exec("insert into poagph (ahmakt, ahordn, ahfrag, ahtoag, ahstyl, ahcost, ahcurr, ahindx, ahstat) values ('PS','PS10000002','PAG','PAG','PSTG00001',0,'',1,'A')");
+            POController c = new POController("p.wf");
+            Func<string, TalmetraPo> po = o => TalmetraPo.Home.GetPo(new TalmetraMarket("PS"), o);
+
+            c.SendPO(new[] { "PS10000001" }, "PS", "p.wf", "go");
+            c.SubmitAllPO(new[] { "PS_PS10000002" }, "p.wf", "approve");
+            c.SubmitAllPO(new[] { "PS_PS10000003" }, "p.wf", "reject");
+            c.Reject(null, "PS", "PS10000004");
+            c.ClosePO(po("PS10000005"));
+            c.DeletePO(po("PS10000006"));
+
+            Assert.Equal("PS10000001 D go,PS10000002 S ,PS10000003 E ,PS10000004 E ,PS10000005 C ", Scalar("select group_concat(trim(phordn) || ' ' || phstat || ' ' || ifnull(phremk, ''), ',') from (select * from puoh where phmakt = 'PS' order by phordn)"));
+            Assert.Equal("Y/N", c.IsSourcingAgent("PS", "PS10000002", "PAG", "PAG") + "/" + c.IsSourcingAgent("PS", "PS10000001", "PAG", "PAG"));
+        }
     }
 }
