@@ -8,6 +8,7 @@ using Ixdenex.ADOrder;
 using Ixdenex.Common;
 using Ixdenex.LinePlanReport.PO;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -27,11 +28,6 @@ namespace Ixdenex.Tests
             Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('KA','AD market','HKD','Co','Co')");
             Exec("insert into mfshop (shshop, shmakt, shldes, shcanc) values ('K0011','KA','AD shop 1',''), ('K0012','KA','AD shop 2',''), ('K0013','KA','AD shop 3','Y')");
             Exec("insert into pdstyl (psiden, psstyl, pststy, psattr, psactv) values (99161, 'KSA000001', 'T', '<a/>', 'Y')");
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         private static string Scalar(string sql)

@@ -5,6 +5,7 @@ using Ixdenex.ColorMaintain;
 using Ixdenex.Entity;
 using Microsoft.ApplicationBlocks.UIProcess;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -24,11 +25,6 @@ namespace Ixdenex.Tests
             Exec("insert into syrole (rorole, rodesc) values ('C.DESIGN','Designer'), ('C.VIEW','Viewer')");
             Exec("insert into syrusr (rurole, ruuser, rudeft) values ('C.DESIGN','c.ann','Y'), ('C.VIEW','c.bob','Y')");
             Exec("insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE','C.DESIGN','ControlBrand','CB1;CB2')");
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         /// <summary>Starts the task as a page does and sets it up for the user.</summary>

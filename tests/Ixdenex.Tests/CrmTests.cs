@@ -9,6 +9,7 @@ using Ixdenex.CRM;
 using Ixdenex.CRM.Points;
 using Ixdenex.CRM.SMS;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -19,11 +20,6 @@ namespace Ixdenex.Tests
         public CrmTests()
         {
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         private static DataTable Rows(string sql)

@@ -8,6 +8,7 @@ using Ixdenex.DailyOperationalError;
 using Ixdenex.Entity;
 using Microsoft.ApplicationBlocks.UIProcess;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -66,11 +67,6 @@ namespace Ixdenex.Tests
                 + "('D0001','2024-05-02 00:00:00.000','STK','DA0000001','K0001','DA0000001M',5,3), ('D0001','2024-05-02 00:00:00.000','AJT','DA0000001','K0002','DA0000001M',3,4), "
                 + "('D0001','2024-05-03 00:00:00.000','SCO','DA0000002','K0003','DA0000002M',2,1), ('D0002','2024-05-03 00:00:00.000','STK','DA0000002','K0004','DA0000002M',1,0)");
             Exec("insert into evinfo (iftype, ifstyp, iflang, ifvalu) values (2,1,2,'Sales above the limit'), (2,1,1,'High amount')");
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         /// <summary>Starts the task and sets what the page sets: user, their control region, the dates.</summary>

@@ -7,6 +7,7 @@ using System.Threading;
 using Ixdenex.Common;
 using Ixdenex.Entity;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -24,11 +25,6 @@ namespace Ixdenex.Tests
             // configuration, which sees no test settings outside a web host: it maps its default
             // login and default URLs under the application's virtual path, which is given here.
             AppDomain.CurrentDomain.SetData(".appVPath", "/");
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         private static DataTable Rows(string sql)

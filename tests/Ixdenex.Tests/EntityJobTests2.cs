@@ -10,6 +10,7 @@ using System.Threading;
 using Ixdenex.Common;
 using Ixdenex.Entity;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -23,11 +24,6 @@ namespace Ixdenex.Tests
         public EntityJobTests2()
         {
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         private static string[] Ids(IEnumerable<IStyleProperties> items)

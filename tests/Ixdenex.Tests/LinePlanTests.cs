@@ -10,6 +10,7 @@ using Ixdenex.Entity;
 using Ixdenex.LinePlanMainTain;
 using Ixdenex.LinePlanReport;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -20,11 +21,6 @@ namespace Ixdenex.Tests
         public LinePlanTests()
         {
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         private static DataTable Rows(string sql)

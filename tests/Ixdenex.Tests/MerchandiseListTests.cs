@@ -6,6 +6,7 @@ using Ixdenex.FabricMaster;
 using Ixdenex.IxdenexMergeStyle;
 using Ixdenex.SupplierInformation;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -13,11 +14,6 @@ namespace Ixdenex.Tests
     [Collection("Database")]
     public class MerchandiseListTests
     {
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
-        }
-
         private static string[] Column(DataTable t, string column)
         {
             return t.Rows.Cast<DataRow>().Select(r => r[column].ToString().Trim()).ToArray();

@@ -6,6 +6,7 @@ using Ixdenex.Entity;
 using Ixdenex.Report;
 using Microsoft.ApplicationBlocks.UIProcess;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -60,11 +61,6 @@ namespace Ixdenex.Tests
             Exec("insert into syrusr (rurole, ruuser, rudeft) values ('RROLE','r.ann','Y')");
             Exec("insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE','RROLE','ReadRegion','R1ALL'), ('ROLE','RROLE','Brand','RBA;RBB'), "
                 + "('ROLE','RROLE','Market','RH'), ('ROLE','RROLE','Right.OSOutput','3'), ('USER','r.ann','DefaultMarket','RH'), ('USER','r.ann','DefaultCurr','RH'), ('USER','r.ann','DefaultRgnLevl','2'), ('USER','r.ann','DefaultPrdLevl','category')");
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         private static void Sale(string subShop, string time, string style, int qty, decimal amount, decimal cost)

@@ -7,6 +7,7 @@ using Ixdenex.Entity;
 using Ixdenex.Report;
 using Microsoft.ApplicationBlocks.UIProcess;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -70,11 +71,6 @@ namespace Ixdenex.Tests
             Exec("insert into syrusr (rurole, ruuser, rudeft) values ('OROLE','o.ann','Y')");
             Exec("insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE','OROLE','ReadRegion','O1ALL'), ('ROLE','OROLE','Brand','OBA;OBB'), "
                 + "('ROLE','OROLE','Market','OH'), ('USER','o.ann','DefaultMarket','OH'), ('USER','o.ann','DefaultCurr','OH'), ('USER','o.ann','DefaultRgnLevl','1')");
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         private static void Sale(string subShop, string time, string sku, int qty, decimal amount, decimal cost, string card, string staff)

@@ -7,6 +7,7 @@ using Ixdenex.Entity;
 using Ixdenex.LinePlanReport;
 using Ixdenex.LinePlanReport.PO;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -17,11 +18,6 @@ namespace Ixdenex.Tests
         public POTests()
         {
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         /// <summary>A PO header: market, order, supplier, style, quantity, cost, status, orderer, delivery date, region, category, brand.</summary>

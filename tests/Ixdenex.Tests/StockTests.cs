@@ -11,6 +11,7 @@ using Ixdenex.Stock;
 using Ixdenex.StockConfig;
 using Microsoft.ApplicationBlocks.UIProcess;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -43,11 +44,6 @@ namespace Ixdenex.Tests
                 + "('K0001','KST000001','01','S','KST00000101S',0,10,6,1,10,100), ('K0001','KST000001','01','M','KST00000101M',0,10,6,1,10,100), "
                 + "('K0002','KST000001','01','S','KST00000101S',4,10,0,3,10,100), ('K0002','KST000001','01','M','KST00000101M',4,10,0,3,10,100), "
                 + "('K0003','KST000001','01','S','KST00000101S',1,10,1,1,10,100), ('K0003','KST000001','01','M','KST00000101M',1,10,1,1,10,100)");
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         private static DataTable Rows(string sql)

@@ -12,6 +12,7 @@ using Ixdenex.StyleAttributes;
 using Ixdenex.StyleSampleCollect;
 using Microsoft.ApplicationBlocks.UIProcess;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -40,11 +41,6 @@ namespace Ixdenex.Tests
             Exec("insert into pdagcm values ('AG1',1,1), ('AR1',1.5,2), ('AR2',1,1)");
             Exec("insert into pdagmk values ('AR1',9101), ('AR2',9101), ('AR2',9102)");
             Exec("insert into mfagrl values ('AR1','AP1'), ('AR2','AP1')");
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         private static string Scalar(string sql)

@@ -10,6 +10,7 @@ using Ixdenex.StyleMaintain;
 using Ixdenex.StyleSelection;
 using Microsoft.ApplicationBlocks.UIProcess;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -40,11 +41,6 @@ namespace Ixdenex.Tests
             Exec("insert into mfpton values ('S-PT01','Red','S1','Y',1,1,'s.x'), ('S-PT02','Blue','S1','Y',1,1,'s.x')");
             Exec("insert into mfdesc (dsclas, dsokey, dslang, dsldes, dssdes) values ('ORGCOLOR','S-PT01',3,'Pantone Red','R'), ('ORGCOLOR','S-PT02',3,'Pantone Blue','B')");
             Exec("insert into mfstau values ('S1','S1','audit.s1@shop.example')");
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         private static string Scalar(string sql)

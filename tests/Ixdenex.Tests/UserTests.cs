@@ -4,6 +4,7 @@ using Ixdenex.Entity;
 using Ixdenex.UIPBase;
 using Microsoft.ApplicationBlocks.UIProcess;
 using Xunit;
+using static Ixdenex.Tests.DatabaseFixture;
 
 namespace Ixdenex.Tests
 {
@@ -20,11 +21,6 @@ namespace Ixdenex.Tests
             {
                 return UserPriceMarket(user);
             }
-        }
-
-        private static void Exec(string sql)
-        {
-            DatabaseFixture.Exec(sql);
         }
 
         private static void Prop(string cls, string key, string name, string value)
