@@ -338,6 +338,7 @@ namespace Ixdenex.Report {
             this.DataSetName = "OnlineTop50DS";
             this.Prefix = "";
             this.Namespace = "http://tempuri.org/OnlineTop50DS.xsd";
+            this.CaseSensitive = true;
             this.EnforceConstraints = true;
             this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
             this.tableStyle = new StyleDataTable(false);

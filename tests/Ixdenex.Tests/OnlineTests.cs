@@ -45,7 +45,7 @@ namespace Ixdenex.Tests
             Exec("insert into olpord (poregn, postyl, poquty, posent, pobrnd, pomakt, poordn, pocolr, poordu, posupp, posdes, poiscm, pocurr, pouprc, pocost, podely, poordd, postat) "
                 + "values ('R1ALL','RA000001',10,3,'RBA','RH','RP001','01','buyer','RSUP','Supplier','Y','HKD',5,4,'2024-03-20 00:00:00.000','2024-02-01 00:00:00.000',1)");
             Exec("insert into olstyl (osstyl, osbrnd, oscate, osdesc, ostype, osdsgn, osgend, ostpbt, osgarm, osyear, osseas, osrecv) values "
-                + "('RA000001','RBA','RT','Tee','L','RC','F','U','TS',2024,'1','2024-01-10 00:00:00.000'), ('RB000001','RBB','RU','Coat','G','OT','M','U','CT',2024,'1','2024-01-10 00:00:00.000')");
+                + "('RA000001','RBA','RT','Tee','L','RC','F','T','TS',2024,'1','2024-01-10 00:00:00.000'), ('RB000001','RBB','RU','Coat','G','OT','M','U','CT',2024,'1','2024-01-10 00:00:00.000')");
             Sale("R0011A", "2024-03-05 10:15", "RA000001", 2, 100, 40);
             Sale("R0011B", "2024-03-05 11:15", "RB000001", 1, 50, 20);
             Sale("R0012A", "2024-03-05 12:15", "RA000001", 1, 30, 10);
@@ -222,6 +222,7 @@ namespace Ixdenex.Tests
             OnlineTop50DS survey = r.Top50("Amount");
             Assert.Equal(330m, survey.Style.FindByProduct("RA000001").Amount);
             Assert.Equal(7, survey.Total.FindByRank("Top50").POUnCompleteQty);
+            Assert.Equal(330m, survey.TopBottom.FindByTopBottom("T").Amount);
             online.SetTop50StyleTypeFilter("G", OnlineTop50View.Location);
             Assert.Equal("[StyleType] = 'G'", online.Top50Filter);
 
