@@ -76,7 +76,7 @@ namespace Ixdenex.Tests
             return (T)UIPManager.StartNavigationTask(task);
         }
 
-        /// <summary>A new style filled in and applied for by the user: two colours and two sizes.</summary>
+        /// <summary>A new style filled in and applied for by the user: two colours, two sizes and an image.</summary>
         private static string Apply(StyleController c, string code)
         {
             c.SelectStyle = "new";
@@ -85,6 +85,7 @@ namespace Ixdenex.Tests
                 "S1", "S1", "S1", "S1", "S1", "S1", "S1", "S1", "S1", "S1", 5);
             c.AddColors("901", new[] { "01", "02" });
             c.InitSizeList("S1");
+            c.UpdateStyleImageList("save", "", "IMG" + code, "front");
             string applyID = null;
             c.SubmitStyle("please", ref applyID);
             return applyID;
@@ -215,6 +216,7 @@ namespace Ixdenex.Tests
             Assert.Equal("2", Scalar("select count(*) from mfcolt where clstyl = 'SM4A0SA0001' and clstdc in ('S-PT01', 'S-PT02')"));
             Assert.Equal("2", Scalar("select count(*) from mfsizt where szstyl = 'SM4A0SA0001' and szstat = 'S'"));
             Assert.Equal("5", Scalar("select ptvalu from sypropt where ptclas = 'STYLE' and ptobjt = 'SM4A0SA0001' and ptprop = 'OrderQty'"));
+            Assert.Equal("SM4A0SA0001_0|IMGSM4A0001", Scalar("select siiden || '|' || siimag from mfstim where sistyl = 'SM4A0SA0001'"));
             Assert.Contains(c.GetStyleList(null), s => s.Id == "SM4A0SA0001" && s.Code == "SM4A0SA0");
             Assert.Equal("audit.s1@shop.example", EntityBase<StyleAuditMailRef, StyleAuditMailDB, StyleAuditMailHome>.Home.GetStyleAuditMail("S1", "S1").MailAddress);
         }
@@ -241,6 +243,9 @@ namespace Ixdenex.Tests
             Assert.Equal("AA", Scalar("select group_concat(clstat, '') from mfcolr where clstyl = 'SM5A0001'"));
             Assert.Equal("AA", Scalar("select group_concat(szstat, '') from mfsize where szstyl = 'SM5A0001'"));
             Assert.True(EntityBase<StyleRef, StyleDB, StyleHome>.Home.GetStyle("SM5A0001").Established);
+            TalmetraStyle style = TalmetraStyle.Home.GetStyle("SM5A0001");
+            Assert.Equal("SM5A0001_0|IMGSM5A0001", style.ImageList[0].StyleImageId + "|" + style.ImageList[0].ImageId);
+            Assert.Equal("Style SM5A0001|Local", style.EnglishDescription + "|" + style.LocalDescription);
         }
 
         [Fact]

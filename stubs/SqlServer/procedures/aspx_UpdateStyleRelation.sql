@@ -11,6 +11,6 @@ insert into mfsize (szstyl, szsize, szmsiz, szaydt, szaymk, szayur, szapur, szap
 select @pcStyle, cdstrg, ifnull(cdnstr, ''), cdcl03, ifnull(cdcl04, ''), ifnull(cdcl05, ''), ifnull(cdcl06, ''), cdcl07, cdcl08 from sycacd where cdiden = @pnSizeId;
 delete from mfstim where sistyl = @pcStyle;
 insert into mfstim (siindx, siiden, siimag, sidesc, sistyl)
-select cast(cdstrg as int), cdnstr, ifnull(cdcl03, ''), ifnull(cdcl04, ''), @pcStyle from sycacd where cdiden = @pnImageId;
+select cast(cdstrg as int), trim(@pcStyle) || '_' || cdstrg, ifnull(cdcl03, ''), ifnull(cdcl04, ''), @pcStyle from sycacd where cdiden = @pnImageId;
 delete from mfcolt where clstyl = @pcStyle;
 delete from mfsizt where szstyl = @pcStyle;

@@ -12,4 +12,4 @@ select @pcStyle, cdstrg, ifnull(cdnstr, ''), cdcl03, ifnull(cdcl04, ''), ifnull(
     and cdstrg not in (select szsize from mfsize where szstyl = @pcStyle);
 delete from mfstim where sistyl = @pcStyle;
 insert into mfstim (siindx, siiden, siimag, sidesc, sistyl)
-select cast(cdstrg as int), cdnstr, ifnull(cdcl03, ''), ifnull(cdcl04, ''), @pcStyle from sycacd where cdiden = @pnImageId;
+select cast(cdstrg as int), trim(@pcStyle) || '_' || cdstrg, ifnull(cdcl03, ''), ifnull(cdcl04, ''), @pcStyle from sycacd where cdiden = @pnImageId;

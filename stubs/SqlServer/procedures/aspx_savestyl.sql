@@ -1,6 +1,9 @@
 -- params: @pcstyl char(11), @pccode char(8), @pcedes nchar(50), @pcldes nchar(50), @pcbran char(3), @pccate char(2), @pcline char(3), @pcseas char(1), @pnsprc money, @pccore char(1), @pdyear smalldatetime, @pccanx char(1), @pcfeat nchar(200), @pcadva nchar(200), @pcbnft nchar(200), @pcscat char(5), @pcgdid char(5), @pccpid char(5), @pccsid char(5), @pcnlid char(5), @pcslid char(5), @pcftid char(5), @pcdtid char(5), @pcwsid char(5), @pctbid char(5), @pcgmid char(5), @pcaply char(1), @pcdsgn char(2)
--- Writes the style master and its attitudes (an approval); its pending application is done with.
+-- Writes the style master, its English (3) and local (1) descriptions and its attitudes (an approval); its
+-- pending application is done with.
 insert or replace into mfstyl (smstyl, smcode, smbran, smcate, smline, smseas, smsprc, smcore, smyear, smcanx, smaply, smdsgn) values (@pcstyl, @pccode, @pcbran, @pccate, @pcline, @pcseas, ifnull(@pnsprc, 0), ifnull(@pccore, ''), @pdyear, ifnull(@pccanx, ''), ifnull(@pcaply, ''), ifnull(@pcdsgn, ''));
+insert or ignore into mfdesc (dsclas, dsokey, dslang) values ('STYLE', @pcstyl, 3), ('STYLE', @pcstyl, 1);
+update mfdesc set dsldes = case dslang when 3 then @pcedes else @pcldes end where dsclas = 'STYLE' and dsokey = @pcstyl and dslang in (3, 1);
 insert or replace into mfstyk (knstyl, knfeat, knadva, knbnft, kncaid, kngdid, kncpid, kncsid, knnlid, knslid, knftid, kndtid, knwsid, kntbid, kngaid, kntime) values (@pcstyl, ifnull(@pcfeat, ''), ifnull(@pcadva, ''), ifnull(@pcbnft, ''), ifnull(@pcscat, ''), ifnull(@pcgdid, ''), ifnull(@pccpid, ''), ifnull(@pccsid, ''), ifnull(@pcnlid, ''), ifnull(@pcslid, ''), ifnull(@pcftid, ''), ifnull(@pcdtid, ''), ifnull(@pcwsid, ''), ifnull(@pctbid, ''), ifnull(@pcgmid, ''), strftime('%Y-%m-%d %H:%M:%f','now','localtime'));
 delete from mfstya where smstyl = @pcstyl;
 delete from mfstka where knstyl = @pcstyl;
