@@ -246,6 +246,9 @@ namespace Ixdenex.Entity
             if (r.IxdenexID == "-1"||string.IsNullOrEmpty(r.IxdenexID))
             {
                 r.IxdenexID = GenNewID(dsConfig);
+                // The pending change log was keyed on the placeholder id; it follows the new one.
+                r.LogData.KeyId = r.IxdenexID;
+                r.LogData.LogData["tigerid"] = r.IxdenexID;
             }
             // The description store, the translation and the clearing of EnglishDescription happen
             // only when a description is present. With an empty description the existing

@@ -142,7 +142,15 @@ namespace Ixdenex.Tests
             Assert.NotEmpty(b.OverLapImgID);
             Assert.Equal("A1/AD", Scalar("select pscate || '/' || psdesn from pdstyl where psiden = " + a.IxdenexID));
             c.SaveStyleAttributes(b);
-            Assert.Equal("1", Scalar("select count(distinct ldiden) from sylogd where ldclas = 'StyleAttribute' and ldokey = '" + a.IxdenexID + "'"));
+            styleAttributesType n = c.GetStyleAttributes(a.IxdenexID);
+            n.IxdenexID = "-1";
+            n.StyleInformation.TempCode = "AT-2";
+            c.SaveStyleAttributes(n);
+
+            // Each new document's first save is logged under its own id, and the second save beside it.
+            Assert.Equal("2", Scalar("select count(distinct ldiden) from sylogd where ldclas = 'StyleAttribute' and ldokey = '" + a.IxdenexID + "'"));
+            Assert.Equal("1", Scalar("select count(distinct ldiden) from sylogd where ldclas = 'StyleAttribute' and ldokey = '" + n.IxdenexID + "'"));
+            Assert.Equal("0", Scalar("select count(*) from sylogd where ldclas = 'StyleAttribute' and ldokey in ('-1', '')"));
         }
 
         [Fact]
