@@ -147,7 +147,7 @@ insert into mfshcf (cfshop, cfkey, cfvalu) values
 
 -- The PO task: two purchase orders that ann placed.
 insert into puoh (phmakt, phordn, phsupp, phordd, phrmak, phstyl, phdesc, phquty, phuprc, phsprc, phcurr, phstat, phordu, phtrdd, phremk, phregn, phcate, phbran, phtype, phphas, phfrag, phtoag, ph2sta) values
-    ('CN', 'CN24000001', 'SUP001', '2024-03-01 00:00:00.000', 'CN', 'GT1001001', 'Tee', 120, 18.5, 99, 'RMB', 'A', 'ann', '2024-04-15 00:00:00.000', '', 'CN001', 'TS', 'GIO', 'A', 'PH1', 'CNGIO', 'CNGIO', 0),
+    ('CN', 'CN24000001', 'SUP001', '2024-03-01 00:00:00.000', 'CN', 'GT1001001', 'Tee', 120, 18.5, 99, 'RMB', 'P', 'ann', '2024-04-15 00:00:00.000', '', 'CN001', 'TS', 'GIO', 'A', 'PH1', 'CNGIO', 'CNGIO', 0),
     ('CN', 'CN24000002', 'SUP001', '2024-03-02 00:00:00.000', 'CN', 'GT1002001', 'Polo', 80, 25, 149, 'RMB', 'N', 'ann', '2024-05-01 00:00:00.000', '', 'CN001', 'TS', 'GIO', 'A', 'PH1', 'CNGIO', 'CNGIO', 0);
 
 -- The LinePlan task: region LPR1's plan of season 2401, type 1, with two styles, their colours, sizes and a FOB quote.

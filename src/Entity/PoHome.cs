@@ -153,12 +153,13 @@ namespace Ixdenex.Entity {
 					TalmetraPo.DB.ApproveAgentPO(po.Market.Id, po.Id, fragent, toagent, approver);
 					//check if need to send to supplier instantly
 					TalmetraPo.DB.SentToSupplier(po.Market.Id, po.Id, approver);
+					po.Cancel();
 				}
 			}else{
 				//we can have no agent PO for auto order
 				TalmetraPo.DB.SentToSupplier(po.Market.Id, po.Id, approver);
-				// Only this branch calls Cancel directly; the other branches rely on ApplyAgentPO,
-				// or in the equal-agents case, skip it entirely.
+				// This branch and the equal-agents one call Cancel directly; the other relies on
+				// ApplyAgentPO.
 				po.Cancel();
 			}
 		}	

@@ -339,8 +339,8 @@ namespace Ixdenex.Tests
         {
             Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('E5', 'Market E5', 'HKD', '', '')");
             Exec("insert into puoh (phmakt, phordn, phsupp, phordd, phrmak, phstyl, phdesc, phquty, phuprc, phsprc, phcurr, phstat, phordu, phtrdd) values "
-                + "('E5','E700000001','E7001','2024-01-01 00:00:00.000','E5','E0000007001','Tee E',20,5,99,'HKD','A','e.po','2024-01-10 00:00:00.000')");
-            Exec("insert into puoh (phmakt, phordn, phstyl, phordd, phstat) values ('E5','E700000002','E0000007001','2024-02-01 00:00:00.000','N'), ('E5','E700000003','E0000007002','2024-03-01 00:00:00.000','A')");
+                + "('E5','E700000001','E7001','2024-01-01 00:00:00.000','E5','E0000007001','Tee E',20,5,99,'HKD','P','e.po','2024-01-10 00:00:00.000')");
+            Exec("insert into puoh (phmakt, phordn, phstyl, phordd, phstat) values ('E5','E700000002','E0000007001','2024-02-01 00:00:00.000','N'), ('E5','E700000003','E0000007002','2024-03-01 00:00:00.000','P')");
             TalmetraMarket market = TalmetraMarket.Home.GetMarket("E5");
             TalmetraStyle style = new TalmetraStyle("E0000007001");
             Assert.Equal("E700000002", TalmetraPo.Home.FindLast(market, style).Id);

@@ -52,7 +52,7 @@ namespace Ixdenex.Tests
             Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('PA','Market PA','HKD','Co','Co')");
             User("p.audit", null);
             User("p.boss", "256");
-            PO("PA", "PA10000001", "PSUP1", "PST100001", 10, 5m, "N", "p.audit", "2031-03-05", "PR1", "P1", "P1");
+            PO("PA", "PA10000001", "PSUP1", "PST100001", 10, 5m, "P", "p.audit", "2031-03-05", "PR1", "P1", "P1");
             PO("PB", "PA10000002", "PSUP1", "PST100001", 20, 5m, "N", "p.other", "2031-03-06", "PR1", "P1", "P1");
             Budget("P1", "PR1", "2031-03-01", "P1", 120m, "N");
 
@@ -62,6 +62,7 @@ namespace Ixdenex.Tests
             Assert.Equal(1, own.Podata.Count);
             Assert.Equal(new[] { "PA10000001", "PA10000002" }, new[] { all.Podata[0].Txnt.Trim(), all.Podata[1].Txnt.Trim() });
             Assert.Equal(150m, all.Podata[0].tbpcamt);
+            Assert.Equal(50m, all.Podata[0].tbacamt);
             Assert.Equal(1, all.Podata[0].tbbstat);
             Assert.Equal(120m, all.Podata[0].tbbcamt);
         }
@@ -70,7 +71,7 @@ namespace Ixdenex.Tests
         public void BuyerSupplierAndUserListsFilterThePOs()
         {
             PO("PC", "PC10000001", "PSUP2", "PST200001", 5, 10m, "N", "p.buyer", "2031-04-01", "PR2", "P2", "P2");
-            PO("PC", "PC10000002", "PSUP3", "PST200001", 7, 10m, "A", "p.buyer", "2031-04-02", "PR2", "P3", "P2");
+            PO("PC", "PC10000002", "PSUP3", "PST200001", 7, 10m, "P", "p.buyer", "2031-04-02", "PR2", "P3", "P2");
             POController c = new POController("p.buyer");
             DateTime from = new DateTime(2031, 4, 1), to = new DateTime(2031, 4, 30);
 
@@ -100,8 +101,8 @@ namespace Ixdenex.Tests
         [Fact]
         public void SecondApprovalAndSubscriptions()
         {
-            PO("PE", "PE10000001", "PSUP4", "PST300001", 5, 10m, "A", "p.buyer2", "2031-05-01", "PR3", "P4", "P3");
-            PO("PE", "PE10000002", "PSUP4", "PST300001", 5, 10m, "A", "p.buyer2", "2031-05-01", "PR3", "P4", "P3");
+            PO("PE", "PE10000001", "PSUP4", "PST300001", 5, 10m, "P", "p.buyer2", "2031-05-01", "PR3", "P4", "P3");
+            PO("PE", "PE10000002", "PSUP4", "PST300001", 5, 10m, "P", "p.buyer2", "2031-05-01", "PR3", "P4", "P3");
             POController c = new POController("p.second");
             DateTime day = new DateTime(2031, 5, 2);
 
@@ -124,7 +125,7 @@ namespace Ixdenex.Tests
         [Fact]
         public void POStateIsNullWithoutAStateRowAndDeliveryDetailHasATablePerHeader()
         {
-            PO("PF", "PF10000001", "PSUP5", "PST400001", 30, 10m, "A", "p.buyer3", "2031-06-01", "PR4", "P5", "P4");
+            PO("PF", "PF10000001", "PSUP5", "PST400001", 30, 10m, "P", "p.buyer3", "2031-06-01", "PR4", "P5", "P4");
             Exec("insert into podlvh (dhmakt, dhordn, dhguid, dhdate, dhremk, dhstat) values "
                 + "('PF','PF10000001','00000000-0000-0000-0000-00000000f001','2031-06-01 00:00:00.000','first','Y'),"
                 + "('PF','PF10000001','00000000-0000-0000-0000-00000000f002','2031-06-15 00:00:00.000','second','N')");
@@ -147,11 +148,14 @@ namespace Ixdenex.Tests
         [Fact]
         public void BudgetIsReadSavedAndComparedWithThePOs()
         {
+            Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('PG','Market PG','HKD','Co','Co')");
             Exec("insert into mfcate (cacate, caline, caedes, caldes) values ('P6','PL','Tops','Tops')");
             Exec("insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('REGION','PR5','Currency','RMB')");
             Budget("P5", "PR5", "2031-07-01", "P6", 100m, "N");
-            PO("PG", "PG10000001", "PSUP6", "PST500001", 10, 20m, "A", "p.bud", "2031-07-10", "PR5", "P6", "P5");
+            PO("PG", "PG10000001", "PSUP6", "PST500001", 10, 20m, "P", "p.bud", "2031-07-10", "PR5", "P6", "P5");
             PO("PG", "PG10000002", "PSUP6", "PST500001", 1, 30m, "N", "p.bud", "2031-07-11", "PR5", "P6", "P5");
+            PO("PG", "PG10000003", "PSUP6", "PST500001", 10, 15m, "E", "p.bud", "2031-07-12", "PR5", "P6", "P5");
+            new POController("p.bud").Approve(null, "PG", "PG10000003");
             POBudgetController c = new POBudgetController();
 
             POBudgetDS ds = c.GetPOBudget("P5", "PR5", "2031", "", "", true);
@@ -164,11 +168,11 @@ namespace Ixdenex.Tests
             Assert.Equal(250m, c.GetPOBudget("P5", "PR5", "2031", "", "", true).Budget[0].Budget);
             Assert.Equal("RMB", c.GetCurrency("PR5"));
             Assert.Contains(c.GetYear().Tables[0].Rows.Cast<DataRow>(), r => r[0].ToString() == "2031");
-            Assert.Equal(230m, amt.POBugetAmount[0].CatePOAmt);
-            Assert.Equal(200m, amt.POBugetAmount[0].CatePOAppAmt);
+            Assert.Equal(380m, amt.POBugetAmount[0].CatePOAmt);
+            Assert.Equal(350m, amt.POBugetAmount[0].CatePOAppAmt);
             Assert.Equal(250m, amt.POBugetAmount[0].CateBgtAmt);
             Assert.Equal(30m, over.Rows[0]["poamt"]);
-            Assert.Equal(200m, over.Rows[0]["appamt"]);
+            Assert.Equal(350m, over.Rows[0]["appamt"]);
         }
 
         [Fact]
@@ -177,8 +181,8 @@ namespace Ixdenex.Tests
             Budget("P6", "PR6", "2031-08-01", "Q1", 0m, "N");
             Budget("P6", "PR6", "2031-08-01", "Q2", 0m, "N");
             Budget("P6", "PR6", "2031-08-01", "Q3", 200m, "Y");
-            PO("PH", "PH10000001", "PSUP7", "PST600001", 3, 100m, "A", "p.sales", "2030-08-05", "PR6", "Q1", "P6");
-            PO("PH", "PH10000002", "PSUP7", "PST600001", 1, 100m, "A", "p.sales", "2030-08-05", "PR6", "Q2", "P6");
+            PO("PH", "PH10000001", "PSUP7", "PST600001", 3, 100m, "P", "p.sales", "2030-08-05", "PR6", "Q1", "P6");
+            PO("PH", "PH10000002", "PSUP7", "PST600001", 1, 100m, "P", "p.sales", "2030-08-05", "PR6", "Q2", "P6");
             Exec("insert into posltg (rtbran, rtregn, rtdate, rtbugt, rtgptg, rtcost, rtcurr, rtlock, rtuser) values ('P6','PR6','2031-08-01 00:00:00.000',5000,40,0,'HKD','N','p.seed')");
             POController c = new POController("p.sales");
 
@@ -197,7 +201,7 @@ namespace Ixdenex.Tests
         [Fact]
         public void PODocumentAndImagesLeaveCostsOutOnRequest()
         {
-            PO("PJ", "PJ10000001", "PSUP8", "PST700001", 12, 15m, "A", "p.doc", "2031-09-01", "PR7", "P7", "P7");
+            PO("PJ", "PJ10000001", "PSUP8", "PST700001", 12, 15m, "P", "p.doc", "2031-09-01", "PR7", "P7", "P7");
             Exec("insert into mfsupp (spsupp, spcoun, spenam, spcnam, sptele, spmail, spcanx) values ('PSUP8','CN','P Knit Co','','','','N')");
             Exec("insert into puod (pdmakt, pdordn, pdstyl, pdcolr, pdsize, pdoqty, pdrqty, pdcomp, pdcost) values ('PJ','PJ10000001','PST700001','01','M',12,0,'',15)");
             Exec("insert into mfskun (skskun, skstyl, skcolr, sksize) values ('PST70000101M','PST700001','01','M')");
@@ -222,8 +226,8 @@ namespace Ixdenex.Tests
         [Fact]
         public void AgentListAndReceiveNotes()
         {
-            PO("PK", "PK10000001", "PSUP9", "PST800001", 8, 10m, "A", "p.agent", "2031-10-01", "PR8", "P8", "P8");
-            PO("PK", "PK10000002", "PSUP9", "PST800001", 8, 10m, "A", "p.agent", "2031-10-02", "PR8", "P8", "P8");
+            PO("PK", "PK10000001", "PSUP9", "PST800001", 8, 10m, "P", "p.agent", "2031-10-01", "PR8", "P8", "P8");
+            PO("PK", "PK10000002", "PSUP9", "PST800001", 8, 10m, "P", "p.agent", "2031-10-02", "PR8", "P8", "P8");
             Exec("update puoh set phtoag = 'PAG2' where phordn = 'PK10000002'");
             Exec("insert into poplnh (dhmakt, dhordn, dhdlyn, dhdlyd, dhrcvd, dhrstr) values ('PK','PK10000001','PN1','2031-10-20 00:00:00.000','2031-10-21 00:00:00.000','PK001')");
             Exec("insert into poplnd (ddmakt, ddordn, dddlyn, ddskun, ddquty) values ('PK','PK10000001','PN1','PST80000101M',6)");
@@ -242,7 +246,7 @@ namespace Ixdenex.Tests
         [Fact]
         public void SupplierAndBuyerSaveTheStateAndTheDeliveries()
         {
-            PO("PL", "PL10000001", "PSUP9", "PST900001", 40, 10m, "A", "p.state", "2031-11-01", "PR9", "P9", "P9");
+            PO("PL", "PL10000001", "PSUP9", "PST900001", 40, 10m, "P", "p.state", "2031-11-01", "PR9", "P9", "P9");
             Exec("insert into postat (psmakt, psordn) values ('PL','PL10000001')");
             POController c = new POController("p.state");
 
@@ -294,17 +298,18 @@ namespace Ixdenex.Tests
 
             PoRef saved = c.LoadModifyPORef("PM", ordn);
             Assert.Equal(new object[] { 100, 12.5m, "Cotton", 1 }, new object[] { saved.phquty, saved.Detail.Items[0].Cost, saved.pxcmpt.Trim(), saved.Deliveries.Length });
-            r.phuprc = 11m;
-            r.Detail.Items[0].Cost = 11m;
-            Assert.Equal(2, c.SavePrice(r, 99m));
+            saved.phuprc = 11m;
+            Assert.Equal(2, c.SavePrice(saved, 99m));
             Assert.Equal(12.5m, c.LoadModifyPORef("PM", ordn).phuprc);
-            Assert.Equal(0, c.SavePrice(r, 12.5m));
+            saved.Detail.Items[0].Cost = 11m;
+            Assert.Equal(0, c.SavePrice(saved, 12.5m));
             Assert.Equal(11m, c.LoadModifyPORef("PM", ordn).Detail.Items[0].Cost);
+            Assert.Equal("01, M,12.50,11;", Scalar("select clcost from pocslg where clordn = '" + ordn + "'"));
 
             c.Apply(saved, "PM", ordn);
             Assert.Equal(" ", Scalar("select phstat from puoh where phordn = '" + ordn + "'"));
             c.Approve(saved, "PM", ordn);
-            Assert.Equal("S", Scalar("select phstat from puoh where phordn = '" + ordn + "'"));
+            Assert.Equal("S/S", Scalar("select phstat from puoh where phordn = '" + ordn + "'") + "/" + c.LoadModifyPORef("PM", ordn).phcomp);
         }
 
         [Fact]
@@ -318,11 +323,12 @@ namespace Ixdenex.Tests
         }
 
         /// <summary>A style-attributes document of the style's 8-character code (brand P16), its market group in the market, a
-        /// line plan of type P in region PR14 that plans it in phase PPH1, and its fixed FOB quote and agent cost for colour 01.</summary>
+        /// line plan of type P in region PR14 that plans it in phase PPH1, and its fixed FOB quote and agent cost for colour 01.
+        /// The document has colours 01 and 02 and size 32.</summary>
         private static void Planned(int id, string code, string makt, string supp, string agent)
         {
             string g = "00000000-0000-0000-0000-0000000" + id;
-            Exec("insert into pdstyl (psiden, psstyl, pststy, psbrnd, psattr, psactv, pssean, pscate, psdesn) values (" + id + ",'" + code + "','T" + id + "','P16','<StyleAttributes xmlns=\"http://schema.ixdenex.example/XMLSchema/Ixdenex\"><StyleColor><Color><ColorCode>01</ColorCode></Color></StyleColor><StyleColor><Color><ColorCode>02</ColorCode></Color></StyleColor></StyleAttributes>','Y',1401,'P1','PD')");
+            Exec("insert into pdstyl (psiden, psstyl, pststy, psbrnd, psattr, psactv, pssean, pscate, psdesn) values (" + id + ",'" + code + "','T" + id + "','P16','<StyleAttributes xmlns=\"http://schema.ixdenex.example/XMLSchema/Ixdenex\"><StyleColor><Color><ColorCode>01</ColorCode></Color></StyleColor><StyleColor><Color><ColorCode>02</ColorCode></Color></StyleColor><StyleSize><Size><Code>32</Code></Size></StyleSize></StyleAttributes>','Y',1401,'P1','PD')");
             Exec("insert into mfmkfb (mfiden, mfmakt, mfdesc, mfcurr, mftype, mftaxr, mfdeft) values (" + id + ",'" + makt + "','Group " + makt + "','USD','',0.25,'Y')");
             Exec("insert into pdqfob (pqagnt, pqstyl, pqsupp, pqcolr, pqmkid, pqefdt, pqsfob, pqsecf) values ('" + agent + "'," + id + ",'" + supp + "','01'," + id + ",'2031-01-01 00:00:00.000','Y',12.5)");
             Exec("insert into pdagct (acagnt, acstyl, acsupp, acmkid, accolr, accost, accurr, acefdt) values ('" + agent + "','" + code + "','" + supp + "'," + id + ",'01',6.2,'USD','2031-01-01 00:00:00.000')");
@@ -398,6 +404,14 @@ namespace Ixdenex.Tests
             Assert.Equal("PSTD0000001/S/40/10", Scalar("select trim(phstyl) || '/' || phstat || '/' || phquty || '/' || phuprc from puoh where phordn = '" + ordn + "'"));
             Assert.Equal("PSTD0000001 01 32 30,PSTD0000001 02 32 10", Scalar("select group_concat(trim(pdstyl) || ' ' || pdcolr || ' ' || trim(pdsize) || ' ' || pdoqty, ',') from (select * from puod where pdordn = '" + ordn + "' order by pdcolr)"));
             Assert.Equal("PSTD00000010132,PSTD00000010232", Scalar("select group_concat(trim(peskun), ',') from (select * from podely where peordn = '" + ordn + "' order by peskun)"));
+
+            // A style that only has its style-attributes document: AddNewPO creates its master.
+            Planned(14004, "PSTH0000", "CN", "PSP04", "CNGIO");
+            Exec("insert into adordr (aotxnt, aouser, aophas, aostyl, aoshop, aocolr, aosize, aoqty) values ('PT1','p.ad','PPH1',14004,'P0002','01','32',20)");
+            Guid plan2 = new Guid("00000000-0000-0000-0000-000000014004");
+            c.GenADPO(plan2, day, "14004", "PPH1", "PSP04", "p.ad", "new style");
+            string ordn2 = c.GetADPOlist(plan2, day, "", "PPH1", 1).Tables[0].Rows.Cast<DataRow>().Single()["ordn"].ToString().Trim();
+            Assert.Equal("PSTH0000/S/PSTH0000   0132", Scalar("select trim(phstyl) || '/' || phstat || '/' || (select trim(peskun) from podely where peordn = phordn) from puoh where phordn = '" + ordn2 + "'"));
         }
 
         [Fact]
@@ -407,7 +421,7 @@ namespace Ixdenex.Tests
             Exec("insert into mfmkfb (mfiden, mfmakt, mfdesc, mfcurr, mftype, mftaxr, mfdeft) values (14003,'PR','Group PR','USD','',0,'Y')");
             Exec("insert into pdstyl (psiden, psstyl, pststy, psbrnd, psactv, pssean) values (14003,'PSTE0000','T14003','P32','Y',1401)");
             Exec("insert into mfsupp (spsupp, spcoun, spenam, spcnam, sptele, spmail, spcanx) values ('PSP05','PR','Quoting Co','Quoting local','','','N'), ('PSP06','PR','Agent Co','Agent local','','','N'), ('PSP07','PR','Past Co','Past local','','','N')");
-            PO("PR", "PR10000001", "PSP07", "PSTF00001", 5, 10m, "A", "p.supp", "2031-03-01", "PR1", "P1", "P32");
+            PO("PR", "PR10000001", "PSP07", "PSTF00001", 5, 10m, "P", "p.supp", "2031-03-01", "PR1", "P1", "P32");
             User("p.supp", null);
             Exec("update sypropt set ptvalu = 'PR' where ptobjt = 'p.supp' and ptprop = 'Market'");
             TalmetraUser user = TalmetraUser.Home.GetUser("p.supp");
@@ -433,7 +447,7 @@ namespace Ixdenex.Tests
         {
             Exec("insert into mfmakt (mkmakt, mkname, mkcurr, mkecom, mklcom) values ('PS','Market PS','HKD','Co','Co')");
             for (int i = 1; i <= 6; i++)
-                PO("PS", "PS1000000" + i, "PSP08", "PSTG00001", 5, 10m, "A", "p.wf", "2031-04-01", "PR1", "P1", "P32");
+                PO("PS", "PS1000000" + i, "PSP08", "PSTG00001", 5, 10m, "P", "p.wf", "2031-04-01", "PR1", "P1", "P32");
             Exec("insert into poagph (ahmakt, ahordn, ahfrag, ahtoag, ahstyl, ahcost, ahcurr, ahindx, ahstat) values ('PS','PS10000002','PAG','PAG','PSTG00001',0,'',1,'A')");
             POController c = new POController("p.wf");
             Func<string, TalmetraPo> po = o => TalmetraPo.Home.GetPo(new TalmetraMarket("PS"), o);

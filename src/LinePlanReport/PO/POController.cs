@@ -882,6 +882,9 @@ namespace Ixdenex.LinePlanReport.PO
 
             if (retCode == 0)
             {
+                // The page's lines are taken before the reload: its PoRef shares its Detail with the
+                // cached PO, which LoadDetail refills from the database.
+                PoItem[] items = POData.Detail.Items;
                 TalmetraPo po = EntityBase<PoRef, PoDB, PoHome>.Home.GetPo(
                 EntityBase<MarketRef, MarketDB, MarketHome>.Home.GetMarket(POData.phmakt),
                 POData.phordn);
@@ -903,7 +906,7 @@ namespace Ixdenex.LinePlanReport.PO
                 PoRef oldPO = po.Soul;
                 // Only lines that exist in both versions (same style, colour and size) and whose
                 // cost changed are logged. Added or removed lines are not recorded.
-                foreach (PoItem curItem in POData.Detail.Items)
+                foreach (PoItem curItem in items)
                 {
                     PoItem oldItem = null;
                     foreach (PoItem tempI in oldPO.Detail.Items)

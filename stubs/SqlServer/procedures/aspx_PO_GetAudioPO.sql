@@ -6,8 +6,8 @@ select phmakt as tphmakt, phsupp as tphsupp, phordn as tphordn, phordd as tphord
        (case when b.bgbugt is null or (select sum(q.phquty * q.phuprc) from puoh q where q.phbran = p.phbran and q.phregn = p.phregn and q.phcate = p.phcate and substr(q.phtrdd, 1, 7) = substr(p.phtrdd, 1, 7)) <= b.bgbugt then 0 else 1 end) as "tbbstat:int",
        (select sum(q.phquty * q.phuprc) from puoh q where q.phbran = p.phbran and q.phregn = p.phregn and q.phcate = p.phcate and substr(q.phtrdd, 1, 7) = substr(p.phtrdd, 1, 7)) as "tbpcamt:money",
        (select sum(q.phquty * q.phuprc) from puoh q where q.phbran = p.phbran and q.phregn = p.phregn and substr(q.phtrdd, 1, 7) = substr(p.phtrdd, 1, 7)) as "tbpmamt:money",
-       (select ifnull(sum(q.phquty * q.phuprc), 0) from puoh q where q.phbran = p.phbran and q.phregn = p.phregn and q.phcate = p.phcate and substr(q.phtrdd, 1, 7) = substr(p.phtrdd, 1, 7) and q.phstat = 'A') as "tbacamt:money",
-       (select ifnull(sum(q.phquty * q.phuprc), 0) from puoh q where q.phbran = p.phbran and q.phregn = p.phregn and substr(q.phtrdd, 1, 7) = substr(p.phtrdd, 1, 7) and q.phstat = 'A') as "tbamamt:money",
+       (select ifnull(sum(q.phquty * q.phuprc), 0) from puoh q where q.phbran = p.phbran and q.phregn = p.phregn and q.phcate = p.phcate and substr(q.phtrdd, 1, 7) = substr(p.phtrdd, 1, 7) and q.phstat in ('P', 'D', 'S', 'R', 'Y')) as "tbacamt:money",
+       (select ifnull(sum(q.phquty * q.phuprc), 0) from puoh q where q.phbran = p.phbran and q.phregn = p.phregn and substr(q.phtrdd, 1, 7) = substr(p.phtrdd, 1, 7) and q.phstat in ('P', 'D', 'S', 'R', 'Y')) as "tbamamt:money",
        ifnull(b.bgbugt, 0) as "tbbcamt:money",
        (select ifnull(sum(m.bgbugt), 0) from pobudg m where m.bgbran = p.phbran and m.bgregn = p.phregn and substr(m.bgdate, 1, 7) = substr(p.phtrdd, 1, 7)) as "tbbmamt:money"
 from puoh p left join pobudg b on b.bgbran = p.phbran and b.bgregn = p.phregn and b.bgcate = p.phcate and substr(b.bgdate, 1, 7) = substr(p.phtrdd, 1, 7)

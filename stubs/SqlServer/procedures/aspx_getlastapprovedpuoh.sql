@@ -1,3 +1,3 @@
 -- params: @pcmakt char(2), @pcstyl char(11)
 -- The key of the latest approved PO of a style in a market.
-select phmakt, phordn from puoh where phmakt = @pcmakt and phstyl = @pcstyl and phstat = 'A' order by phordd desc, phordn desc limit 1;
+select phmakt, phordn from puoh where phmakt = @pcmakt and phstyl = @pcstyl and phstat in ('P', 'D', 'S', 'R', 'Y') order by phordd desc, phordn desc limit 1;
