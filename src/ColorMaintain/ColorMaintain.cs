@@ -7,6 +7,7 @@ namespace Ixdenex.ColorMaintain
     /// <summary>
     /// Thin facade that sends colour board and pantone calls to the entity homes and DB classes.
     /// </summary>
+    [System.Serializable]
     public class ColorMaintain
     {
         public TalmetraColorBoard GetColorBoard(string id)

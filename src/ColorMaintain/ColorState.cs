@@ -162,13 +162,12 @@ namespace Ixdenex.ColorMaintain
 			_color = new ColorMaintain();
 		}
 		/// <summary>
-		/// The deserialising constructor builds a new soul and helper instead of reading them from
-		/// serializationInfo, so stored values are not restored here.
+		/// The deserialising constructor reads the soul and helper back from serializationInfo.
 		/// </summary>
 		public ColorState(System.Runtime.Serialization.SerializationInfo serializationInfo, System.Runtime.Serialization.StreamingContext context):base(serializationInfo, context)
 		{
-			_soul = new ColorStateRef();
-			_color = new ColorMaintain();
+			_soul = (ColorStateRef)serializationInfo.GetValue("_soul", typeof(ColorStateRef));
+			_color = (ColorMaintain)serializationInfo.GetValue("_color", typeof(ColorMaintain));
 		}
 
 		public DataSet getUploadedImages(string cachid)
@@ -210,11 +209,12 @@ namespace Ixdenex.ColorMaintain
 		#region ISerializable 成员
 
 		/// <summary>
-		/// Only _color is added beside the base data; _soul is not written.
+		/// _soul and _color are added beside the base data.
 		/// </summary>
 		public override void GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
 		{
 			base.GetObjectData(info, context);
+			info.AddValue("_soul", _soul, typeof(ColorStateRef));
 			info.AddValue("_color", _color, _color.GetType());
 		}
 

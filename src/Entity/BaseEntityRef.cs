@@ -79,6 +79,7 @@ namespace Ixdenex.Entity {
 	/// <summary>
 	/// 用户引用
 	/// </summary>
+	[Serializable]
 	public class UserRef : BaseEntityRef {
 		private string _userid = "";
 		private string _code = "";

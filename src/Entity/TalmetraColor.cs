@@ -13,6 +13,7 @@ namespace Ixdenex.Entity
     /// BASECOLR--Color Reference.
     /// </summary>
     /// 	
+    [Serializable]
     public class TalmetraBaseColorRef : BaseEntityRef
 	{
         ///# BCIDEN#

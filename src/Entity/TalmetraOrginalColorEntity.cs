@@ -5,6 +5,7 @@ namespace Ixdenex.Entity
     /// <summary>
     /// An original (Pantone) colour. PantoneDescription stays null until a load finds the colour.
     /// </summary>
+    [Serializable]
     public class TalmetraOrginalColorRef : BaseEntityRef
     {
         private string _code;
