@@ -170,10 +170,10 @@ namespace Ixdenex.DailyOperationalError
         public DataTable ReturnComments2()
         {
             DataTable tmpdt = new DataTable();
-            tmpdt.Columns.Add(col5);
-            tmpdt.Columns.Add(col6);
-            tmpdt.Columns.Add(col7);
-            tmpdt.Columns.Add(col8);
+            tmpdt.Columns.Add(new DataColumn(col5.ColumnName));
+            tmpdt.Columns.Add(new DataColumn(col6.ColumnName));
+            tmpdt.Columns.Add(new DataColumn(col7.ColumnName));
+            tmpdt.Columns.Add(new DataColumn(col8.ColumnName));
 
             DataView dv = new DataView();
             DataRowView row;

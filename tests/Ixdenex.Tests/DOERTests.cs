@@ -138,6 +138,9 @@ namespace Ixdenex.Tests
             DataTable comments = history.ReturnComments2();
             Assert.Equal(new[] { "6724:20240501-20240503", "checked", "6724:20240504-20240505" }, comments.Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray());
             Assert.Equal(new object[] { "d.ann", "1" }, new object[] { comments.Rows[1][1].ToString().Trim(), comments.Rows[1][3] });
+            // Asked again for the same range, the same history gives the same rows.
+            history.FromDate = From;
+            Assert.Equal(3, history.ReturnComments2().Rows.Count);
         }
 
         [Fact]
