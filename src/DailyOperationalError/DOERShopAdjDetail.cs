@@ -178,7 +178,7 @@ namespace Ixdenex.DailyOperationalError
         }
         /// <summary>
         /// The function columns tgshop, tgtxnt, tgoqty, tgtqty and tgskun map to the row fields; a
-        /// NULL quantity makes Convert.ToInt32 return 0.
+        /// NULL quantity is read as 0.
         /// </summary>
         private void FillDetail(ref DOERShopAdjDS.ShopAdjDetailDataTable dtSADetail, System.Data.DataSet ds)
         {
@@ -188,8 +188,8 @@ namespace Ixdenex.DailyOperationalError
 
                 row.Shop = ds.Tables[0].Rows[i]["tgshop"].ToString();
                 row.Number = ds.Tables[0].Rows[i]["tgtxnt"].ToString();
-                row.StockOutQty = Convert.ToInt32(ds.Tables[0].Rows[i]["tgoqty"]);
-                row.AdjQty = Convert.ToInt32(ds.Tables[0].Rows[i]["tgtqty"]);
+                row.StockOutQty = Convert.IsDBNull(ds.Tables[0].Rows[i]["tgoqty"]) ? 0 : Convert.ToInt32(ds.Tables[0].Rows[i]["tgoqty"]);
+                row.AdjQty = Convert.IsDBNull(ds.Tables[0].Rows[i]["tgtqty"]) ? 0 : Convert.ToInt32(ds.Tables[0].Rows[i]["tgtqty"]);
                 row.Skun = ds.Tables[0].Rows[i]["tgskun"].ToString();
 
                 dtSADetail.AddShopAdjDetailRow(row);
