@@ -32,7 +32,8 @@ namespace Ixdenex.Entity
 			myParams[1].ParameterName = "@pcokey";
 			myParams[1].Direction = ParameterDirection.Input;
 			myParams[1].Value = r.KeyId;
-			DBReader dr = DBClient.GetDBReader("aspx_getaddress", myParams);
+			string cs = EntityDB.GetConnString(dsConfig);
+			DBReader dr = DBClient.GetDBReader("aspx_getaddress", myParams, cs);
 			SqlDataReader reader = dr.DataReader;
 			if (reader.Read())
 			{	r.Adtele = reader.GetString(0).Trim();
