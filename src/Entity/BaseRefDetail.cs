@@ -128,11 +128,13 @@ namespace Ixdenex.Entity {
         /// </summary>
         public void Sort()
         {
+            if (_items == null) return;
             Array.Sort<ItemClass>(_items, 0, _count);
         }
 
         public void Sort(IComparer cmp)
         {
+            if (_items == null) return;
             Array.Sort(_items, 0, _count, cmp);
         }
 
