@@ -400,7 +400,9 @@ namespace Ixdenex.Entity
 			DataRow drw;
 
 			string clid = string.Empty;
-			// Reading ColorList may load colours from the database when the list is still empty.
+			// A colour list never read or set is loaded from the database, so the stored colours stay.
+			if (r.ColorList == null)
+				r.ColorList = GetBoardColorsList(r.BoardId);
 			for(int i=0;i<r.ColorList.Count;i++)
 			{
 				rw = tbcachmstd.NewRow();
