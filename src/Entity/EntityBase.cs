@@ -139,9 +139,8 @@ namespace Ixdenex.Entity
                     {
                         _id = _soul.Id;
                     }
-                    // This throws if _soul.Id is null, for example after Cancel clears _soul for a
-                    // reference type. Cancel sets _soul to null, so the _id branch is used
-                    // afterwards.
+                    // This throws if _soul.Id is null. Cancel keeps _soul with its key, so this
+                    // branch is still used afterwards.
                     return _soul.Id.Trim();
                 }
                 else
@@ -236,7 +235,6 @@ namespace Ixdenex.Entity
 			// the store.
 			if(Cachekey!=null) HttpRuntime.Cache.Remove(Cachekey);
 			_established=false;
-			_soul=default(RefClass);
 		}
 
 		/// <summary>
@@ -400,9 +398,8 @@ namespace Ixdenex.Entity
 
     		public override int GetHashCode()
 		{
-			// The hash uses ClassId plus KeyId, while Equals compares ClassId plus Id. The two
-			// differ when a master is set.
-			return EntityCacheKey.GetHashCode();
+			// The hash uses ClassId plus Id, the same fields that Equals compares.
+			return ClassId.GetHashCode() ^ Id.GetHashCode();
 		}
 
 		#endregion

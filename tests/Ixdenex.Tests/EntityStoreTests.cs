@@ -125,6 +125,11 @@ namespace Ixdenex.Tests
             IDictionary stored = EntityDB.FindProperties("MARKET", "Q4");
             Assert.Equal("N", stored["Flag"]);
             Assert.Equal("R4", stored["Region"]);
+
+            // The saved market itself reads the stored row again.
+            soul.MarketName = "Market Q4c";
+            Assert.True(TalmetraMarket.DB.Save(soul));
+            Assert.Equal("Market Q4c", ((TalmetraMarket)m.GetData()).MarketName);
         }
 
         [Fact]
