@@ -135,7 +135,7 @@ namespace Ixdenex.Entity
                 dr[1] = de.Value;
                 dt.Rows.Add(dr);
             }
-            int cacheid = SystemFunction.SaveCacheTable(dt);
+            int cacheid = SystemFunction.SaveCacheTable(dt, dsConfig);
             // The values are embedded in the SQL text. QuoteSql doubles single quotes so that a
             // value such as O'Neil stays inside its literal.
             string cmd = "Aspx_SaveProperties '" + QuoteSql(cls) + "','" + QuoteSql(key) + "'," + cacheid;
@@ -350,6 +350,9 @@ namespace Ixdenex.Entity
         {
             foreach (DictionaryEntry de in log.LogData)
             {
+                // A null value has nothing to write and is skipped.
+                if (de.Value == null)
+                    continue;
                 // String arrays are detected by their type name. Each array element becomes its
                 // own row under the same property key.
                 if (de.Value.ToString().Equals("System.String[]"))
@@ -384,8 +387,6 @@ namespace Ixdenex.Entity
                         dr[1] = cls.Substring(0, (cls.Length > 100) ? 100 : cls.Length).Trim();
                         dr[2] = keyid.Substring(0, (keyid.Length > 100) ? 100 : keyid.Length).Trim();
                         dr[3] = de.Key.ToString().Substring(0, (de.Key.ToString().Length > 100) ? 100 : de.Key.ToString().Length).Trim();
-                        // A null value would throw here, because ToString is called on the value
-                        // with no null check.
                         dr[4] = de.Value.ToString().Substring(0, (de.Value.ToString().Length > 100) ? 100 : de.Value.ToString().Length).Trim();
                         dt.Rows.Add(dr);
                     }
