@@ -94,6 +94,8 @@ namespace Ixdenex.Entity
 		private static bool IsDirtyEntity(string objectId)
 		{
 			DateTime now = DateTime.Now;
+			lock (_refreshedList.SyncRoot)
+			{
 			if (!_refreshedList.Contains(objectId))
 			{
 				_refreshedList.Add(objectId, now);
@@ -124,6 +126,7 @@ namespace Ixdenex.Entity
 				{
 					return false;
 				}
+			}
 			}
 		}
 		/// <summary>
