@@ -612,6 +612,8 @@ namespace Ixdenex.Entity
 
             bool convey;
 
+            try
+            {
             // Every string column is read with GetString, so a null in any of them throws; the
             // indexes must match the procedure's column order.
             if (dr.Read())
@@ -647,8 +649,11 @@ namespace Ixdenex.Entity
             {
                 convey = false;
             }
-
-            reader.Close();
+            }
+            finally
+            {
+                reader.Close();
+            }
 
             return convey;
         }
