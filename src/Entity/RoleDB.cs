@@ -220,9 +220,9 @@ namespace Ixdenex.Entity
 			DBClient.NonQuery("Aspx_SaveRole", ap);
 
 			DataTable cacheTable =  SystemFunction.MakeCacheTable(2);
-			// Throws if the role never had a view added, because RunableView stays null until
-			// then; the same applies to UserList below.
-			foreach (ABView v in r.RunableView) {
+			// RunableView stays null until a view is added, so an empty list stands in for it;
+			// the same applies to UserList below.
+			foreach (ABView v in r.RunableView ?? new System.Collections.Generic.List<ABView>()) {
 				DataRow drow = cacheTable.NewRow();
 				drow[0]=v.Task;
 				drow[1]=v.View;
@@ -235,7 +235,7 @@ namespace Ixdenex.Entity
 			DBClient.NonQuery(sql);
 			
 			cacheTable =  SystemFunction.MakeCacheTable(2);
-			foreach (System.Collections.DictionaryEntry e in r.UserList) {
+			foreach (System.Collections.DictionaryEntry e in r.UserList ?? new System.Collections.Hashtable()) {
 				DataRow drow = cacheTable.NewRow();
 				drow[0]=e.Key;
 				drow[1]=e.Value;

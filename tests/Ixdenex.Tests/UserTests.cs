@@ -189,6 +189,13 @@ namespace Ixdenex.Tests
             Assert.Equal(new string[] { "STOCK" }, reloaded.AccessTask);
             Assert.Equal("Y", reloaded.UserList["ut.sam"]);
             Assert.Equal("Samuel", TalmetraUser.Home.GetUser("ut.sam").Name);
+
+            // A role with neither views nor users saves as well.
+            RoleRef bare = new RoleRef();
+            bare.RoleId = "UT.BARE";
+            bare.Description = "Bare";
+            Assert.True(TalmetraRole.DB.Save(bare));
+            Assert.Empty(TalmetraRole.Home.GetRole("UT.BARE").AccessView);
         }
 
         [Fact]
