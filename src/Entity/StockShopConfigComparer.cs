@@ -88,9 +88,9 @@ namespace Ixdenex.Entity
                     retval = x.CutmInQDay - y.CutmInQDay;
                     break;
                 case "MaxInvAmt":
-                    // The cast truncates, so differences under 1 (for example 0.4) compare as
-                    // equal.
-                    retval =(int) (x.MaxInvAmt - y.MaxInvAmt);
+                    // The values are compared directly, so differences under 1 (for example 0.4)
+                    // still order.
+                    retval = x.MaxInvAmt.CompareTo(y.MaxInvAmt);
                     break;
                 case "PodlDay":
                     retval = x.PodlDay - y.PodlDay;
@@ -111,25 +111,25 @@ namespace Ixdenex.Entity
                     retval = x.DeliveryDay - y.DeliveryDay;
                     break;
                 case "Monday":
-                    retval = (int)(x.Monday - y.Monday);
+                    retval = x.Monday.CompareTo(y.Monday);
                     break;
                 case "Tuesday":
-                    retval = (int)(x.Tuesday - y.Tuesday);
+                    retval = x.Tuesday.CompareTo(y.Tuesday);
                     break;
                 case "Wednesday":
-                    retval = (int)(x.Wednesday - y.Wednesday);
+                    retval = x.Wednesday.CompareTo(y.Wednesday);
                     break;
                 case "Thursday":
-                    retval = (int)(x.Thursday - y.Thursday);
+                    retval = x.Thursday.CompareTo(y.Thursday);
                     break;
                 case "Friday":
-                    retval = (int)(x.Friday - y.Friday);
+                    retval = x.Friday.CompareTo(y.Friday);
                     break;
                 case "Saturday":
-                    retval = (int)(x.Saturday - y.Saturday);
+                    retval = x.Saturday.CompareTo(y.Saturday);
                     break;
                 case "Sunday":
-                    retval = (int)(x.Sunday - y.Sunday);
+                    retval = x.Sunday.CompareTo(y.Sunday);
                     break;
 
                 case "IsMondayRepl":

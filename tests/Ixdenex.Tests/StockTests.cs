@@ -231,6 +231,8 @@ namespace Ixdenex.Tests
             c.CopyFrom("K0004", "K0005");
             Assert.Equal(new[] { "K0004", "K0005" }, c.GetByShopList().Select(s => s.Shop));
             Assert.Equal(5000m, c.GetShopConfig("K0005").MaxInvAmt);
+            c.UpdateShopWeekConfig("K0005", 1f, 1f, 1f, 1f, 1.5f, 3f, 3f);
+            Assert.Equal(new[] { "K0005", "K0004" }, c.GetByShopList("Friday desc").Select(s => s.Shop));
             c.ApplyTo("K0004", new[] { "K0001", "K0002" });
             Assert.Equal(3f, c.GetShopConfig("K0002").Saturday);
 
