@@ -322,8 +322,8 @@ namespace Ixdenex.Entity
             myParams[9].Value = r.StyleInformation.StyleDescription.SUBCATE.Property.ID;
             myParams[10].Value = r.StyleInformation.StyleDescription.Topbottom.ID;
             myParams[11].Value = r.StyleInformation.StyleDescription.GarmentType.ID;
-            // SpecialFeatures is trimmed before it is sent. A null value would throw here.
-            myParams[12].Value = r.StyleInformation.SpecialFeatures.Trim();
+            // SpecialFeatures is trimmed before it is sent. A null value is sent as an empty string.
+            myParams[12].Value = r.StyleInformation.SpecialFeatures == null ? string.Empty : r.StyleInformation.SpecialFeatures.Trim();
 
             string connString = EntityDB.GetConnString(dsConfig);
             Common.DBClient.NonQuery("aspx_TranslateDesc", myParams,connString);
@@ -402,9 +402,8 @@ namespace Ixdenex.Entity
                     if (r.StyleSketch[i].SketchPicture.IsChange)
                     {
                         TalmetraImageRef talmetraImg;
-                        // imgtID.Trim() throws if ImageID is null, so any sketch that reaches this
-                        // point must carry a non-null ImageID.
-                        if (!string.IsNullOrEmpty(imgtID.Trim()))
+                        // A null or blank ImageID leads to a new image record.
+                        if (!string.IsNullOrEmpty(imgtID) && !string.IsNullOrEmpty(imgtID.Trim()))
                         {//If Has the ImageID
                             TalmetraImage talmetraOnImg = EntityBase<Ixdenex.Entity.TalmetraImageRef, 
                                 Ixdenex.Entity.TalmetraImageDB, Ixdenex.Entity.TalmetraImageHome>
@@ -468,11 +467,11 @@ namespace Ixdenex.Entity
 
                         // Each colour picture is decoded into newlst in colour order, so the
                         // overlap image keeps that same order. Bytes that are not a valid image
-                        // make FromStream throw.
+                        // make FromStream throw. m is left open, because the image reads from it
+                        // until the overlap image is drawn.
                         System.IO.MemoryStream m = new System.IO.MemoryStream(r.StyleColor[i].Picture.Image);
                         System.Drawing.Image img = System.Drawing.Image.FromStream(m);
                         newlst.Add(img);
-                        m.Close();
 
                         r.StyleColor[i].Picture.Image = null;
                     }
