@@ -117,6 +117,8 @@ namespace Ixdenex.Entity
             DBReader reader = DBClient.GetDBReader("aspx_LoadStyleAuditor", parms);
             SqlDataReader dr = reader.DataReader;
             bool res = false;
+            try
+            {
             // Only the first row is used; when there is none, the mail address stays unset and
             // Load returns false.
             if (dr.Read())
@@ -126,7 +128,11 @@ namespace Ixdenex.Entity
                 r.MailAddress = dr.GetString(0);
                 res = true;
             }
-            reader.Close();
+            }
+            finally
+            {
+                reader.Close();
+            }
             return res;
         }
     }
