@@ -117,11 +117,14 @@ namespace Ixdenex.Entity
         {
             // The bytes are copied into a stream that stays open until rendering finishes, because
             // GDI+ needs its source stream to stay open for the whole life of the Bitmap.
-            MemoryStream inputStrem = new MemoryStream();
-            inputStrem.Write(_soul.ImageData, 0, _soul.ImageData.Length);
-            System.Drawing.Bitmap img = new Bitmap(inputStrem);
-            RenderImage(img, output, width, height);
-            inputStrem.Close();
+            using (MemoryStream inputStrem = new MemoryStream())
+            {
+                inputStrem.Write(_soul.ImageData, 0, _soul.ImageData.Length);
+                using (System.Drawing.Bitmap img = new Bitmap(inputStrem))
+                {
+                    RenderImage(img, output, width, height);
+                }
+            }
         }
         public string ContentType
         {
@@ -167,8 +170,9 @@ namespace Ixdenex.Entity
         #region ¶þ½øÖÆÊý¾Ý ×ªÎªÍ¼Æ¬£¬ÊäÈë
         public void RenderImage(System.Drawing.Image img,Stream output, int thumbnailWidth, int thumbnailHeight)
         {
-            Image thumbnail =ResizeImage(img, thumbnailWidth, thumbnailHeight);
-            EncoderParameters myEncoderParameters = new EncoderParameters();
+            using (Image thumbnail =ResizeImage(img, thumbnailWidth, thumbnailHeight))
+            using (EncoderParameters myEncoderParameters = new EncoderParameters())
+            {
 
             long[] qualityLevel = new long[1];
             qualityLevel[0] = 100;//It ranges from 0 to 100, and 100 is highest quality
@@ -197,6 +201,7 @@ namespace Ixdenex.Entity
             else
             {
                 thumbnail.Save(output, ImageFormat.Gif);
+            }
             }
         }
 
