@@ -49,13 +49,15 @@ namespace Ixdenex.Entity
         {
             MemoryStream inputStrem = new MemoryStream();
             inputStrem.Write(data, 0, data.Length);
-            // The returned Bitmap is still tied to inputStrem, which is closed just after saving,
-            // so the caller may not be able to use the returned Bitmap afterwards.
+            // The returned Bitmap is a copy that does not depend on inputStrem, which is closed
+            // just after saving.
             System.Drawing.Bitmap img = new Bitmap(inputStrem);
             //³õÊ¼»¯ÎÄ¼þ¡£
             img.Save(output, format);
+            System.Drawing.Bitmap copy = new Bitmap(img);
+            img.Dispose();
             inputStrem.Close();
-            return img;
+            return copy;
         }
 
         public TalmetraImageRef AddAImage()
