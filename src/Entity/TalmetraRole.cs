@@ -176,8 +176,10 @@ namespace Ixdenex.Entity
 
 		public ABView[] AccessView {
 			get {
-				// Throws if the role has no views loaded, because RunableView is then null; the
-				// same applies to AccessTask.
+				// Returns an empty array if the role has no views loaded, because RunableView is
+				// then null; the same applies to AccessTask.
+				if (_soul.RunableView==null)
+					return new ABView[0];
 				ABView[] result = new ABView[_soul.RunableView.Count];
 				_soul.RunableView.CopyTo(result, 0);
 				return result;
@@ -185,6 +187,8 @@ namespace Ixdenex.Entity
 		}
 		public string[] AccessTask {
 			get {
+				if (_soul.RunableTask==null)
+					return new string[0];
 				string[] result = new string[_soul.RunableTask.Count];
 				_soul.RunableTask.CopyTo(result,0);
 				return result;
