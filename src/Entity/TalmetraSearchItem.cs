@@ -181,11 +181,11 @@ namespace Ixdenex.Entity
                 strId += "@" + EntityBase<BrandRef, BrandDB, BrandHome>.Home.GetBrandsBit(_brands).ToString();
                 strId += "__C";
                 // The key always starts with "&" here, so its length is never 0 and the category
-                // part is appended after an extra "&".
+                // part is appended directly after it.
                 if (sqlString.Length == 0)
                     sqlString = strId;
                 else
-                    sqlString += "&" + strId;
+                    sqlString += strId;
             }
             else
             {
@@ -556,8 +556,11 @@ namespace Ixdenex.Entity
 
         public virtual object Clone()
         {
-            // Clone builds the key again from the current parameters and id and looks it up, so it
-            // returns whatever GetSearchItem returns for that key.
+            // An item made from a category and brands is copied through the same constructor.
+            // Otherwise Clone builds the key again from the current parameters and id and looks it
+            // up, so it returns whatever GetSearchItem returns for that key.
+            if (this._brands != null)
+                return new TalmetraSearchItem(this, this._cateId, this._brands);
             string key = this._stylpara + "&" + this._id;
             if (key == "&")
                 key = String.Empty;
