@@ -87,7 +87,7 @@ namespace Ixdenex.Entity
             {
                 case "StyleId":
                     // If x is not established and y is, x goes after y. If both or neither are
-                    // established, they are ordered by Id. If only x is established, ret stays 0.
+                    // established, they are ordered by Id. If only x is established, x goes before y.
                     if (!x.Established || y.Established)
                     {
                         if (!x.Established && y.Established)
@@ -98,6 +98,10 @@ namespace Ixdenex.Entity
                         {
                             ret = string.Compare(x.Id, y.Id);
                         }
+                    }
+                    else
+                    {
+                        ret = -1;
                     }
                     break;
 
@@ -138,48 +142,48 @@ namespace Ixdenex.Entity
                     break;
 
                 case "ApplyDate":
-                    // The status fields are compared only when x's status is established.
-                    // Otherwise the pair counts as equal.
-                    if (x.Status.Established)
+                    // The status fields are compared only when both statuses are established.
+                    // Otherwise established statuses sort before unestablished ones.
+                    if (x.Status.Established && y.Status.Established)
                         ret = DateTime.Compare(x.Status.ApplyDate, y.Status.ApplyDate);
                     else
-                        ret = 0;
+                        ret = BooleanCompare(y.Status.Established, x.Status.Established);
                     break;
 
                 case "ApplyUser":
-                    if (x.Status.Established)
+                    if (x.Status.Established && y.Status.Established)
                         ret = string.Compare(x.Status.ApplyUser.Id, y.Status.ApplyUser.Id);
                     else
-                        ret = 0;
+                        ret = BooleanCompare(y.Status.Established, x.Status.Established);
                     break;
 
                 case "ApproveDate":
-                    if (x.Status.Established)
+                    if (x.Status.Established && y.Status.Established)
                         ret = DateTime.Compare(x.Status.ApproveDate, y.Status.ApproveDate);
                     else
-                        ret = 0;
+                        ret = BooleanCompare(y.Status.Established, x.Status.Established);
                     break;
 
                 case "ApproveUser":
-                    if (x.Status.Established)
+                    if (x.Status.Established && y.Status.Established)
                         ret = string.Compare(x.Status.ApproveUser.Id, y.Status.ApproveUser.Id);
                     else
-                        ret = 0;
+                        ret = BooleanCompare(y.Status.Established, x.Status.Established);
                     break;
 
                 case "State":
-                    if (x.Status.Established)
+                    if (x.Status.Established && y.Status.Established)
                     {
                         ret = string.Compare(x.Status.StyleStatus.ToString(), y.Status.StyleStatus.ToString());
                     }
                     else
                     {
-                        ret = 0;
+                        ret = BooleanCompare(y.Status.Established, x.Status.Established);
                     }
                     break;
 
                 case "ReadByRCU":
-                    if (x.Status.Established)
+                    if (x.Status.Established && y.Status.Established)
                     {
                         // In ascending order, styles read by RCU come first. Equal flags keep ret
                         // at 0.
@@ -194,7 +198,7 @@ namespace Ixdenex.Entity
                     }
                     else
                     {
-                        ret = 0;
+                        ret = BooleanCompare(y.Status.Established, x.Status.Established);
                     }
                     break;
      

@@ -294,6 +294,22 @@ namespace Ixdenex.Tests
         }
 
         [Fact]
+        public void UnselectedStylesSortByApplyUserWithAStyleNotAppliedFor()
+        {
+            TalmetraUser user = User("s.sort", 3, "S1");
+            Style("SS9A0001", "S1", "SX");
+            // A style with no status row: never applied for. Styles with a status go first.
+            Exec("insert into mfstyl values ('SS9A0002','SS9A0002','S1','S1','S1','1',10,'N','" + Year + "-01-01','N','N','SX')");
+            StyleSelectionController c = Start<StyleSelectionController>("StyleSelection");
+
+            c.InitTheState(user);
+            c.Cate = TalmetraCategory.Home.GetCategory("S1");
+            c.Design = "SX";
+
+            Assert.Equal(new[] { "SS9A0001", "SS9A0002" }, c.GetUnSelectedStyle("ApplyUser", "SS9A").ConvertAll(s => s.Id).ToArray());
+        }
+
+        [Fact]
         public void ChangingAStylesMarketRecordLogsOnlyAPriceChange()
         {
             TalmetraUser user = User("s.price", 3, "S1");
