@@ -25,18 +25,18 @@ namespace Ixdenex.Entity
         }
         public TalmetraStyleSubCate[] GetAllSubCate()
         {
-            // Every id is loaded one by one, one query each; ids that fail to load add null
-            // entries.
+            // Every id is loaded one by one, one query each; ids that fail to load are
+            // skipped.
             string[] subcates = Registry.GetAllItemsId(StylePropertyType.SUBCATE.ToString());
             List<TalmetraStyleSubCate> list = new List<TalmetraStyleSubCate>();
             for (int i = 0; i < subcates.Length; i++)
             {
                 TalmetraStyleSubCate scate = TalmetraStyleSubCate.Home.GetTalmetraStyleSubCate(subcates[i]);
-                list.Add(scate);
+                if (scate != null)
+                    list.Add(scate);
             }
             TalmetraStyleSubCate[] scates = new TalmetraStyleSubCate[list.Count];
             list.CopyTo(scates);
-            // Sorting with null entries depends on how the comparer handles them.
             Array.Sort<TalmetraStyleSubCate>(scates, new TalmetraStyleSubCateCompare());
             return scates;
         }
