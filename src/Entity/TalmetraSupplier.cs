@@ -18,7 +18,11 @@ namespace Ixdenex.Entity
 		public string Country
 		{
 			get{return _soul.spcoun;}
-			set{_soul.spcoun = value;}
+			set
+			{
+				DupThis();
+				_soul.spcoun = value;
+			}
 		}
 
 		public TalmetraName LinkMan
