@@ -416,10 +416,11 @@ namespace Ixdenex.Entity
 
         public uint BrandBit()
         {
-            // ORs the brand bits together. For example bits 1 and 4 give 5. This throws when no
-            // role has a brand, because GetBrand then returns null.
+            // ORs the brand bits together. For example bits 1 and 4 give 5. When no role has a
+            // brand, GetBrand returns null and the result is 0.
             uint ret=0;
             TalmetraBrand[] brand = GetBrand();
+            if (brand != null)
             foreach(TalmetraBrand b in brand)
             {
                 ret |= b.Bit;
