@@ -48,15 +48,14 @@ namespace Ixdenex.LinePlanReport
 				sToPO = searchPO;
 			}
 
-			// Style bounds stay empty unless the item resolves to a style; in a range only the
-			// first item's type is checked, so the second must also resolve to a style or reading
-			// its Style fails.
+			// Style bounds stay empty unless the item resolves to a style; in a range the first
+			// item must be a style and the second must belong to one (a colour or SKU gives its style).
 			if(searchStyle.Contains("-"))
 			{
                 string[] ss = searchStyle.Split(new char[] { '-' });
                 TalmetraItem aItem1 = new TalmetraItem(ss[0], EntityBase<UserRef, UserDB, UserHome>.Home.GetUser(_currentuserID).GetDefaultMarket());
                 TalmetraItem aItem2 = new TalmetraItem(ss[1], EntityBase<UserRef, UserDB, UserHome>.Home.GetUser(_currentuserID).GetDefaultMarket());
-                if (aItem1.ItemType == ItemType.Style)
+                if (aItem1.ItemType == ItemType.Style && aItem2.Style != null)
                  {
                      sFrStyle = aItem1.Style.Id;
                      sToStyle = aItem2.Style.Id;

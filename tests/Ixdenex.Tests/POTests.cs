@@ -60,6 +60,8 @@ namespace Ixdenex.Tests
             DSpodata all = (DSpodata)new POController("p.boss").GetAuditPOList("PA10000001-PA10000002", "", "", "P1");
 
             Assert.Equal(1, own.Podata.Count);
+            Exec("insert into mfstyl (smstyl, smcode, smbran, smcate, smline, smseas, smsprc, smcore, smyear, smcanx, smaply, smdsgn) values ('PSTY0001','PSTY0001','P1','P1','P01','1',199,'N','2031-01-01 00:00:00.000','N','N','AL')");
+            Assert.Equal(1, ((DSpodata)new POController("p.audit").GetAuditPOList("PA10000001-PA10000002", "PSTY0001-PNOSTYLE", "", "P1")).Podata.Count);
             Assert.Equal(new[] { "PA10000001", "PA10000002" }, new[] { all.Podata[0].Txnt.Trim(), all.Podata[1].Txnt.Trim() });
             Assert.Equal(150m, all.Podata[0].tbpcamt);
             Assert.Equal(50m, all.Podata[0].tbacamt);
