@@ -291,6 +291,7 @@ namespace Ixdenex.Tests
             string ordn = c.AddNewPO("PSTA00001", "PM", "PM", "PSP01", "PAG", "PAG", "PM").Trim();
             PoRef r = c.LoadNewPORef("99001", "PM", ordn);
             Assert.Equal(new[] { "Cotton", "30 days", "TT", "p.po" }, new[] { r.pxcmpt, r.pxpytr, r.pxpymt, r.phordu.Trim() });
+            Assert.Equal("Cotton", c.LoadNewPORef("PSTA00001", "PM", ordn).pxcmpt);
             PoItem line = new PoItem("PSTA00001", "01", "M");
             line.OrderQuanity = 100; line.Cost = 12.5m;
             r.Detail.AddItem(line);

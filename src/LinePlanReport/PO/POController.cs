@@ -511,14 +511,19 @@ namespace Ixdenex.LinePlanReport.PO
             PoRef POData = Po.Soul;
 
             TalmetraSupplier supp = Po.Supplier;
-            TalmetraStyleAttributesType sa = EntityBase<styleAttributesType, StyleAttributesTypeDB, StyleAttributesTypeHome>.Home.GetStyleAttributesType(StyleID);
-            styleAttributesType sat = sa.Soul;
-            // getfabric infomation
-            quoteFabric[] fabric = EntityBase<styleQuotationType, StyleQuoteDetailDB, StyleQuoteDetailHome>.Home.GetStyleFob(int.Parse(StyleID), supp.Id);
+            TalmetraStyleAttributesType sa = null;
+            quoteFabric[] fabric = null;
+            if (SystemFunction.IsInteger(StyleID))
+            {
+                sa = EntityBase<styleAttributesType, StyleAttributesTypeDB, StyleAttributesTypeHome>.Home.GetStyleAttributesType(StyleID);
+                // getfabric infomation
+                fabric = EntityBase<styleQuotationType, StyleQuoteDetailDB, StyleQuoteDetailHome>.Home.GetStyleFob(int.Parse(StyleID), supp.Id);
+            }
+            styleAttributesType sat = sa != null ? sa.Soul : null;
 
             // The current user is recorded as the PO's orderer before any style data is filled in.
             POData.phordu = _currentuserID;
-            if (sa.Established && sat != null && sat.StyleInformation != null)
+            if (sa != null && sa.Established && sat != null && sat.StyleInformation != null)
             {
                 POData.phdesc = sat.StyleInformation.StyleDescription.Description;
 
