@@ -885,6 +885,14 @@ namespace Ixdenex.Report
 							}
 						}
 					}
+					else
+					{
+						if (!shopscnt.ContainsKey(key1))
+						{
+							shopscnt.Add(key1,1);
+							countshop++;
+						}
+					}
 				}
 			}
 			// After this, only the surviving shop rows remain, and these are what the brand and

@@ -198,6 +198,10 @@ namespace Ixdenex.Tests
             Assert.Equal(130m, rba.Amount);
             Assert.Equal(210m, rba.MTDAmount);
             Assert.Equal(210m, rba.YTDAmount);
+
+            OnlineSales r = online.TheState.Report;
+            ds = r.ByGroupSale(r.Region, Day, Day, r.SearchItems, r.CurrencyMarket, r.DataLevel, true, Day, Day, true, true);
+            Assert.Equal(2, ds.Total.FindByBrand("TTT").ShopCount);
         }
 
         [Fact]
