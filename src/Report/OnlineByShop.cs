@@ -351,9 +351,12 @@ namespace Ixdenex.Report
             }
             // Totalshop and CTotalshop are written only to the first brand row, which is where
             // CalcTotal reads them.
-            DataRow firstRow = totaldt.Rows[0];
-            firstRow["Totalshop"] = shopTotal;
-            firstRow["CTotalshop"] = shopTotal;
+            if (totaldt.Rows.Count != 0)
+            {
+                DataRow firstRow = totaldt.Rows[0];
+                firstRow["Totalshop"] = shopTotal;
+                firstRow["CTotalshop"] = shopTotal;
+            }
             foreach (DataRow brandRow in totaldt.Rows)
             {
                 // A brand with no rows left gets 0, because Convert.ToInt32(null) returns 0.

@@ -185,6 +185,11 @@ namespace Ixdenex.Tests
             Assert.Equal(-1m, Amount(ds, "R0012"));
             Assert.Equal(300m, ds.Total.FindByBrand("RBA").Amount);
             Assert.Equal(180m, ds.Total.FindByBrand("RBA").CAmount);
+
+            Exec("insert into mfregn (rgregn, rggrad, rgedes, rgldes, rgenam, rglnam) values ('R1EMP',2,'','','Empty','E')");
+            OnlineSales r = online.TheState.Report;
+            ds = r.ByShop(new TalmetraRegion("R1EMP"), Day, Day, r.SearchItems, r.CurrencyMarket, r.DataLevel, true, false, false, Day.AddDays(-1), Day.AddDays(-1), true, null, true);
+            Assert.Empty(ds.Detail.Rows);
         }
 
         [Fact]
