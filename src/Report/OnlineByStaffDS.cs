@@ -36,7 +36,7 @@ namespace Ixdenex.Report {
         }
 
         protected OnlineByStaffDS(SerializationInfo info, StreamingContext context) : 
-                base(info, context) {
+                base(info, context, false) {
             // In binary form the base constructor has already rebuilt the tables and columns. Here
             // only the typed field and the schema-change handlers need to be reattached, and no
             // schema is read.
