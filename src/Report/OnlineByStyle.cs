@@ -208,8 +208,8 @@ namespace Ixdenex.Report
         {
             get
             {
-                // Only Sale gets its own key part; every other detail type shares "all".
-                string showstyletype = (_showStyleDetailType == OnlineShowStyleDetailType.Sale) ? "sale" : "all";
+                // Sale and Invy get their own key parts; every other detail type shares "all".
+                string showstyletype = (_showStyleDetailType == OnlineShowStyleDetailType.Sale) ? "sale" : (_showStyleDetailType == OnlineShowStyleDetailType.Invy) ? "invy" : "all";
 
                 string searchitemstring= this.SearchItem.ToSqlString();
 				// The global flag is part of the key, so local and global results are cached
