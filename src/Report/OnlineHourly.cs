@@ -93,8 +93,8 @@ namespace Ixdenex.Report
     }
 
     /// <summary>
-    /// The cache key changes with every date, region, brand bit and shop mode. Two requests that
-    /// differ in any of these never share cached data.
+    /// The cache key changes with every date, region, brand bit, shop mode, transaction market and
+    /// current hour. Two requests that differ in any of these never share cached data.
     /// </summary>
     protected override string CacheKeyExt
     {
@@ -111,6 +111,10 @@ namespace Ixdenex.Report
           k += _compareregion[i].Id;
         k += GetBrandBit();
         k += "__" + _shoptoshop.ToString();
+        k += "__" + _matchtime.ToString();
+        if (_matchtime)
+          k += "__" + _demarket.Id;
+        k += "__" + _nowhour.ToString();
 
         return k;
       }
