@@ -8,10 +8,10 @@ namespace Ixdenex.Report
 {
 	public class OnlinePODelivery : OnlineReport2
 	{
-		private static TalmetraBuyerRegn _buyerregion;
-		private static DateTime _selfrdate;
-		private static DateTime _seltodate;
-		private static string _brand;
+		private TalmetraBuyerRegn _buyerregion;
+		private DateTime _selfrdate;
+		private DateTime _seltodate;
+		private string _brand;
 
 		public TalmetraBuyerRegn BuyerRegion
 		{
