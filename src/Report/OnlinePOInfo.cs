@@ -26,7 +26,7 @@ namespace Ixdenex.Report
             }
         }
 
-        private static TalmetraBuyerRegn _buyerregion;
+        private TalmetraBuyerRegn _buyerregion;
 
         public TalmetraBuyerRegn BuyerRegion
         {
@@ -37,7 +37,7 @@ namespace Ixdenex.Report
 
         private static string _onlinepoinfoclassid = "ONLINEPOINFO";
         
-        private static string _brand;
+        private string _brand;
         
         #endregion
 
