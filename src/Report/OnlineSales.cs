@@ -397,10 +397,9 @@ namespace Ixdenex.Report
 
 
 		/// <summary>
-		/// Assigning the array also moves FromDate and ToDate to its first element. Because the
-		/// ToDate setter then runs over the new array, slots that match the current ToDate-relative
-		/// pattern are shifted again. The array must hold at least one element, or the index access
-		/// throws.
+		/// Assigning the array also moves FromDate and ToDate to its first element. The new slots
+		/// are kept as given and are not shifted. The array must hold at least one element, or the
+		/// index access throws.
 		/// </summary>
 		public DateTime[] CompareDate
 		{
@@ -410,10 +409,10 @@ namespace Ixdenex.Report
 			}
 			set
 			{
-				// This is stored first so that the ToDate setter below works on the new slots.
+				// The new slots are stored as given, and ToDate is set directly so they are not shifted.
 				_soul.CompareDate = value;
 				FromDate = _soul.CompareDate[0];
-				ToDate = _soul.CompareDate[0];
+				_soul.ToDate = _soul.CompareDate[0];
 			}
 		}
 
