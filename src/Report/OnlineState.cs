@@ -367,10 +367,10 @@ namespace Ixdenex.Report
         }
 
         /// <summary>
-        /// Only the report object is read back here. _soul is rebuilt with its defaults, so after a
-        /// round trip every display flag is reset (only ShowAmtPercent is on) and CurrentPage holds
-        /// its default value. Anything that must survive serialization has to be written in
-        /// GetObjectData and read here under the same key.
+        /// The report object and _soul are read back here. If no "_soul" entry was stored, _soul
+        /// keeps its defaults (only ShowAmtPercent is on) and CurrentPage holds its default value.
+        /// Anything that must survive serialization has to be written in GetObjectData and read
+        /// here under the same key.
         /// </summary>
         protected OnlineState(SerializationInfo si, StreamingContext context)
             : base(si, context)
@@ -383,6 +383,15 @@ namespace Ixdenex.Report
             OnlineSales ob = si.GetValue("_onlinesales", _onlinesales.GetType()) as OnlineSales;
             if (ob != null)
                 _onlinesales = ob;
+            try
+            {
+                OnlineStateRef soul = si.GetValue("_soul", typeof(OnlineStateRef)) as OnlineStateRef;
+                if (soul != null)
+                    _soul = soul;
+            }
+            catch (SerializationException)
+            {
+            }
         }
 
         /// <summary>
@@ -396,6 +405,7 @@ namespace Ixdenex.Report
             // The value is stored under its runtime type. _onlinesales must not be null at this
             // point, or GetType throws; a null given to the Report setter surfaces here.
             info.AddValue("_onlinesales", _onlinesales, _onlinesales.GetType());
+            info.AddValue("_soul", _soul, typeof(OnlineStateRef));
         }
 
 
