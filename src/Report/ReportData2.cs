@@ -93,7 +93,7 @@ namespace Ixdenex.Report
         {
             foreach (DataTable table in ds.Tables)
             {
-                foreach (DataRow row in table.Rows)
+                foreach (DataRow row in table.Select())
                 {
                     row.Delete();
                 }
