@@ -83,8 +83,8 @@ namespace Ixdenex.Report
             }
         }
         /// <summary>
-        /// Unlike the other filters, setting DataLevel does not reset the cache key, so a key
-        /// already built keeps the old level.
+        /// Like the other filters, setting DataLevel resets the cache key, so a key built later
+        /// carries the new level.
         /// </summary>
         public virtual TalmetraRegionLevel DataLevel
         {
@@ -92,6 +92,7 @@ namespace Ixdenex.Report
             set
             {
                 _dataLevel = value;
+                ResetCacheKey();
             }
         }
         public virtual TalmetraSearchItem SearchItem
