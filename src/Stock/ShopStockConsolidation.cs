@@ -612,6 +612,8 @@ namespace Ixdenex.Stock
                 AA = B;
                 con.Add(AA.SKU,AA.Onhand,AA.COnhand,AA.Proposal,AA.AvgSales,AA.AP, AA.SalesQty);
             }
+            if (con.SKUCount > 0)
+                con.GetIndex();
             return con;
         }
 

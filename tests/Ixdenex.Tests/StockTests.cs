@@ -170,6 +170,15 @@ namespace Ixdenex.Tests
             object boundary = typeof(Consolidation).GetMethod("FindInBoundary", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { units });
             Assert.Equal(4, boundary);
 
+            // Without a shops percent, two units that hold none of their SKU already give 100 % zero SKUs: boundary 0.
+            Consolidation byZero = new Consolidation();
+            byZero.BoundaryPercent = 50;
+            units = Enumerable.Range(0, 2).Select(i => new Conunit(ConsolidationUnit.Color, "K000" + i, i)).ToArray();
+            foreach (Conunit u in units)
+                u.Add("KX01S", 0, 0, 1, 1f, 1f, 0);
+            boundary = typeof(Consolidation).GetMethod("FindInBoundary", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(byZero, new object[] { units });
+            Assert.Equal(0, boundary);
+
             // E5: T already sends 2 on to Y; when F sends 3 to T, 2 of them go from F to Y directly.
             MethodInfo add = typeof(Consolidation).GetMethod("AddSkuAction", BindingFlags.NonPublic | BindingFlags.Instance);
             add.Invoke(c, new object[] { "T", "Y", "KX01S", 2 });
