@@ -58,7 +58,7 @@ insert into symakt (smmakt) values ('HK');
 insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('ROLE', 'BUYER', 'ControlBrand', 'GIO');
 insert into mfcbrd (cbiden, cbbran, cbyear, cbseas, cbremk, cbactv, cbuser) values
     (1, 'GIO', cast(strftime('%Y', 'now', 'localtime') as int), 'Spring Summer', 'Spring palette', 'Y', 'ann');
--- Weather, weekly sales, IIS report and collections (issue 6): ann's default control region; its
+-- Weather, weekly sales, IIS report and collections: ann's default control region; its
 -- cities with today's weather; tops sold in the last four weeks; pages browsed in 2024; the 2024
 -- collections of GIO.
 insert into sypropt (ptclas, ptobjt, ptprop, ptvalu) values ('USER', 'ann', 'DefaultCtlRegn', 'HKALL');
@@ -140,7 +140,7 @@ insert into evdctr (ettype, etstyp, etedes, etddes, etrole) values (0, 0, 'VIP c
 insert into pdstyl (psiden, psstyl, pststy, psbrnd, psattr, psactv, pssean, pscate, psdesn) values
     (1, 'G1TS5001', 'GT-1', 'GIO', null, 'Y', 1, 'TS', 'RC'),
     (2, 'G1TS5002', 'GT-2', 'GIO', null, 'Y', 1, 'TS', 'GC');
--- Stock configuration (issue 16): replenishment configs of the shops in ann's control region.
+-- Stock configuration: replenishment configs of the shops in ann's control region.
 insert into mfshcf (cfshop, cfkey, cfvalu) values
     ('HK001', 'SHOPLEVEL', 'A'), ('HK001', 'WHRSDEV', '21'), ('HK001', 'MAXINVAMT', '50000'),
     ('HK002', 'SHOPLEVEL', 'B'), ('HK002', 'WHRSDEV', '2'), ('HK002', 'MAXINVAMT', '20000');

@@ -26,7 +26,7 @@ create index sycacd_iden on sycacd (cdiden, cdseqn);
 create table sycaid (ciiden int);
 insert into sycaid values (0);
 
--- Entity framework, markets and brands (issue 3, jobs 1-4).
+-- Entity framework, markets and brands.
 -- Markets (MarketDB).
 create table mfmakt (
     mkmakt char(2) collate nocase primary key,
@@ -49,7 +49,7 @@ create table mfbrnd (
     brstyl char(2) collate nocase
 );
 
--- Users, roles, regions and system configuration (issue 3, jobs 5-7).
+-- Users, roles, regions and system configuration.
 -- Users (UserDB).
 create table syuser (
     ususer char(40) collate nocase primary key,
@@ -101,7 +101,7 @@ create table syshop (ssshop char(5) collate nocase);
 create table sysshp (sssshp char(6) collate nocase);
 create table symakt (smmakt char(2) collate nocase);
 
--- Entity framework (issue 3, jobs 1-4), continued.
+-- Entity framework, continued.
 -- Entity properties (EntityDB): one row per value; repeated property ids are joined with ";" on load.
 create table sypropt (
     ptclas char(10) collate nocase,
@@ -186,7 +186,7 @@ create table mffabc (
     fcsean int
 );
 
--- Colour boards and original colours (issue 9, ColorMaintain).
+-- Colour boards and original colours (ColorMaintain).
 -- Colour boards (ColorBoardDB): brand, year, season text, remark, active "Y"/"N", owner.
 create table mfcbrd (
     cbiden int primary key,
@@ -227,7 +227,7 @@ create table mfupim (
     uiguid char(36) collate nocase
 );
 
--- Entity jobs that no module reaches (issue 17).
+-- Entity jobs that no module reaches.
 -- Web-service tickets (ServiceTicketDB): the forms ticket, its user and login time.
 create table sytick (
     tkticket varchar(2000) collate nocase primary key,
@@ -255,7 +255,7 @@ create table rsprop (
     rptext nvarchar(100) collate nocase
 );
 
--- Categories (CategoryDB): line and texts; then (issue 17) the brand that CategoryHome.FindAll reads.
+-- Categories (CategoryDB): line and texts; then the brand that CategoryHome.FindAll reads.
 create table mfcate (cacate char(2) collate nocase primary key, caline char(3) collate nocase, caedes nvarchar(50) collate nocase, caldes nvarchar(50) collate nocase,
     cabran char(3) collate nocase);
 
@@ -278,7 +278,7 @@ create table syselr (
     srregn varchar(4000) collate nocase
 );
 
--- Shops (ShopDB): market, names, shop type, webcam, state; then (issue 17) the rest that
+-- Shops (ShopDB): market, names, shop type, webcam, state; then the rest that
 -- Aspx_SaveShop writes: short names, address, company, contacts, city, transfer region, sub-category,
 -- centre, warehouse type, delivery day.
 create table mfshop (
@@ -325,8 +325,8 @@ create table mfalrn (
     alregn char(5) collate nocase
 );
 
--- Weather, weekly sales, IIS report and collections (issue 6).
--- Cities (CityDB), numeric ids (as issue 17 defines it), with the region a city lies in.
+-- Weather, weekly sales, IIS report and collections.
+-- Cities (CityDB), numeric ids, with the region a city lies in.
 create table mfcity (
     cicity int primary key,
     ciname varchar(40) collate nocase,
@@ -466,8 +466,7 @@ create table mfcser (
     csdesc nvarchar(50) collate nocase
 );
 
--- Style maintenance, style selection and style groups (issue 10).
--- Styles: maintenance, selection and groups (issue 10).
+-- Style maintenance, style selection and style groups.
 -- Lines and categories.
 create table mfline (lnline char(3) collate nocase primary key, lnedes nvarchar(50) collate nocase, lnldes nvarchar(50) collate nocase);
 -- Style master (approved styles) and the pending application of a style (same columns, keyed by
@@ -544,7 +543,7 @@ create table mfstgp (
 create table mfstgs (gsgrup varchar(11) collate nocase, gsstyl varchar(11) collate nocase);
 create table mfstyg (sggrup varchar(11) collate nocase, sgregn varchar(5) collate nocase);
 
--- Online reports: shops, shop groups, sales, targets, stock, POs, upload times, votes (issue 7).
+-- Online reports: shops, shop groups, sales, targets, stock, POs, upload times, votes.
 -- Shop groups (aspx_getshopgroup): codes that stand for a group of brands of a shop.
 create table mfshgp (
     sgcode varchar(10) collate nocase,
@@ -645,8 +644,7 @@ create table olcmpd (
     cddesc nvarchar(40) collate nocase
 );
 
--- Fabric master, suppliers, PSR, CRM and merge styles (issue 13).
--- Fabric master, suppliers, PSR, CRM and merge styles (issue 13). fcsean (season) ends mffabc above.
+-- Fabric master, suppliers, PSR, CRM and merge styles. fcsean (season) ends mffabc above.
 -- FS1 vouchers: number, face value, cost, expiry, and the shop it is issued to ('' until then).
 create table crvouc (
     vcseqn decimal(12,0) primary key,
@@ -768,8 +766,7 @@ create table mfmkms (
     mmdate datetime
 );
 
--- Entity jobs 9-20 (issue 17).
--- Entity jobs 9-20 (issue 17): fabric quotes, mill links, orders and mills; suppliers and their terms per
+-- Entity jobs: fabric quotes, mill links, orders and mills; suppliers and their terms per
 -- market; agents; line plans, phases, types, merchandise boards and style requests; PO receipts and
 -- budgets; VIP customers, cards, levels and regions; the blacklist; stored images.
 create table mffbqt (fqfabc varchar(10) collate nocase primary key, fqcnpc money, fqhkpc money, fqmdat datetime);
@@ -907,7 +904,7 @@ create table mfimag (
     imextd varchar(5) collate nocase, imdata image
 );
 
--- Daily operational errors (issue 11); the VIP cards and the blacklist are issue 17's above.
+-- Daily operational errors; the VIP cards and the blacklist are above.
 -- The exception categories (type, sub-type) under their parent's name, per role; a card's stored
 -- balance; card exceptions per period; invoices of exceptions (by exception type or by refund type)
 -- and their lines; stock receipt lines; shop adjustment lines (type, style, document); birthday
@@ -949,8 +946,7 @@ create table evcomm (
     cmcomm nvarchar(100) collate nocase, cmuser char(40) collate nocase, cmtime datetime, cmconf char(1) collate nocase
 );
 
--- Online reports (2) (issue 8).
--- Online reports (2) (issue 8): SKU stock (olinvy.ivskun), PO lines (olpord from pobrnd on), survey
+-- Online reports, continued: SKU stock (olinvy.ivskun), PO lines (olpord from pobrnd on), survey
 -- answers (olvote.vtques, vtansw), sales staff (olsale.slstaf) are columns added above.
 -- Survey questions and their answers with the score each gives.
 create table olques (
@@ -970,8 +966,7 @@ create table olstaf (
     sfname nvarchar(40) collate nocase
 );
 
--- Style attributes, quotations and samples (issue 12).
--- Style attributes, quotations and samples (issue 12).
+-- Style attributes, quotations and samples.
 -- The style attribute documents (xml) with the season, category and designer the save reads from
 -- them; the image views.
 create table pdstyl (
@@ -1022,8 +1017,8 @@ create table pkinst (
     piloca varchar(8) collate nocase, piquty int
 );
 
--- Line plans (issue 15) and purchase orders (issue 14, in progress).
--- Purchase orders and PO budgets (issue 14: POController, POBudgetController); PO headers (puoh)
+-- Line plans and purchase orders.
+-- Purchase orders and PO budgets (POController, POBudgetController); PO headers (puoh)
 -- and budgets (pobudg) are above, with the entity tables.
 -- Approval delegation (asp_pom12_*).
 create table mfdelg (
@@ -1132,8 +1127,7 @@ create table lpqlmt (
     primary key (qlregn, qlsean, qltype, qlphid)
 );
 
--- Stock consolidation, stock configuration and AD orders (issue 16).
--- Stock consolidation, stock configuration and AD orders (issue 16).
+-- Stock consolidation, stock configuration and AD orders.
 -- Stock per shop and SKU, with its sales (quantity over days), the replenishment proposal and the
 -- amounts that weigh the item in the shop.
 create table whstck (
@@ -1299,7 +1293,7 @@ create table adpolk (
 );
 
 
--- Purchase orders (issue 14): the PO form's lookups.
+-- Purchase orders: the PO form's lookups.
 -- Payment terms (in their level order), compositions, shipment modes, shipping ports and payment methods: id, English, local.
 create table popytr (ptpytr varchar(40) collate nocase, ptedes nvarchar(100) collate nocase, ptldes nvarchar(100) collate nocase, ptlevl int);
 create table pocmpt (cmcmpt varchar(40) collate nocase, cmedes nvarchar(100) collate nocase, cmldes nvarchar(100) collate nocase);
