@@ -495,7 +495,6 @@ namespace Ixdenex.Stock
                 {
                     // Both sides are changed, so stock moves rather than being copied. Each is a
                     // struct written back.
-                    int aaa = _consku[skuCode].COnhand;
                     skustock = _consku[skuCode];
                     skustock.COnhand = skustock.COnhand + j;
                     _consku[skuCode] = skustock;
