@@ -212,8 +212,8 @@ public class Consolidation
         set
         {
             _conShops = value;
-            // Fix-in shops are copied into the existing _fixinShops when it is already allocated.
-            // CopyTo throws if that array is shorter than the list.
+            // Fix-in shops are copied into the existing _fixinShops when it has the list's length;
+            // otherwise a new array is made.
             _newshop = true;
             List<ConShop> list = new List<ConShop>(); 
 
@@ -228,7 +228,7 @@ public class Consolidation
                 }
                 if (list.Count>0)
                 {
-                    if (_fixinShops == null)
+                    if (_fixinShops == null || _fixinShops.Length != list.Count)
                     {
                         _fixinShops = new ConShop[list.Count];
                     }
@@ -1168,7 +1168,7 @@ public class Consolidation
         {
             isempty = TransferTo(ref conunits, boundary, toempty);
             // The loop moves to the next unit once this one is empty, or when a transfer moved no
-            // SKU. Otherwise it tries the same unit again.
+            // SKU or found no receiver. Otherwise it tries the same unit again.
             if (conunits[toempty].Empty||!isempty) toempty += 1;
         }
 
@@ -1212,7 +1212,7 @@ public class Consolidation
             }
             AddAction(actionunit);
         }
-        return Tosame;
+        return Tosame && location.Location >= 0;
     }
 
     private void RepairShop(ref Conunit[] conunits, int to, int boundary)
@@ -1928,7 +1928,7 @@ public class Consolidation
             }
             if (list.Count > 0)
             {
-                if (_fixinShops==null)
+                if (_fixinShops==null || _fixinShops.Length!=list.Count)
                 {
                     _fixinShops=new ConShop[list.Count];
 

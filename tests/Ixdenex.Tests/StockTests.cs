@@ -158,6 +158,28 @@ namespace Ixdenex.Tests
             c.ActionType = ConsolidationType.Auto;
             c.ConsolidateByItem(ref ds, false);
             Assert.Equal(0, ds.Action.Count);
+
+            // Consolidation mode with a boundary of 0 has no receiver, so the tail is left as it is.
+            ds = OneShop("K0001", "K0002");
+            c = new Consolidation();
+            c.ActionType = ConsolidationType.Consolidation;
+            c.ConsolidateByItem(ref ds, false);
+            Assert.Equal(0, ds.Action.Count);
+        }
+
+        [Fact]
+        public void AReopenedRunTakesMoreFixInShopsThanItWasSavedWith()
+        {
+            Consolidation first = NewRun();
+            first.ConToShops = new[] { new ConShop("K0003", ConShopActionType.FixIn) };
+            first.Consolidate();
+
+            Consolidation again = new Consolidation(first.ConsolidationNote);
+            again.Operator = first.Operator;
+            again.ConToShops = new[] { new ConShop("K0002", ConShopActionType.FixIn), new ConShop("K0003", ConShopActionType.FixIn) };
+            ConsolidationDS ds = again.Consolidate();
+            Assert.Equal(ds.Stock.Cast<ConsolidationDS.StockRow>().Sum(s => s.Onhand), ds.Stock.Cast<ConsolidationDS.StockRow>().Sum(s => s.ConOnhand));
+            Assert.DoesNotContain(ds.Action.Cast<ConsolidationDS.ActionRow>(), a => a.FromShop == "K0002" || a.FromShop == "K0003");
         }
 
         [Fact]
