@@ -581,9 +581,9 @@ namespace Ixdenex.Report {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int SumWWSGP {
+            public decimal SumWWSGP {
                 get {
-                    return ((int)(this[this.tableTotal.SumWWSGPColumn]));
+                    return ((decimal)(this[this.tableTotal.SumWWSGPColumn]));
                 }
                 set {
                     this[this.tableTotal.SumWWSGPColumn] = value;

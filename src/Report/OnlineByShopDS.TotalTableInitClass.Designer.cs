@@ -94,7 +94,7 @@ namespace Ixdenex.Report {
                 base.Columns.Add(this.columnSumWWSQty);
                 this.columnSumWWSGPPercent = new global::System.Data.DataColumn("SumWWSGPPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSumWWSGPPercent);
-                this.columnSumWWSGP = new global::System.Data.DataColumn("SumWWSGP", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnSumWWSGP = new global::System.Data.DataColumn("SumWWSGP", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSumWWSGP);
                 this.columnSumWWSAmountPercent = new global::System.Data.DataColumn("SumWWSAmountPercent", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnSumWWSAmountPercent);
@@ -441,7 +441,7 @@ namespace Ixdenex.Report {
                 this.columnSumWWSGPPercent.DefaultValue = ((object)(0m));
                 this.columnSumWWSGP.AllowDBNull = false;
                 this.columnSumWWSGP.ReadOnly = true;
-                this.columnSumWWSGP.DefaultValue = ((object)(0));
+                this.columnSumWWSGP.DefaultValue = ((object)(0m));
                 this.columnSumWWSAmountPercent.AllowDBNull = false;
                 this.columnSumWWSAmountPercent.ReadOnly = true;
                 this.columnSumWWSAmountPercent.DefaultValue = ((object)(0m));

@@ -12,7 +12,7 @@ namespace Ixdenex.Report
         public TalmetraBrand[] BrandList
         {
             get { return _brandList; }
-            set { _brandList = value; }
+            set { _brandList = value; ResetCacheKey(); }
         }
 
 		/// <summary>

@@ -174,10 +174,31 @@ namespace Ixdenex.Report
             OnlineTop50DS.GarmentDataTable gmntt = top50DS.Garment;
 
             // This returns null when WithSurvey is off. Both survey sets are fetched before the
-            // branch below.
+            // branch below, and their scores and vote counts go onto the style rows.
             DataSet byStyleSurveyOrg = GetByStyleSurvey(this.Region, this.FromDate, this.ToDate, this.SearchItem,true, this.Compare);
 
             DataSet byStyleSurveyCompare = GetByStyleSurvey(this.CompareRegion, this.CompareFrDate, this.CompareToDate, this.SearchItem, false, this.Compare);
+
+            for (int s = 0; byStyleSurveyOrg != null && s < byStyleSurveyOrg.Tables[0].Rows.Count; s++)
+            {
+                DataRow sry = byStyleSurveyOrg.Tables[0].Rows[s];
+                OnlineTop50DS.StyleDetailRow row = styledetaildt.FindByStyle(sry["Style"].ToString());
+                if (row != null)
+                {
+                    row.Scores = row.Scores + Convert.ToSingle(sry["Scores"]);
+                    row.SurveyCount = row.SurveyCount + Convert.ToInt32(sry["VoteCount"]);
+                }
+            }
+            for (int s = 0; byStyleSurveyCompare != null && s < byStyleSurveyCompare.Tables[0].Rows.Count; s++)
+            {
+                DataRow sry = byStyleSurveyCompare.Tables[0].Rows[s];
+                OnlineTop50DS.StyleDetailRow row = styledetaildt.FindByStyle(sry["Style"].ToString());
+                if (row != null)
+                {
+                    row.CScores = row.CScores + Convert.ToSingle(sry["Scores"]);
+                    row.CSurveyCount = row.CSurveyCount + Convert.ToInt32(sry["VoteCount"]);
+                }
+            }
 
             // In these two modes the procedure is asked for style-level rows only. They are rolled
             // up here to the chosen level, and every summary table is rebuilt from the rolled-up
@@ -306,7 +327,7 @@ namespace Ixdenex.Report
             // Index is set only when a row is created, so it holds the style's rank in the
             // original period's reader order. Styles seen only in the comparison period take the
             // next numbers after those.
-            int seq = 1;
+            int seq = (this.StyletoStyle || this.WithSurvey ? styledetaildt.Count : styledt.Count) + 1;
 
             //
             // style rows

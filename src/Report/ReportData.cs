@@ -172,7 +172,7 @@ namespace Ixdenex.Report
 		public TalmetraBrand[] BrandList
 		{
 			get {return _brandList;}
-			set{_brandList = value;}
+			set{_brandList = value; ResetCacheKey();}
 		}
 		protected override string OrgKey
 		{
@@ -247,7 +247,7 @@ namespace Ixdenex.Report
         public TalmetraItem SelectItem
         {
             get { return _selectitem; }
-            set { _selectitem = value; }
+            set { _selectitem = value; ResetCacheKey(); }
         }
        
         protected override DataSet CreateReportDataSet()

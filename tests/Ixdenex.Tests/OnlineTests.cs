@@ -170,6 +170,14 @@ namespace Ixdenex.Tests
             Assert.Equal(3f, ds.Detail.FindByShop("R0011").Scores);
             Assert.Equal(2, ds.Detail.FindByShop("R0011").SurveyCount);
             Assert.Equal("SHOPVOTE", online.State.CurrentView);
+
+            // A member's sale with a margin of 5.25 on a day of its own: the brand's summed WWS margin keeps the cents.
+            Exec("insert into olsale (slsshp, sltxdt, slstyl, slskun, slquty, slsamt, sleamt, slcost, slinvo, slcard, slnwws) "
+                + "values ('R0013A','2022-06-01 10:00:00.000','RA000001','RA00000101M',1,10.5,10.5,5.25,'R0013AW','C1','N')");
+            OnlineSales r = online.TheState.Report;
+            DateTime june = new DateTime(2022, 6, 1);
+            ds = r.ByShop(r.Region, june, june, r.SearchItems, r.CurrencyMarket, r.DataLevel, false, false, true, june, june, false, null, true);
+            Assert.Equal(5.25m, ds.Total.FindByBrand("RBA").SumWWSGP);
         }
 
         [Fact]
@@ -242,6 +250,25 @@ namespace Ixdenex.Tests
             online.GotoBack();
             Assert.Equal("TOP50", online.State.CurrentView);
             Assert.False(online.NeedBackToUp);
+        }
+
+        [Fact]
+        public void Top50RanksStylesOfTheComparisonOnlyAfterTheOthersAndCarriesTheVotes()
+        {
+            OnlineController online = Start();
+            OnlineSales r = online.TheState.Report;
+            TalmetraUser user = TalmetraUser.Home.GetUser("r.ann");
+            // South sold only RA000001 on the day; North sold RB000001 as well the day before.
+            OnlineTop50DS ds = r.Top50(new TalmetraRegion("R1STH"), Day, Day, r.CurrencyMarket, OnlineTop50ShowType.Sale, r.SearchItems, "Amount", user, true, false, false,
+                Day.AddDays(-1), Day.AddDays(-1), false, new TalmetraRegion("R1NTH"), ProductLevel.ByStyle, OnlineTop50.Top50SubItem.Empty, false, false, true);
+            Assert.Equal(1, ds.Style.FindByProduct("RA000001").Index);
+            Assert.Equal(2, ds.Style.FindByProduct("RB000001").Index);
+
+            // With surveys, the day's two votes of 4 and 2 for RA000001 reach its row.
+            ds = r.Top50(r.Region, Day, Day, r.CurrencyMarket, OnlineTop50ShowType.Sale, r.SearchItems, "Amount", user, false, true, false,
+                Day, Day, false, r.Region, ProductLevel.ByStyle, OnlineTop50.Top50SubItem.Empty, false, false, true);
+            Assert.Equal(2, ds.Style.FindByProduct("RA000001").SurveyCount);
+            Assert.Equal(3f, ds.Style.FindByProduct("RA000001").ScoresTotal);
         }
 
         [Fact]
