@@ -90,5 +90,34 @@ namespace Ixdenex.StyleAttributes
         {
         }
 
+        /// <summary>
+        /// The deserialising constructor reads the filters and the sort back from serializationInfo.
+        /// </summary>
+        public StyleAttributeState(SerializationInfo serializationInfo, StreamingContext context):base(serializationInfo, context)
+        {
+            _sortdirection = serializationInfo.GetString("_sortdirection");
+            _sortexpression = serializationInfo.GetString("_sortexpression");
+            _selectedbrand = serializationInfo.GetString("_selectedbrand");
+            _selectedcate = serializationInfo.GetString("_selectedcate");
+            _selectedcollid = serializationInfo.GetString("_selectedcollid");
+            _searchCode = serializationInfo.GetString("_searchCode");
+            _designer = serializationInfo.GetString("_designer");
+        }
+
+        /// <summary>
+        /// The filters and the sort are added beside the base data.
+        /// </summary>
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("_sortdirection", _sortdirection);
+            info.AddValue("_sortexpression", _sortexpression);
+            info.AddValue("_selectedbrand", _selectedbrand);
+            info.AddValue("_selectedcate", _selectedcate);
+            info.AddValue("_selectedcollid", _selectedcollid);
+            info.AddValue("_searchCode", _searchCode);
+            info.AddValue("_designer", _designer);
+        }
+
     }
 }

@@ -5,6 +5,7 @@ using System.Drawing.Imaging;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using Ixdenex.Common;
 using Ixdenex.Entity;
@@ -194,6 +195,14 @@ namespace Ixdenex.Tests
             Assert.Equal("A0009131", codes(c.GetStylesBySeason(all)));
             c.SearchCode = "";
             Assert.Equal("A0009134,A0009131", codes(c.GetStylesBySeason(null)));
+
+            // The state that a persistence provider writes between pages comes back with its filters and sort.
+            BinaryFormatter formatter = new BinaryFormatter();
+            MemoryStream stream = new MemoryStream();
+            formatter.Serialize(stream, c.State);
+            stream.Position = 0;
+            StyleAttributeState back = (StyleAttributeState)formatter.Deserialize(stream);
+            Assert.Equal("A2/9101/A1/AD//StyleCode DESC", back.SelectBrand + "/" + back.SelectCollID + "/" + back.SelectCate + "/" + back.Designer + "/" + back.SearchCode + "/" + back.SortExpression + " " + back.SortDirection);
         }
 
         [Fact]
