@@ -764,24 +764,24 @@ namespace Ixdenex.Entity
                             }
                         }
                     }//end Items for
-                    // A document row is written when the document itself changed or any of its
-                    // items did, so the item rows always have a parent row in the same save.
-                    if (dref.IsChangeState || modifiedItem)
-                    {
-                        //update document
-                        DataRow drA = rA.NewRow();
-                        drA[0] = dref.DocID.ToString();
-                        drA[1] = dref.Name;
-                        drA[2] = dref.Desc;
-                        drA[3] = dref.LinePlanID.ToString();
-                        drA[4] = dref.PhaseID;
-                        // Single quotes in the collection name are replaced by spaces before
-                        // caching.
-                        drA[5] = dref.Collection.Replace("'", " ");
-                        drA[6] = SystemFunction.SqlDateFormat(dref.FromDate);
-                        drA[7] = SystemFunction.SqlDateFormat(dref.ToDate);
-                        rA.Rows.Add(drA);
-                    }
+                }
+                // A document row is written when the document itself changed or any of its
+                // items did, so the item rows always have a parent row in the same save.
+                if (dref.IsChangeState || modifiedItem)
+                {
+                    //update document
+                    DataRow drA = rA.NewRow();
+                    drA[0] = dref.DocID.ToString();
+                    drA[1] = dref.Name;
+                    drA[2] = dref.Desc;
+                    drA[3] = dref.LinePlanID.ToString();
+                    drA[4] = dref.PhaseID;
+                    // Single quotes in the collection name are replaced by spaces before
+                    // caching.
+                    drA[5] = dref.Collection.Replace("'", " ");
+                    drA[6] = SystemFunction.SqlDateFormat(dref.FromDate);
+                    drA[7] = SystemFunction.SqlDateFormat(dref.ToDate);
+                    rA.Rows.Add(drA);
                 }
             }//end Documents for  
 

@@ -318,6 +318,13 @@ namespace Ixdenex.Tests
                 Assert.Equal("E1:30:2", i.Colors.Select(c => c.Color + ":" + c.OrderQty + ":" + c.LastWeek).Single());
             }
 
+            // The board renamed, sent with no items: the new name is saved all the same.
+            doc.Name = "Board E2";
+            doc.IsChangeState = true;
+            doc.Items = null;
+            TalmetraLinePlan.DB.SaveDoc(r, false, null, removed);
+            Assert.Equal("Board E2", TalmetraLinePlan.Home.GetADOrderLineplan(plan, docId.ToString(), "e.lp").Single().Name);
+
             // A style request: its style rows (12 columns) and colour rows (8), saved and read back.
             DataSet req = new DataSet();
             foreach (int n in new[] { 12, 8 })
