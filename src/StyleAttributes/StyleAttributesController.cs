@@ -60,8 +60,8 @@ namespace Ixdenex.StyleAttributes
                 // the DataView filter expression.
                 string key = searchkey.Replace("'", "''");
                 // StyleCode only matches codes that end with the key, while TempCode matches the
-                // key anywhere.
-                filter = "StyleCode like '%" + key + "' or TempCode like '%" + key + "%'";
+                // key anywhere. The brackets keep the category and designer filters below in force.
+                filter = "(StyleCode like '%" + key + "' or TempCode like '%" + key + "%')";
             }
             if (!string.IsNullOrEmpty(selcate))
             {

@@ -203,6 +203,10 @@ namespace Ixdenex.Tests
             stream.Position = 0;
             StyleAttributeState back = (StyleAttributeState)formatter.Deserialize(stream);
             Assert.Equal("A2/9101/A1/AD//StyleCode DESC", back.SelectBrand + "/" + back.SelectCollID + "/" + back.SelectCate + "/" + back.Designer + "/" + back.SearchCode + "/" + back.SortExpression + " " + back.SortDirection);
+
+            // A code that the search finds must still be of the chosen category (X0009133 is in A2).
+            c.SearchCode = "9133";
+            Assert.Equal("", codes(c.GetStylesBySeason(all)));
         }
 
         [Fact]
