@@ -239,6 +239,11 @@ namespace Ixdenex.Report {
                 this.columnBrandBit.AllowDBNull = false;
                 this.columnBrandBit.DefaultValue = ((object)(0));
                 this.columnGarmentDesc.DefaultValue = ((object)(""));
+                this.columnGenderID.DefaultValue = ((object)(""));
+                this.columnGenderDesc.DefaultValue = ((object)(""));
+                this.columnTopBottomID.DefaultValue = ((object)(""));
+                this.columnTopBottomDesc.DefaultValue = ((object)(""));
+                this.columnGarmentID.DefaultValue = ((object)(""));
                 this.columnCategory.AllowDBNull = false;
                 this.columnCategory.DefaultValue = ((object)(""));
                 this.columnCategory.MaxLength = 2;

@@ -269,6 +269,12 @@ namespace Ixdenex.Tests
                 Day, Day, false, r.Region, ProductLevel.ByStyle, OnlineTop50.Top50SubItem.Empty, false, false, true);
             Assert.Equal(2, ds.Style.FindByProduct("RA000001").SurveyCount);
             Assert.Equal(3f, ds.Style.FindByProduct("RA000001").ScoresTotal);
+
+            // The same at brand level: the brand's row has no gender, top/bottom or garment of its own.
+            ds = r.Top50(r.Region, Day, Day, r.CurrencyMarket, OnlineTop50ShowType.Sale, r.SearchItems, "Amount", user, false, true, false,
+                Day, Day, false, r.Region, ProductLevel.ByBrand, OnlineTop50.Top50SubItem.Empty, false, false, true);
+            Assert.Equal(330m, ds.Style.FindByProduct("RBA").Amount);
+            Assert.Equal(2, ds.Style.FindByProduct("RBA").SurveyCount);
         }
 
         [Fact]
