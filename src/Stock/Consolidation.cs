@@ -212,9 +212,11 @@ public class Consolidation
         set
         {
             _conShops = value;
-            // Fix-in shops are copied into the existing _fixinShops when it has the list's length;
-            // otherwise a new array is made.
+            // The fix-in shops of an earlier list are dropped, so only this list's fix-in shops
+            // count.
             _newshop = true;
+            _fixinshop = false;
+            _fixinShops = null;
             List<ConShop> list = new List<ConShop>(); 
 
             if (_conShops != null)
@@ -228,7 +230,7 @@ public class Consolidation
                 }
                 if (list.Count>0)
                 {
-                    if (_fixinShops == null || _fixinShops.Length != list.Count)
+                    if (_fixinShops == null)
                     {
                         _fixinShops = new ConShop[list.Count];
                     }
@@ -1698,7 +1700,9 @@ public class Consolidation
             froms[i] -= qty_t1;
 
             ModifyActionRow(fromShops[i], fromShop, sendSKU, froms[i], false);
-            ModifyActionRow(fromShops[i], toShop, sendSKU, qty_t1, true);
+            // Stock sent back to the shop it came from only cancels that much of the earlier row.
+            if (fromShops[i] != toShop)
+                ModifyActionRow(fromShops[i], toShop, sendSKU, qty_t1, true);
             if (tmp < 1) break;
         }
 

@@ -180,6 +180,11 @@ namespace Ixdenex.Tests
             ConsolidationDS ds = again.Consolidate();
             Assert.Equal(ds.Stock.Cast<ConsolidationDS.StockRow>().Sum(s => s.Onhand), ds.Stock.Cast<ConsolidationDS.StockRow>().Sum(s => s.ConOnhand));
             Assert.DoesNotContain(ds.Action.Cast<ConsolidationDS.ActionRow>(), a => a.FromShop == "K0002" || a.FromShop == "K0003");
+
+            // Given again with no fix-in shop, the run has none left.
+            again = new Consolidation(first.ConsolidationNote);
+            again.ConToShops = new[] { new ConShop("K0003", ConShopActionType.Free) };
+            Assert.False(again.FixInShops);
         }
 
         [Fact]
@@ -207,6 +212,14 @@ namespace Ixdenex.Tests
             add.Invoke(c, new object[] { "F", "T", "KX01S", 3 });
             ConsolidationDS ds = (ConsolidationDS)typeof(Consolidation).GetField("_cds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(c);
             Assert.Equal(new[] { "F>T 1", "F>Y 2" }, ds.Action.Cast<ConsolidationDS.ActionRow>().Select(a => a.FromShop + ">" + a.ToShop + " " + a.Qty).OrderBy(x => x));
+
+            // Stock that goes back to where it came from cancels the earlier move: A>B 1, B>A 4 and A>B 2 leave B>A 1.
+            c = new Consolidation();
+            add.Invoke(c, new object[] { "A", "B", "KX01S", 1 });
+            add.Invoke(c, new object[] { "B", "A", "KX01S", 4 });
+            add.Invoke(c, new object[] { "A", "B", "KX01S", 2 });
+            ds = (ConsolidationDS)typeof(Consolidation).GetField("_cds", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(c);
+            Assert.Equal(new[] { "B>A 1" }, ds.Action.Cast<ConsolidationDS.ActionRow>().Select(a => a.FromShop + ">" + a.ToShop + " " + a.Qty));
         }
 
         private static StockConfigController Start()
