@@ -179,26 +179,8 @@ namespace Ixdenex.Report
 
             DataSet byStyleSurveyCompare = GetByStyleSurvey(this.CompareRegion, this.CompareFrDate, this.CompareToDate, this.SearchItem, false, this.Compare);
 
-            for (int s = 0; byStyleSurveyOrg != null && s < byStyleSurveyOrg.Tables[0].Rows.Count; s++)
-            {
-                DataRow sry = byStyleSurveyOrg.Tables[0].Rows[s];
-                OnlineTop50DS.StyleDetailRow row = styledetaildt.FindByStyle(sry["Style"].ToString());
-                if (row != null)
-                {
-                    row.Scores = row.Scores + Convert.ToSingle(sry["Scores"]);
-                    row.SurveyCount = row.SurveyCount + Convert.ToInt32(sry["VoteCount"]);
-                }
-            }
-            for (int s = 0; byStyleSurveyCompare != null && s < byStyleSurveyCompare.Tables[0].Rows.Count; s++)
-            {
-                DataRow sry = byStyleSurveyCompare.Tables[0].Rows[s];
-                OnlineTop50DS.StyleDetailRow row = styledetaildt.FindByStyle(sry["Style"].ToString());
-                if (row != null)
-                {
-                    row.CScores = row.CScores + Convert.ToSingle(sry["Scores"]);
-                    row.CSurveyCount = row.CSurveyCount + Convert.ToInt32(sry["VoteCount"]);
-                }
-            }
+            ApplySurvey(byStyleSurveyOrg, true, styledetaildt);
+            ApplySurvey(byStyleSurveyCompare, false, styledetaildt);
 
             // In these two modes the procedure is asked for style-level rows only. They are rolled
             // up here to the chosen level, and every summary table is rebuilt from the rolled-up
@@ -1072,6 +1054,34 @@ namespace Ixdenex.Report
 
 
         #region private method
+
+        /// <summary>
+        /// This adds one period's survey scores and vote counts to the style rows. orginal selects
+        /// whether the plain or the C columns are written.
+        /// </summary>
+        private void ApplySurvey(DataSet dsSurvey, bool orginal, OnlineTop50DS.StyleDetailDataTable styledetaildt)
+        {
+            if (dsSurvey == null)
+                return;
+
+            foreach (DataRow sry in dsSurvey.Tables[0].Rows)
+            {
+                OnlineTop50DS.StyleDetailRow row = styledetaildt.FindByStyle(sry["Style"].ToString());
+                if (row == null)
+                    continue;
+
+                if (orginal)
+                {
+                    row.Scores = row.Scores + Convert.ToSingle(sry["Scores"]);
+                    row.SurveyCount = row.SurveyCount + Convert.ToInt32(sry["VoteCount"]);
+                }
+                else
+                {
+                    row.CScores = row.CScores + Convert.ToSingle(sry["Scores"]);
+                    row.CSurveyCount = row.CSurveyCount + Convert.ToInt32(sry["VoteCount"]);
+                }
+            }
+        }
 
         /// <summary>
         /// This fetches survey scores per style for one period. It returns null when surveys are
